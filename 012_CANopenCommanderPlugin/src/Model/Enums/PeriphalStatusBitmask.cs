@@ -1,0 +1,38 @@
+namespace CANopenCommanderPlugin.Model.Enums
+{
+    public enum PeriphalStatusBitmask : uint
+    {
+        SsTrig = (1U << 0),
+        DtTrig = (1U << 1),
+        RadTrig = (1U << 2),
+        NssTrig = (1U << 3),
+        ZsTrig = (1U << 4),
+        ToTrig = (1U << 5),
+        BfsEna = (1U << 6),
+        BfsTrig = (1U << 7),
+        StsEna = (1U << 8),
+        StsTrig = (1U << 9),
+        SlzEna = (1U << 10),
+        SlzTrig = (1U << 11),
+        SlaEna = (1U << 12),
+        SlaTrig = (1U << 13),
+        Ose1Ena = (1U << 14),
+        Ose1Trig = (1U << 15),
+        Ose2Ena = (1U << 16),
+        Ose2Trig = (1U << 17),
+        Ls1Ena = (1U << 18),
+        Ls1Trig = (1U << 19),
+        Ls2Ena = (1U << 20),
+        Ls2Trig = (1U << 21),
+        Tsw1Ena = (1U << 22),
+        Tsw1Set = (1U << 23),
+        Tsw2Ena = (1U << 24),
+        Tsw2Set = (1U << 25),
+        Tsw3Ena = (1U << 26),
+        Tsw3Set = (1U << 27),
+        rsvd1 = (1U << 28),
+        rsvd2 = (1U << 29),
+        rsvd3 = (1U << 30),
+        rsvd4 = (1U << 31),
+    }
+}
