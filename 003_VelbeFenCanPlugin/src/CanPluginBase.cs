@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Drawing.Design;
 using System.Windows.Forms.Design;
 using VelbeFen.Communication;
-using VelbeFen.CANopen4Net;
 namespace VelbeFen.CanPlugin
 {
     public class CanPluginBase : UserControl
