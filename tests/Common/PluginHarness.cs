@@ -52,6 +52,35 @@ namespace CANopenCommander.Tests
             return condition();
         }
 
+        /// <summary>A private field of the plug-in (a control of its designer, a controller).</summary>
+        public static T Get<T>(object owner, string field)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                System.Reflection.FieldInfo info = type.GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
+                if (info != null)
+                {
+                    return (T)info.GetValue(owner);
+                }
+            }
+            throw new MissingFieldException(owner.GetType().Name, field);
+        }
+
+        /// <summary>Presses a button of the plug-in as a user does: its tab pages brought to front first.</summary>
+        public static void Click(object owner, string button)
+        {
+            Button control = Get<Button>(owner, button);
+            for (Control parent = control.Parent; parent != null; parent = parent.Parent)
+            {
+                if (parent is TabPage page && page.Parent is TabControl tabs)
+                {
+                    tabs.SelectedTab = page;
+                }
+            }
+            control.PerformClick();
+            Pump(20);
+        }
+
         public static void Close(Control plugin)
         {
             Form form = plugin.FindForm();
