@@ -37,16 +37,10 @@ namespace CANopenCommander.Tests.Jalmerio
         [Fact]
         public void OpenOnMissingNodeShowsTimeoutAndLeavesTimerOff()
         {
-            MainPanel missing = (MainPanel)VelbeFen.CanPlugin.CanPluginBase.CreateInstance(typeof(MainPanel));
-            missing.CanOpen = canOpen;
-            missing.CanNode = new VelbeFen.CanPlugin.CanNode(99, 0, 0, 0, 0);
-            Form form = new Form();
-            form.Controls.Add(missing);
-            form.Show();
-            Pump(50);
+            MainPanel missing = OpenWithoutNode<MainPanel>(canOpen);
             Assert.Equal("Load Plugin failed: An SDO timeout exception has occurred!", Text(missing, "tbxError"));
             Assert.False(Get<Timer>(missing, "timerUpdate").Enabled);
-            form.Dispose();
+            Close(missing);
         }
 
         [Fact]

@@ -14,6 +14,17 @@ namespace CANopenCommander.Tests
             CanNode node = new CanNode(nodeId,
                 (uint)canOpen.SdoUl(nodeId, 0x1018, 1, 1000), (uint)canOpen.SdoUl(nodeId, 0x1018, 2, 1000),
                 (uint)canOpen.SdoUl(nodeId, 0x1018, 3, 1000), (uint)canOpen.SdoUl(nodeId, 0x1018, 4, 1000));
+            return Open<T>(canOpen, node, canObjects);
+        }
+
+        /// <summary>Opens the plug-in on a node id with no node on the bus: every SDO times out.</summary>
+        public static T OpenWithoutNode<T>(CanOpen canOpen) where T : CanPluginBase
+        {
+            return Open<T>(canOpen, new CanNode(99, 0, 0, 0, 0), null);
+        }
+
+        private static T Open<T>(CanOpen canOpen, CanNode node, CanOpenObject[] canObjects) where T : CanPluginBase
+        {
             T plugin = (T)CanPluginBase.CreateInstance(typeof(T));
             plugin.CanOpen = canOpen;
             plugin.CanNode = node;

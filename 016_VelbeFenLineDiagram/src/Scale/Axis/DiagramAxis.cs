@@ -37,7 +37,7 @@ namespace VelbeFen.LineDiagram.Scale.Axis
 		public delegate void ValueRangeChangingEventHandler(double oldMin, double oldMax, double newMin, double newMax);
 		private ValueRangeChangingEventHandler ValueRangeChangingDelegate;
 		/// <summary>
-		/// Raised before the range is stored, so handlers still read the old values from the axis.
+		/// Raised after the range is stored, so handlers read the new values from the axis; the old ones come as arguments.
 		/// </summary>
 		public event ValueRangeChangingEventHandler ValueRangeChanging
 		{
@@ -99,8 +99,9 @@ namespace VelbeFen.LineDiagram.Scale.Axis
 				// no event.
 				if (value < this.maxValue)
 				{
-					this.onValueRangeChanging(this.minValue, this.maxValue, value, this.maxValue);
+					double oldMin = this.minValue;
 					this.minValue = value;
+					this.onValueRangeChanging(oldMin, this.maxValue, value, this.maxValue);
 					this.onPropertyChanged();
 				}
 			}
@@ -115,8 +116,9 @@ namespace VelbeFen.LineDiagram.Scale.Axis
 				// no event.
 				if (value > this.minValue)
 				{
-					this.onValueRangeChanging(this.minValue, this.maxValue, this.minValue, value);
+					double oldMax = this.maxValue;
 					this.maxValue = value;
+					this.onValueRangeChanging(this.minValue, oldMax, this.minValue, value);
 					this.onPropertyChanged();
 				}
 			}
