@@ -479,7 +479,7 @@ namespace DMSTestPlugin
                 // The control value is cast to int, so delta limits above Int32.MaxValue are sent
                 // as their 32-bit two's-complement pattern.
                 canOpen.SdoDl(nodeId, ANALOG_INPUT_INTERRUPT_DELTA_INDEX, nr,
-                    (int)ANALOG_INPUT_INTERRUPT_DELTA_SIZE, (int)control.Value, sdoTimeout);
+                    (int)ANALOG_INPUT_INTERRUPT_DELTA_SIZE, (int)(uint)control.Value, sdoTimeout);
             }
         }
 
