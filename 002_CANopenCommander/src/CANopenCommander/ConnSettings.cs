@@ -3,7 +3,6 @@ using System.Configuration;    // ApplicationSettingsBase, ApplicationScopedSett
 using System.IO;               // File, Stream
 using System.Xml.Serialization;
 using VelbeFen.CanPlugin;
-using VelbeFen.GenericDeviceConfigurationTool;
 using System.Xml;              // XmlReader, XmlWriter
 using System.Windows.Forms;    // MessageBox
 

@@ -77,10 +77,9 @@ namespace CANopenCommander
 
         public Int32 PortNameToPortNumber(String portName)
         {
-            // Expects names in the form "COMx". For example, "COM12" gives 12. A name with a
-            // non-numeric suffix makes Convert.ToInt32 throw.
-            portName = portName.Remove(0, 3); // Remove "COM" from "COMx";
-            return Convert.ToInt32(portName);
+            // Takes the number at the end of the name: "COM12" gives 12, "/dev/ttyS3" gives 3, and
+            // a name without one gives 0.
+            return Convert.ToInt32("0" + Regex.Match(portName, @"\d*$").Value);
         }
 
         private void ConnectionSettings_Load(object sender, EventArgs e)
@@ -238,14 +237,11 @@ namespace CANopenCommander
 
         private void searchCOMDevices() {
             // Search all com ports in the system.
-            Int32[] comDevicesNumbers = Array.ConvertAll<String, Int32>(SerialPort.GetPortNames(), PortNameToPortNumber);
+            String[] comDevices = SerialPort.GetPortNames();
             // Sorting as numbers puts COM10 after COM9. Sorting as text would put it after COM1.
-            Array.Sort(comDevicesNumbers);
+            Array.Sort(comDevices, (a, b) => PortNameToPortNumber(a).CompareTo(PortNameToPortNumber(b)));
             this.cmbobxSerialPort.Items.Clear();
-            foreach (Int32 comDeviceNumber in comDevicesNumbers)
-            {
-                this.cmbobxSerialPort.Items.Add("COM" + comDeviceNumber.ToString());
-            }
+            this.cmbobxSerialPort.Items.AddRange(comDevices);
             // If the saved port is no longer present, nothing is selected, and the port name saved
             // on OK is then empty.
             for (Int32 i = 0; i < this.cmbobxSerialPort.Items.Count; i++)

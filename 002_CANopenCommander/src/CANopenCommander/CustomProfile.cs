@@ -8,7 +8,6 @@ using VelbeFen.CanPlugin;
 using System.Xml;
 using System.IO;
 using System.Windows.Forms;    // MessageBox
-using VelbeFen.GenericDeviceConfigurationTool;
 
  
 namespace CANopenCommander

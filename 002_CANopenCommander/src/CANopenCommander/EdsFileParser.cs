@@ -541,8 +541,31 @@ namespace CANopenCommander
         [System.Runtime.InteropServices.DllImport("kernel32")]
         private static extern long WritePrivateProfileString(string section, string key, string val, string filePath);
 
-        [System.Runtime.InteropServices.DllImport("kernel32")]
-        private static extern int GetPrivateProfileString(string section, string key, string def, System.Text.StringBuilder retVal, int size, string filePath);
+        /// <summary>
+        /// Managed INI read in place of kernel32's: section and key names ignore case, the value is
+        /// trimmed and cut to size - 1 characters, def when the file, section or key is missing.
+        /// </summary>
+        private static int GetPrivateProfileString(string section, string key, string def, System.Text.StringBuilder retVal, int size, string filePath)
+        {
+            string value = def, currentSection = null;
+            foreach (string line in System.IO.File.Exists(filePath) ? System.IO.File.ReadAllLines(filePath) : new string[0])
+            {
+                string text = line.Trim();
+                int equals = text.IndexOf('=');
+                if (text.StartsWith("["))
+                {
+                    currentSection = text.Trim('[', ']').Trim();
+                }
+                else if (equals > 0 && string.Equals(currentSection, section, StringComparison.OrdinalIgnoreCase)
+                    && string.Equals(text.Substring(0, equals).Trim(), key, StringComparison.OrdinalIgnoreCase))
+                {
+                    value = text.Substring(equals + 1).Trim();
+                    break;
+                }
+            }
+            retVal.Clear().Append(value.Length < size ? value : value.Substring(0, size - 1));
+            return retVal.Length;
+        }
 
     }
 }

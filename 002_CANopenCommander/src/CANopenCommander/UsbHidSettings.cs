@@ -5,7 +5,6 @@ using System.IO;               // File, Stream
 using System.Linq;
 using System.Xml.Serialization;
 using VelbeFen.CanPlugin;
-using VelbeFen.GenericDeviceConfigurationTool;
 using System.Xml;              // XmlReader, XmlWriter
 using System.Windows.Forms;    // MessageBox
 

@@ -386,7 +386,7 @@ namespace CANopenCommander.ExtendedCanTransmission
                         ErrorCode returnCode = canPacketHandler.SendCanPacket(pack);
                         edSendCanPacketStatus.Text = ErrorHandler.GetErrorString(returnCode);
 
-                        if (returnCode != ErrorCode.NoError)
+                        if (returnCode != ErrorCode.Successful)
                         {
                             edSendCanPacketStatus.BackColor = Color.Red;
                         }
