@@ -21,7 +21,7 @@ namespace EthercatDebugInfo
             this.labPluginVersion.Text = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
         }
 
-        public String Description
+        public static String Description
         {
             get
             {

@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using TeeChart;
-using TeeChart.Tools;
 
 using VelbeFen.CanPlugin;
 using VelbeFen.Communication;
-using VelbeFen.CanPlugin.Common;
 
 namespace Temperatursensor
 {
@@ -313,9 +310,6 @@ namespace Temperatursensor
                 try
                 {
                     pyrometerData.LockCommandProtection();
-                    // On a successful lock this clears the button's error text, including an
-                    // "Error" set by the reset check above.
-                    errorProvider.SetError(btnResetErrorCodes, "");
                 }
                 catch (Exception eLock)
                 {
@@ -406,10 +400,9 @@ namespace Temperatursensor
             int[] tmpInterruptTriggerCollection = null;
             int tmpInterruptEnable = 0;
 
-            // DS401 analog inputs are numbered from 1, so the selected sub-tab index 0 maps to
-            // input 1. The input comes from tabDs401Control's selection, not from which tab's
-            // button was pressed.
-            int analog_select = tabDs401Control.SelectedIndex + 1;
+            // DS401 analog inputs are numbered from 1; the ambient tab shows input 1, whichever
+            // sub-tab is selected, because entering the DS401 tab runs all three read handlers.
+            int analog_select = 1;
 
             Cursor.Current = Cursors.WaitCursor;
 
@@ -673,8 +666,8 @@ namespace Temperatursensor
             int[] tmpInterruptTriggerCollection = null;
             int tmpInterruptEnable = 0;
 
-            // The input number comes from the selected DS401 sub-tab, not from this tab.
-            int analog_select = tabDs401Control.SelectedIndex + 1;
+            // The thermopile 1 tab shows input 2.
+            int analog_select = 2;
 
             try
             {
@@ -908,7 +901,7 @@ namespace Temperatursensor
             int[] tmpInterruptTriggerCollection = null;
             int tmpInterruptEnable = 0;
 
-            int analog_select = tabDs401Control.SelectedIndex + 1;
+            int analog_select = 3;
 
             Cursor.Current = Cursors.WaitCursor;
 

@@ -1,12 +1,10 @@
 using System;
 using System.Windows.Forms;
 using VelbeFen.CanPlugin;
-using VelbeFen.CanOpenCommon;
 using System.Drawing;
 using System.Threading;
 using Steema.TeeChart;
 using Steema.TeeChart.Styles;
-using Temperatursensor.IoData;
 using Temperatursensor.Diagram;
 
 namespace Temperatursensor
@@ -437,37 +435,37 @@ namespace Temperatursensor
                 // The checkbox test guards the lines array: an unchecked temperature has no line,
                 // so its position field cannot be trusted. Readings below ILLEGAL_VALUE are left
                 // out.
-                if(cbShowAmbientTemperature.Checked && temperature[3] >= ILLEGAL_VALUE)
+                if(cbShowAmbientTemperature.Checked && kelvinToCelcius(temperature[3]) >= ILLEGAL_VALUE)
                 {
                     diagramForm.CheckMaxTemperature(Convert.ToDouble(kelvinToCelcius(temperature[3])));
                     diagramForm.CheckMinTemperature(Convert.ToDouble(kelvinToCelcius(temperature[3])));
                     lines[ambientTempPosition].Add(time, Convert.ToDouble(kelvinToCelcius(temperature[3])));  
                 }
-                if (cbShowThermopile1Temperature.Checked && temperature[4] >= ILLEGAL_VALUE)
+                if (cbShowThermopile1Temperature.Checked && kelvinToCelcius(temperature[4]) >= ILLEGAL_VALUE)
                 {
                     diagramForm.CheckMaxTemperature(Convert.ToDouble(kelvinToCelcius(temperature[4])));
                     diagramForm.CheckMinTemperature(Convert.ToDouble(kelvinToCelcius(temperature[4])));
                     lines[thermopile1TempPosition].Add(time, Convert.ToDouble(kelvinToCelcius(temperature[4])));
                 }
-                if (cbShowThermopile2Temperature.Checked && temperature[5] >= ILLEGAL_VALUE)
+                if (cbShowThermopile2Temperature.Checked && kelvinToCelcius(temperature[5]) >= ILLEGAL_VALUE)
                 {
                     diagramForm.CheckMaxTemperature(Convert.ToDouble(kelvinToCelcius(temperature[5])));
                     diagramForm.CheckMinTemperature(Convert.ToDouble(kelvinToCelcius(temperature[5])));
                     lines[thermopile2TempPosition].Add(time, Convert.ToDouble(kelvinToCelcius(temperature[5])));
                 }
-                if (cbShowFilteredAmbientTemperature.Checked && temperature[0] >= ILLEGAL_VALUE)
+                if (cbShowFilteredAmbientTemperature.Checked && kelvinToCelcius(temperature[0]) >= ILLEGAL_VALUE)
                 {
                     diagramForm.CheckMaxTemperature(Convert.ToDouble(kelvinToCelcius(temperature[0])));
                     diagramForm.CheckMinTemperature(Convert.ToDouble(kelvinToCelcius(temperature[0])));
                     lines[filteredAmbientTempPosition].Add(time, Convert.ToDouble(kelvinToCelcius(temperature[0])));
                 }
-                if (cbShowFilteredThermopile1Temperature.Checked && temperature[1] >= ILLEGAL_VALUE)
+                if (cbShowFilteredThermopile1Temperature.Checked && kelvinToCelcius(temperature[1]) >= ILLEGAL_VALUE)
                 {
                     diagramForm.CheckMaxTemperature(Convert.ToDouble(kelvinToCelcius(temperature[1])));
                     diagramForm.CheckMinTemperature(Convert.ToDouble(kelvinToCelcius(temperature[1])));
                     lines[filteredThermopile1TempPosition].Add(time, Convert.ToDouble(kelvinToCelcius(temperature[1])));
                 }
-                if (cbShowFilteredThermopile2Temperature.Checked && temperature[2] >= ILLEGAL_VALUE)
+                if (cbShowFilteredThermopile2Temperature.Checked && kelvinToCelcius(temperature[2]) >= ILLEGAL_VALUE)
                 {
                     diagramForm.CheckMaxTemperature(Convert.ToDouble(kelvinToCelcius(temperature[2])));
                     diagramForm.CheckMinTemperature(Convert.ToDouble(kelvinToCelcius(temperature[2])));
@@ -558,7 +556,6 @@ namespace Temperatursensor
             labEndTimeWindow.Visible = false;
             edTimeWindowStart.Visible = false;
             edTimeWindowEnd.Visible = false;
-            edTotalOperationTime.Visible = false;
             btnTimeWindowOk.Visible = false;
 
             // Marks that a new x range is in effect for the live diagram; a fixed time window
@@ -598,7 +595,6 @@ namespace Temperatursensor
                     labEndTimeWindow.Visible = true;
                     edTimeWindowStart.Visible = true;
                     edTimeWindowEnd.Visible = true;
-                    edTotalOperationTime.Visible = true;
                     btnTimeWindowOk.Visible = true;
                     break;
                 default:
@@ -768,10 +764,9 @@ namespace Temperatursensor
             {
                 try
                 {
-                    // The value is then converted to a signed Int32, so input above Int32.MaxValue
-                    // throws here. The error is shown on the field, and the write below still runs
-                    // with serialNumberToSend at 0.
-                    serialNumberToSend = Convert.ToInt32(edWriteSerialNumber.Text);
+                    // The value is converted as unsigned and sent as the same 32-bit pattern, so
+                    // input up to UInt32.MaxValue - 1 is written whole.
+                    serialNumberToSend = unchecked((int)Convert.ToUInt32(edWriteSerialNumber.Text));
                     errorProvider.SetError(edWriteSerialNumber, "");
                 }
                 catch (Exception ex)

@@ -1729,6 +1729,7 @@ namespace Temperatursensor
             this.cbAmbientInterruptEnable.TabIndex = 13;
             this.cbAmbientInterruptEnable.Text = "Interrupt Enable (0x6423)";
             this.cbAmbientInterruptEnable.UseVisualStyleBackColor = true;
+            this.cbAmbientInterruptEnable.CheckedChanged += new System.EventHandler(this.cbAmbientInterruptEnable_CheckedChanged);
             // 
             // labAmbientNegativeDelta
             // 

@@ -18,7 +18,6 @@ using Temperatursensor.PyrometerCommands;
 using Temperatursensor.Configuration;
 using Temperatursensor.DS401;
 using Temperatursensor.Diagram;
-using Communication;
 
 namespace Temperatursensor
 {
@@ -776,7 +775,7 @@ namespace Temperatursensor
 			// Sensor data counts as usable unless the third error-code slot holds exactly this
 			// text. The match is on the full string, so any change to how ReadErrorCodes words
 			// that entry makes every reading pass as valid.
-			if (errorCodes[2] != "0x12: Corrupt Sensor Data")
+			if (errorCodes[2] != "0x13: Corrupt Sensor Data")
 			{
 		    	stateOk = true;
 			}

@@ -15,6 +15,7 @@ namespace VelbeFen.Communication
         private const int LssResponse = 0x7E4;
 
         private readonly Dictionary<long, byte[]> objects = new Dictionary<long, byte[]>();
+        private readonly Dictionary<long, uint> aborts = new Dictionary<long, uint>();
         private byte nmtState = 0x7F;
         private DateTime lastHeartbeat = DateTime.Now;
         private bool lssConfiguration;
@@ -29,6 +30,12 @@ namespace VelbeFen.Communication
             foreach (XElement entry in node.Elements("Entry"))
             {
                 byte[] data;
+                if (entry.Attribute("abort") != null)
+                {
+                    // An entry the device does not have: reading it gives this SDO abort code.
+                    aborts[Key(ParseNumber((string)entry.Attribute("index")), ParseNumber((string)entry.Attribute("sub") ?? "0"))] = (uint)ParseNumber((string)entry.Attribute("abort"));
+                    continue;
+                }
                 if (entry.Attribute("string") != null)
                 {
                     data = Encoding.ASCII.GetBytes((string)entry.Attribute("string") + "\0");
@@ -52,6 +59,11 @@ namespace VelbeFen.Communication
         public byte[] Read(int index, int subIndex)
         {
             byte[] data;
+            uint abortCode;
+            if (aborts.TryGetValue(Key(index, subIndex), out abortCode))
+            {
+                throw new SdoAbortException(abortCode, "Object does not exist in the object dictionary");
+            }
             return objects.TryGetValue(Key(index, subIndex), out data) ? (byte[])data.Clone() : new byte[0];
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using VelbeFen.CanPlugin;
@@ -90,6 +91,60 @@ namespace CANopenCommander.Tests
             }
             control.PerformClick();
             Pump(20);
+        }
+
+        /// <summary>
+        /// Runs an action that opens a modal window (message box, file dialog, form) and answers
+        /// that window as a user would.
+        /// </summary>
+        public static void AnswerDialog(Action action, Action<Form> answer)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                if (dialog != null)
+                {
+                    timer.Stop();
+                    answer(dialog);
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+        }
+
+        /// <summary>Presses the button with the given text in a dialog.</summary>
+        public static void Press(Form dialog, string buttonText)
+        {
+            Find<Button>(dialog, b => b.Text == buttonText).PerformClick();
+        }
+
+        /// <summary>Types a path into a file dialog and presses its Open or Save button.</summary>
+        public static void AnswerFileDialog(Form dialog, string path)
+        {
+            Find<ComboBox>(dialog, c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            Find<Button>(dialog, b => b.Text == "Open" || b.Text == "Save").PerformClick();
+        }
+
+        /// <summary>The first control below root that is a T and matches.</summary>
+        public static T Find<T>(Control root, Func<T, bool> match) where T : Control
+        {
+            foreach (Control child in root.Controls)
+            {
+                T found = child is T candidate && match(candidate) ? candidate : Find(child, match);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
         }
 
         public static void Close(Control plugin)

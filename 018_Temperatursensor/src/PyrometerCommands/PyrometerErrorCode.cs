@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using CanPluginBase;
-using CA = CanPluginBase.CANObjectAdapter;
 using BeCommunication = VelbeFen.Communication;
 
 namespace Temperatursensor.PyrometerCommands

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
-using CanPluginBase;
 using BeCommunication = VelbeFen.Communication;
-using CA = CanPluginBase.CANObjectAdapter;
 
 namespace Temperatursensor.PyrometerCommands
 {

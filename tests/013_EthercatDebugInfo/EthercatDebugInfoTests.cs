@@ -1,0 +1,125 @@
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using EthercatDebugInfo;
+using VelbeFen.CanPlugin;
+using VelbeFen.Communication;
+using Xunit;
+using static CANopenCommander.Tests.PluginHarness;
+
+namespace CANopenCommander.Tests.EthercatDebug
+{
+    public class EthercatDebugInfoTests
+    {
+        private readonly CanOpen canOpen = new CanOpen();
+
+        private static ListView Registers(EthercatDebugInfoPlugin plugin)
+        {
+            return Get<ListView>(plugin, "listviewEcatRegs");
+        }
+
+        private static string Status(EthercatDebugInfoPlugin plugin)
+        {
+            return Get<TextBox>(plugin, "tbxStatus").Text;
+        }
+
+        [Fact]
+        public void OpenListsTheCategoriesAndTheHostGetsTheDescription()
+        {
+            EthercatDebugInfoPlugin plugin = Open<EthercatDebugInfoPlugin>(canOpen, 13);
+            Assert.True(plugin.Enabled);
+            Assert.Equal(120, Registers(plugin).Items.Count);
+            Assert.Equal("Reads the EtherCAT slave controller registers and debug counters", CanPluginBase.GetDescription(typeof(EthercatDebugInfoPlugin)));
+            Close(plugin);
+        }
+
+        [Fact]
+        public void ANodeWithoutRegisterAccessDisablesThePlugin()
+        {
+            string message = null;
+            EthercatDebugInfoPlugin plugin = null;
+            AnswerDialog(() => plugin = OpenWithoutNode<EthercatDebugInfoPlugin>(canOpen), dialog => { message = dialog.Text; Press(dialog, "OK"); });
+            Assert.Equal("EtherCAT Regiser Exception", message);
+            Assert.False(plugin.Enabled);
+            Close(plugin);
+        }
+
+        [Fact]
+        public void ReadBothDataSetsHighlightsDifferences()
+        {
+            EthercatDebugInfoPlugin plugin = Open<EthercatDebugInfoPlugin>(canOpen, 13);
+            canOpen.SdoDl(13, 0x3FE0, 2, 2, 0x1234, 100);
+            Click(plugin, "btnReadA");
+            Assert.Equal("Read DataSet A: OK", Status(plugin));
+            Assert.Equal(Color.PaleGreen, Get<TextBox>(plugin, "tbxStatus").BackColor);
+            Assert.Equal("34", Registers(plugin).Items[0].SubItems[3].Text);
+            Assert.Contains(Registers(plugin).Items.Cast<ListViewItem>(), row => row.SubItems[3].Text.StartsWith("34 12"));
+            Assert.Equal(0x700, canOpen.SdoUl(13, 0x3FE0, 1, 100));
+            canOpen.SdoDl(13, 0x3FE0, 2, 2, 0x5678, 100);
+            Click(plugin, "btnReadB");
+            Assert.Equal("78", Registers(plugin).Items[0].SubItems[4].Text);
+            Assert.Equal(Color.Tomato, Registers(plugin).Items[0].BackColor);
+            Close(plugin);
+        }
+
+        [Fact]
+        public void SavedDataSetLoadsBackAndBadFilesAreRefused()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "ecat_regs_A.txt");
+            EthercatDebugInfoPlugin plugin = Open<EthercatDebugInfoPlugin>(canOpen, 13);
+            canOpen.SdoDl(13, 0x3FE0, 2, 2, 0x1234, 100);
+            Click(plugin, "btnReadA");
+            AnswerDialog(() => Click(plugin, "bntSaveDataA"), dialog => AnswerFileDialog(dialog, file));
+            Assert.Equal("Save DataSet A: OK", Status(plugin));
+            AnswerDialog(() => Click(plugin, "btnLoadDataB"), dialog => AnswerFileDialog(dialog, file));
+            Assert.Equal("Load DataSet B: OK", Status(plugin));
+            ListViewItem first = Registers(plugin).Items[0];
+            Assert.Equal(first.SubItems[3].Text, first.SubItems[4].Text);
+            Assert.NotEqual(Color.Tomato, first.BackColor);
+
+            string[] lines = File.ReadAllLines(file);
+            File.WriteAllLines(file, lines.Take(lines.Length - 1));
+            AnswerDialog(() => Click(plugin, "btnLoadDataB"), dialog => AnswerFileDialog(dialog, file));
+            Assert.Equal("Load DataSet B: Missing data!", Status(plugin));
+            lines[0] = "0x999" + lines[0].Substring(5);
+            File.WriteAllLines(file, lines);
+            AnswerDialog(() => Click(plugin, "btnLoadDataB"), dialog => AnswerFileDialog(dialog, file));
+            Assert.Equal("Load DataSet B: Missing register address!", Status(plugin));
+            File.Delete(file);
+            Close(plugin);
+        }
+
+        [Fact]
+        public void SettingsHideAnUntickedCategory()
+        {
+            EthercatDebugInfoPlugin plugin = Open<EthercatDebugInfoPlugin>(canOpen, 13);
+            AnswerDialog(() => Click(plugin, "btnSettings"), dialog =>
+            {
+                Find<CheckedListBox>(dialog, list => true).SetItemChecked(1, false);
+                Press(dialog, "OK");
+            });
+            Assert.Equal(119, Registers(plugin).Items.Count);
+            Close(plugin);
+        }
+
+        [Fact]
+        public void DebugInfoShowsDataPreviousDataAndChanges()
+        {
+            EthercatDebugInfoPlugin plugin = Open<EthercatDebugInfoPlugin>(canOpen, 13);
+            ListView info = Get<ListView>(plugin, "listviewEcatDebugInfo");
+            canOpen.SdoDl(13, 0x3FE1, 2, 2, 5, 100);
+            Click(plugin, "btnEcatDebugInfoRead");
+            canOpen.SdoDl(13, 0x3FE1, 2, 2, 6, 100);
+            Click(plugin, "btnEcatDebugInfoRead");
+            Assert.Equal(19, info.Items.Count);
+            Assert.Equal(Color.LightSkyBlue, info.Items[1].BackColor);
+            Assert.NotEqual(info.Items[1].SubItems[2].Text, info.Items[1].SubItems[3].Text);
+            canOpen.SdoDl(13, 0x3FE1, 3, 2, 18, 100);
+            string message = null;
+            AnswerDialog(() => Click(plugin, "btnEcatDebugInfoRead"), dialog => { message = Find<Label>(dialog, l => true)?.Text ?? dialog.Text; Press(dialog, "OK"); });
+            Assert.NotNull(message);
+            Close(plugin);
+        }
+    }
+}
