@@ -1,4 +1,5 @@
 using System;
+using E2CanGatewayPlugin.Enums;
 
 namespace E2CanGatewayPlugin
 {

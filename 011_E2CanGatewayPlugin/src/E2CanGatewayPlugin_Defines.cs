@@ -3,13 +3,6 @@ using System.Windows.Forms;
 namespace E2CanGatewayPlugin
 {
     /// <summary>
-    /// CAN baudrates as index array used for XDD-to-dropbox communication
-    /// intentionally this array has elements in order with corresponding index
-    /// </summary>
-    enum CanBaudrate { Baudrate125kbit = 0, Baudrate250kbit = 1, Baudrate500kbit = 2, Baudrate1000kbit = 3, BaudrateUnknown = 4 };
-
-
-    /// <summary>
     /// Bit numbers in attributes
     /// </summary>
     public enum LanParameter

@@ -154,6 +154,7 @@ namespace E2CanGatewayPlugin
             this.rtbLog = new System.Windows.Forms.RichTextBox();
             this.grpMacConfiguration = new System.Windows.Forms.GroupBox();
             this.btnReadMacAddr = new System.Windows.Forms.Button();
+            this.btnGetNextFree = new System.Windows.Forms.Button();
             this.btnAutoAssignMacAddr = new System.Windows.Forms.Button();
             this.btnManualWriteMacAddress = new System.Windows.Forms.Button();
             this.btnWriteSerialNr = new System.Windows.Forms.Button();
@@ -1593,6 +1594,7 @@ namespace E2CanGatewayPlugin
             // grpMacConfiguration
             // 
             this.grpMacConfiguration.Controls.Add(this.btnReadMacAddr);
+            this.grpMacConfiguration.Controls.Add(this.btnGetNextFree);
             this.grpMacConfiguration.Controls.Add(this.btnAutoAssignMacAddr);
             this.grpMacConfiguration.Controls.Add(this.btnManualWriteMacAddress);
             this.grpMacConfiguration.Controls.Add(this.btnWriteSerialNr);
@@ -1629,6 +1631,17 @@ namespace E2CanGatewayPlugin
             this.btnReadMacAddr.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnReadMacAddr.UseVisualStyleBackColor = true;
             this.btnReadMacAddr.Click += new System.EventHandler(this.btnReadMacAddr_Click);
+            // 
+            // btnGetNextFree
+            // 
+            this.btnGetNextFree.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom)));
+            this.btnGetNextFree.Location = new System.Drawing.Point(489, 44);
+            this.btnGetNextFree.Name = "btnGetNextFree";
+            this.btnGetNextFree.Size = new System.Drawing.Size(100, 23);
+            this.btnGetNextFree.TabIndex = 64;
+            this.btnGetNextFree.Text = "Get next free";
+            this.btnGetNextFree.UseVisualStyleBackColor = true;
+            this.btnGetNextFree.Click += new System.EventHandler(this.btnGetNextFree_Click);
             // 
             // btnAutoAssignMacAddr
             // 
@@ -2058,6 +2071,7 @@ namespace E2CanGatewayPlugin
         private Button btnHwUnlock;
         private Button btnAutoAssignMacAddr;
         private Button btnReadMacAddr;
+        private Button btnGetNextFree;
         private Label labCanTunnelLicenseStatus;
         private Label labCanTunnelLicensed;
         private TextBox tbxCanTunnelLicenseKey;

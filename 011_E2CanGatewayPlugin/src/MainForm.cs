@@ -53,7 +53,6 @@ namespace E2CanGatewayPlugin
 			pdoFilter = new E2CanOpenPdoFilter(sdoHandler);
 			commands = new E2CanCommands(sdoHandler);
 			errors = new E2CanDeviceErrors(sdoHandler);
-			mac = new E2CanMacAddress(getProductCode());
 			operationTime = new E2CanOperationTime(sdoHandler);
 			license = new License(sdoHandler);
 			factoryMode = false;
@@ -65,6 +64,7 @@ namespace E2CanGatewayPlugin
 			// are made in that case.
 			if (checkProductCode())
 			{
+				mac = new E2CanMacAddress(getProductCode());
 				readPluginVersion();
 				initializePlugin();
 			}
@@ -792,9 +792,7 @@ namespace E2CanGatewayPlugin
 			lbAcceptedNodes.Items.Clear();
 			foreach (E2CanNode node in pdoFilter.AcceptedNodes)
 			{
-				// Here the list box gets NodeName strings, while refreshCanOpenPdoFilterData and
-				// doAcceptNode(E2CanNode) add E2CanNode objects.
-				lbAcceptedNodes.Items.Add(node.NodeName);
+				lbAcceptedNodes.Items.Add(node);
 			}
 		}
 		private void doNotAcceptAllNodes()
@@ -811,7 +809,7 @@ namespace E2CanGatewayPlugin
 			lbNotAcceptedNodes.Items.Clear();
 			foreach (E2CanNode node in pdoFilter.NotAcceptedNodes)
 			{
-				lbNotAcceptedNodes.Items.Add(node.NodeName);
+				lbNotAcceptedNodes.Items.Add(node);
 			}
 		}
 
@@ -872,7 +870,7 @@ namespace E2CanGatewayPlugin
 			}
 
 			E2CanMacAddress.VerifyMacAddrRetCode verifyMacAddrRetCode = mac.verifyMacAddress(ethSettings.GetMacAddressAsString(), productCode);
-			if (verifyMacAddrRetCode == E2CanMacAddress.VerifyMacAddrRetCode.VALID)
+			if (verifyMacAddrRetCode == E2CanMacAddress.VerifyMacAddrRetCode.OK)
 			{
 				if (mac.macAddressIsReserved(ethSettings.GetMacAddressAsString()) == false)
 				{
@@ -995,7 +993,7 @@ namespace E2CanGatewayPlugin
 				tbMacAddressII.Text = tbMacAddressI.Text;
 				// Username and timestamp are only filled in for a MAC address that passes
 				// verification. Otherwise the earlier values stay.
-				if (mac.verifyMacAddress(tbMacAddressII.Text, productCode) != E2CanMacAddress.VerifyMacAddrRetCode.VALID)
+				if (mac.verifyMacAddress(tbMacAddressII.Text, productCode) != E2CanMacAddress.VerifyMacAddrRetCode.OK)
 				{
 					writeLogMessage("Invalid MAC address.", Color.Red);
 					return;

@@ -1,6 +1,12 @@
 namespace E2CanGatewayPlugin.Enums
 {
     /// <summary>
+    /// CAN baudrates as index array used for XDD-to-dropbox communication
+    /// intentionally this array has elements in order with corresponding index
+    /// </summary>
+    enum CanBaudrate { Baudrate125kbit = 0, Baudrate250kbit = 1, Baudrate500kbit = 2, Baudrate1000kbit = 3, BaudrateUnknown = 4 };
+
+    /// <summary>
     /// Product Codes (500x)
     /// </summary>
     public enum ProductCode
