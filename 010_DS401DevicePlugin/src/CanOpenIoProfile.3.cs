@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using VelbeFen.CanPlugin;
-using VelbeFen.CanPluginBase;
-using VelbeFen.CanPluginProfiles;
 
 namespace DS401DevicePlugin
 {

@@ -1,7 +1,3 @@
-using VelbeFen.CommunicationBase;
-using VelbeFen.DS401DevicePlugin.Configuration;
-using VelbeFen.DS401DevicePlugin.Helper;
-using VelbeFen.DS401DevicePlugin.Properties;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -88,9 +84,9 @@ namespace DS401DevicePlugin
         public void writeAnalogOutputGroup(Int32 groupNr) {
             try {
                 fillInAnalogOutputValues();
-                // Here groupNr is one-based. It is used directly as the subindex, and minus one as
-                // the textbox slot.
-                sdoHandler.setObjectValue(analogOutputObjectIndex, groupNr, 2, (Int32)outputTextboxValues[groupNr - 1].Value);
+                // Here groupNr is one-based. Added to the shown page it gives the subindex, and minus
+                // one it is the textbox slot.
+                sdoHandler.setObjectValue(analogOutputObjectIndex, currentShowedAnalogOutputGroup + groupNr, 2, (Int32)outputTextboxValues[groupNr - 1].Value);
                 this.errorProvider.SetError(this.grpAnalogOutputModule, "");
             } catch (Exception ex) {
                 this.errorProvider.SetError(this.grpAnalogOutputModule, ex.Message);

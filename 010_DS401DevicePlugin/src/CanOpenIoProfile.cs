@@ -9,9 +9,6 @@ using System.Timers;
 using System.Windows.Forms;
 
 using VelbeFen.CanPlugin;
-using VelbeFen.Controls;
-using VelbeFen.DataTypeConverter;
-using VelbeFen.Helper;
 
 namespace DS401DevicePlugin
 {
@@ -652,9 +649,11 @@ namespace DS401DevicePlugin
             labAnalogOutput07.Text = (cmbAnalogOutputs.SelectedIndex * 8 + 7).ToString();
             labAnalogOutput08.Text = (cmbAnalogOutputs.SelectedIndex * 8 + 8).ToString();
             
-            changeAnalogOutputTrackbarView(cmbAnalogOutputs.SelectedIndex * 8);
-            
+            // Set before the new page is shown: showing a value can raise ValueChanged (Mono
+            // validates NumericUpDown.Text at once), which writes it at this page's subindex.
             currentShowedAnalogOutputGroup = cmbAnalogOutputs.SelectedIndex * 8;
+
+            changeAnalogOutputTrackbarView(cmbAnalogOutputs.SelectedIndex * 8);
         }
 
         /// <summary>

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using CanPluginBase;
-using Communication;
 
 namespace DS401DevicePlugin
 {

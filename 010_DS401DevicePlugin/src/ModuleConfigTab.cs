@@ -9,7 +9,7 @@ namespace DS401DevicePlugin
     public partial class ModuleConfigTab : UserControl
     {
         private const string READONLY = "Ro";
-        private const string READWRITE = "Rw";
+        private const string READWRITE = "ReadWrite";
 
         private ObjectProfileHandler profileObjects;
         private int objectIndex;

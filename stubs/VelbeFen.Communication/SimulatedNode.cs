@@ -32,7 +32,7 @@ namespace VelbeFen.Communication
                 byte[] data;
                 if (entry.Attribute("abort") != null)
                 {
-                    // An entry the device does not have: reading it gives this SDO abort code.
+                    // An entry the device does not have: reading or writing it gives this SDO abort code.
                     aborts[Key(ParseNumber((string)entry.Attribute("index")), ParseNumber((string)entry.Attribute("sub") ?? "0"))] = (uint)ParseNumber((string)entry.Attribute("abort"));
                     continue;
                 }
@@ -69,6 +69,11 @@ namespace VelbeFen.Communication
 
         public void Write(int index, int subIndex, byte[] data)
         {
+            uint abortCode;
+            if (aborts.TryGetValue(Key(index, subIndex), out abortCode))
+            {
+                throw new SdoAbortException(abortCode, "Object does not exist in the object dictionary");
+            }
             objects[Key(index, subIndex)] = data;
         }
 

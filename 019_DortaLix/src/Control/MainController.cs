@@ -1,4 +1,3 @@
-using Communication;
 
 using DortaLix.Utils;
 using DortaLix.ViewControls;

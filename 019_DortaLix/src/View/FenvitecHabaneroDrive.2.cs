@@ -2,10 +2,7 @@ using System;
 using System.Windows.Forms;
 
 
-using VelbeFen.Communication.CAN.Services;
 using VelbeFen.CanPlugin;
-using VelbeFen.CanPlugin.Base;
-using VelbeFen.CanPlugin.Constants;
 
 
 using DortaLix.Control;

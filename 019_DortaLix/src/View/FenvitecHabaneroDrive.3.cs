@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Threading;
 using System.ComponentModel;
 
-using VelbeFen.CanPlugin.CanPluginBaseDefinitions;
 using DortaLix.Model;
 using VelbeFen.CanPlugin;
 

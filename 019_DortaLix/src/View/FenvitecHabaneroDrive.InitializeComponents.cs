@@ -8,9 +8,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Diagnostics;
 using VelbeFen.CanPlugin;
-using VelbeFen.CanPlugin.Model;
 using VelbeFen.Communication;
-using VelbeFen.CanPlugin.Controller;
 #endregion
 
 

@@ -25,7 +25,7 @@ namespace DortaLix.View
             this.labPluginVersion.Text = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString(3);
         }
 
-        public string Description
+        public static string Description
         {
             get { return Strings.pluginDescription; }
         }
