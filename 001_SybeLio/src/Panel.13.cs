@@ -411,7 +411,7 @@ namespace SybeLio
                tebCycleTime.Text = "300";
                chkCanOpenCdr.Checked = true;
                chkCanOpenCdr.Enabled = false;
-               tebPos2.Visible = false;
+               tebPos1.Visible = false;
                tebPos2.Visible = false;
                labPos1.Visible = false;
                labPos2.Visible = false;
@@ -628,7 +628,7 @@ namespace SybeLio
                   rdbFeedback5.Enabled = false;
                   break;
             }
-            updateAutoRunSettings();
+            updateCycleTestGui();
 
 
             // This block is for the compact drive family. It reads the drive instance from 0x3021,

@@ -530,7 +530,7 @@ namespace SybeLio
 				errorProvider.SetError(btnReadMode, ex.Message);
 			}
 			readMode();
-			updateAutoRunSettings();
+			updateCycleTestGui();
 			ReadStatus();
 			Thread.Sleep(100);
 		}

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Threading;
 using VelbeFen.Communication;
-using VelbeFen.Communication.CanOpen;
 using VelbeFen.CanPlugin;
 using System.Diagnostics;
 

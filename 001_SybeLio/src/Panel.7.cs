@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using VelbeFen.CanPlugin;
 using VelbeFen.Communication;
 using Steema.TeeChart.Drawing;
-using Steema.TeeChart.Tools;
 using Steema.TeeChart.Styles;
 
 namespace SybeLio

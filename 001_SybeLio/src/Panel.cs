@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Threading;
 
 using VelbeFen.CanPlugin;
-using VelbeFen.Can;
 using System.Runtime.Remoting.Metadata.W3cXsd2001;
 
 namespace SybeLio

@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Windows.Forms;
 
 using VelbeFen.CanPlugin;
-using Communication;
 using Steema.TeeChart;
 using TRedirect = Steema.TeeChart.Drawing;
 
@@ -86,7 +85,7 @@ namespace CANopenCommanderPlugin
 			                            _mainUserControlViewModel);
         }
 		
-		public string Description
+		public static string Description
 		{
 			get
 			{

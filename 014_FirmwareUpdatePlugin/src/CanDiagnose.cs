@@ -169,12 +169,12 @@ namespace FirmwareUpdatePlugin
                         tmpNodeDetails.ProcessorRevision = (UInt32)this.uagentCmd.GetProcessorRevision(tmpNodeDetails.NodeId);
 
                         // Re-read status.
-                        UagentCommands tmpUagentCmd = new UagentCommands(this.coCtrl);
+                        UagentCommands tmpUagentCmd = new UagentCommands(this.coCtrl, tmpNodeDetails.NodeId);
                         uaState = tmpUagentCmd.GetStatus();
                     }
                     else
                     {
-                        tmpNodeDetails.EepromState = this.getEepromState();
+                        tmpNodeDetails.EepromState = this.getEepromState(tmpNodeDetails.NodeId);
                         tmpNodeDetails.FirmwareVersion = coCtrl.ReadVisibleString(tmpNodeDetails.NodeId, CoOdIndex.FIRMWARE_VERSION, 0);
                         tmpNodeDetails.HardwareVersion = coCtrl.ReadVisibleString(tmpNodeDetails.NodeId, CoOdIndex.HARDWARE_VERSION, 0);
 
@@ -539,17 +539,16 @@ namespace FirmwareUpdatePlugin
         }
 
         /// <summary>
-        /// Returns the EEPROM state of the selected node.
+        /// Returns the EEPROM state of the given node.
         /// </summary>
         /// <returns>State of valid (1), or invalid (else) or 0 if it can not be read.</returns>
-        uint getEepromState()
+        uint getEepromState(int nodeId)
         {
             try
             {
-                // Reads object 0x2217 subindex 0 through the SdoUl overload without a node ID. A
-                // read failure gives 0, which the description treats as "state unknown" and prints
-                // nothing.
-                return (UInt32)this.coCtrl.Comm.SdoUl(0x2217, 0);
+                // Reads object 0x2217 subindex 0 of the given node. A read failure gives 0, which
+                // the description treats as "state unknown" and prints nothing.
+                return (UInt32)this.coCtrl.Comm.SdoUl(nodeId, 0x2217, 0);
             }
             catch (Exception)
             {

@@ -47,7 +47,7 @@ namespace FirmwareUpdatePlugin
         /// <summary>
         /// plugin description message
         /// </summary>
-        private static string Description {
+        public static string Description {
             // Static because the text does not depend on any instance state; it is read from the
             // resource strings on each access.
             get { return FirmwareUpdatePlugin.Resources.PluginStrings.Description; }

@@ -9,8 +9,6 @@ using LanreNor.Resources;
 using LanreNor.Control;
 using LanreNor.View;
 
-using Communication;
-
 namespace LanreNor
 {
   public partial class PrileRen : CanPluginBase
@@ -40,7 +38,7 @@ namespace LanreNor
     /// <summary>
     /// Plugin description shown by the host application
     /// </summary>
-    public string Description
+    public static string Description
     {
       get { return Strings.pluginDescription; }
     }

@@ -32,7 +32,7 @@ namespace MSP430FirmwareUpdatePlugin
             chbxManStayInUagent.CheckedChanged += new EventHandler(chbxManStayInUagent_CheckedChanged);
         }
 
-        static string Description
+        public static string Description
         {
             get { return MSP430FirmwareUpdatePlugin.Resources.strings.Description; }
         }
@@ -454,6 +454,7 @@ namespace MSP430FirmwareUpdatePlugin
                         {
                             // password wrong
                             tabctrlControl.SelectedIndex = 0;
+                            e.Cancel = true;
                         }
                     }
                     else
@@ -461,6 +462,7 @@ namespace MSP430FirmwareUpdatePlugin
                         // Setting SelectedIndex inside Selecting re-enters this handler with index
                         // 0, which falls into the "do nothing" branch, so it does not loop.
                         tabctrlControl.SelectedIndex = 0;
+                        e.Cancel = true;
                     }
                     // ShowDialog does not dispose the form on close; Close here releases the modal
                     // dialog after its Password has been read.

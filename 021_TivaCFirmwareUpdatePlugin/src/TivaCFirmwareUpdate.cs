@@ -36,7 +36,7 @@ namespace TivaCFirmwareUpdatePlugin
         #endregion
 
         #region Private Methods
-        private static String Description
+        public static String Description
         {
             get
             {
@@ -407,6 +407,7 @@ namespace TivaCFirmwareUpdatePlugin
             {
                 if (!this._mainController.GrantManufacturerAccess())
                 {
+                    e.Cancel = true;
                     this.tabctrlControl.SelectedIndex = 0;
                     this.chbxRebrandFwBuildVar.Enabled = false;
                     return;

@@ -1,5 +1,4 @@
 using VelbeFen.CanPlugin;
-using Communication;
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
@@ -29,7 +28,7 @@ namespace CANopenCommanderPlugin
         #endregion
 
         // this string is displayed within the connect dialog and within the file open dialog (plus the supported file extensions)
-        public string Description
+        public static string Description
         {
             get
             {

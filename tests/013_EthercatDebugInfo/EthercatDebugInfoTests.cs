@@ -66,7 +66,7 @@ namespace CANopenCommander.Tests.EthercatDebug
         [Fact]
         public void SavedDataSetLoadsBackAndBadFilesAreRefused()
         {
-            string file = Path.Combine(Path.GetTempPath(), "ecat_regs_A.txt");
+            string file = Path.Combine(TempFolder, "ecat_regs_A.txt");
             EthercatDebugInfoPlugin plugin = Open<EthercatDebugInfoPlugin>(canOpen, 13);
             canOpen.SdoDl(13, 0x3FE0, 2, 2, 0x1234, 100);
             Click(plugin, "btnReadA");

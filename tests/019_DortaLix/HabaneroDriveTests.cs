@@ -303,7 +303,7 @@ namespace CANopenCommander.Tests.DortaLix
         public void ProfileCsvLoadsAndSaves()
         {
             FenvitecHabaneroDrive p = Open();
-            string file = Path.Combine(Path.GetTempPath(), "habanero_profile_" + Guid.NewGuid().ToString("N") + ".csv");
+            string file = Path.Combine(TempFolder, "habanero_profile_" + Guid.NewGuid().ToString("N") + ".csv");
             File.WriteAllLines(file, Enumerable.Range(0, 32).Select(i => (i * 100) + ";-" + i + ";0103"));
             Get<NumericUpDown>(p, "numudHabaneroProfileDataPrfIndex").Value = 1;
             ClickWithFile(p, "btnHabaneroProfileCmdLoadProfileFile", file);
@@ -360,7 +360,7 @@ namespace CANopenCommander.Tests.DortaLix
         public void SafetyCsvLoadsAndSaves()
         {
             FenvitecHabaneroDrive p = Open();
-            string file = Path.Combine(Path.GetTempPath(), "sls_open_" + Guid.NewGuid().ToString("N") + ".csv");
+            string file = Path.Combine(TempFolder, "sls_open_" + Guid.NewGuid().ToString("N") + ".csv");
             string[] lines = Enumerable.Range(1, 10).Select(i => (i * 10) + ";-" + (i * 100)).ToArray();
             File.WriteAllLines(file, lines);
             ClickWithFile(p, "btnSafetySlsOpenPrfLoadFile", file);

@@ -7,14 +7,25 @@ using VelbeFen.Communication;
 
 namespace CANopenCommander.Tests
 {
-    /// <summary>Opens a plug-in on a node of the simulated bus the way the host does.</summary>
+    /// <summary>Opens a plug-in on a node of the simulated bus through the host's own code.</summary>
     public static class PluginHarness
     {
+        /// <summary>
+        /// A folder of the tests' own for files that pass through file dialogs: a Mono file dialog
+        /// that lists the temp folder itself hangs on the pipes other processes keep there.
+        /// </summary>
+        public static readonly string TempFolder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "CANopenCommander.Tests");
+
+        static PluginHarness()
+        {
+            // Mono's file dialogs start in the desktop folder and complain when it is missing.
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
+            System.IO.Directory.CreateDirectory(TempFolder);
+        }
+
         public static T Open<T>(CanOpen canOpen, int nodeId, CanOpenObject[] canObjects = null) where T : CanPluginBase
         {
-            CanNode node = new CanNode(nodeId,
-                (uint)canOpen.SdoUl(nodeId, 0x1018, 1, 1000), (uint)canOpen.SdoUl(nodeId, 0x1018, 2, 1000),
-                (uint)canOpen.SdoUl(nodeId, 0x1018, 3, 1000), (uint)canOpen.SdoUl(nodeId, 0x1018, 4, 1000));
+            CanNode node = CANopenCommander.MainForm.FindNodes(canOpen).First(n => n.NodeId == nodeId);
             return Open<T>(canOpen, node, canObjects);
         }
 
@@ -26,13 +37,7 @@ namespace CANopenCommander.Tests
 
         private static T Open<T>(CanOpen canOpen, CanNode node, CanOpenObject[] canObjects) where T : CanPluginBase
         {
-            T plugin = (T)CanPluginBase.CreateInstance(typeof(T));
-            plugin.CanOpen = canOpen;
-            plugin.CanNode = node;
-            plugin.CanObjects = canObjects;
-            plugin.Baudrate = 1000;
-            plugin.SdoTimeout = 1000;
-            plugin.Initialize();
+            T plugin = (T)CANopenCommander.MainForm.CreatePlugin(typeof(T), canOpen, node, canObjects, 1000);
             Form form = new Form { Width = 1200, Height = 900 };
             plugin.Dock = DockStyle.Fill;
             form.Controls.Add(plugin);
@@ -94,18 +99,29 @@ namespace CANopenCommander.Tests
         }
 
         /// <summary>
-        /// Runs an action that opens a modal window (message box, file dialog, form) and answers
-        /// that window as a user would.
+        /// Runs an action that opens modal windows (message box, file dialog, form) and answers
+        /// each of them as a user would.
         /// </summary>
         public static void AnswerDialog(Action action, Action<Form> answer)
         {
+            // A window is answered once it has stood for a moment: Mono's file dialog loses text
+            // typed into it at once.
+            System.Collections.Generic.Dictionary<Form, DateTime> seen = new System.Collections.Generic.Dictionary<Form, DateTime>();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
-                if (dialog != null)
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && (!seen.ContainsKey(f) || seen[f] != DateTime.MaxValue));
+                if (dialog == null)
                 {
-                    timer.Stop();
+                    return;
+                }
+                if (!seen.ContainsKey(dialog))
+                {
+                    seen[dialog] = DateTime.Now;
+                }
+                else if ((DateTime.Now - seen[dialog]).TotalMilliseconds >= 300)
+                {
+                    seen[dialog] = DateTime.MaxValue;
                     answer(dialog);
                 }
             };
@@ -126,9 +142,17 @@ namespace CANopenCommander.Tests
             Find<Button>(dialog, b => b.Text == buttonText).PerformClick();
         }
 
-        /// <summary>Types a path into a file dialog and presses its Open or Save button.</summary>
+        /// <summary>
+        /// Types a path into a file dialog and presses its Open or Save button; a message box the
+        /// file dialog shows first (e.g. of a missing start folder) is closed.
+        /// </summary>
         public static void AnswerFileDialog(Form dialog, string path)
         {
+            if (Find<ComboBox>(dialog, c => c.DropDownStyle == ComboBoxStyle.DropDown) == null)
+            {
+                Press(dialog, "OK");
+                return;
+            }
             Find<ComboBox>(dialog, c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
             Find<Button>(dialog, b => b.Text == "Open" || b.Text == "Save").PerformClick();
         }

@@ -83,6 +83,7 @@ namespace CANopenCommander
             subObjects.Add(deviceIdSubObj);
 
             deviceIdSubObj = new CanOpenObject();
+            deviceIdSubObj.Index = deviceIdObj.Index;
             deviceIdSubObj.Subindex = 2;
             deviceIdSubObj.IsSubobject = true;
             GetPrivateProfileString(DEVICE_IDENTITY_OBJ_SECTION, DEVICE_IDENTITY_OBJ_PRODUCTNR, "", buffer, 255, fileName);
@@ -90,6 +91,7 @@ namespace CANopenCommander
             subObjects.Add(deviceIdSubObj);
 
             deviceIdSubObj = new CanOpenObject();
+            deviceIdSubObj.Index = deviceIdObj.Index;
             deviceIdSubObj.Subindex = 3;
             deviceIdSubObj.IsSubobject = true;
             GetPrivateProfileString(DEVICE_IDENTITY_OBJ_SECTION, DEVICE_IDENTITY_OBJ_REV, "", buffer, 255, fileName);

@@ -19,6 +19,7 @@ namespace CANopenCommander
         private System.Windows.Forms.ListView lvNodes;
         private System.Windows.Forms.TabControl tabPlugins;
         private System.Windows.Forms.ImageList pluginImages;
+        private System.Windows.Forms.Timer monitorTimer;
 
         protected override void Dispose(bool disposing)
         {
@@ -48,6 +49,7 @@ namespace CANopenCommander
             this.lvNodes = new System.Windows.Forms.ListView();
             this.tabPlugins = new System.Windows.Forms.TabControl();
             this.pluginImages = new System.Windows.Forms.ImageList(this.components);
+            this.monitorTimer = new System.Windows.Forms.Timer(this.components);
             this.splitContainer.Panel1.SuspendLayout();
             this.splitContainer.Panel2.SuspendLayout();
             this.splitContainer.SuspendLayout();
@@ -78,6 +80,12 @@ namespace CANopenCommander
             this.tabPlugins.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabPlugins.ImageList = this.pluginImages;
             this.tabPlugins.ShowToolTips = true;
+            //
+            // monitorTimer
+            //
+            this.monitorTimer.Interval = 100;
+            this.monitorTimer.Enabled = true;
+            this.monitorTimer.Tick += new System.EventHandler(this.monitorTimer_Tick);
             //
             // splitContainer
             //

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using CANopenCommander.ExtendedCanTransmission;
@@ -24,6 +25,11 @@ namespace CANopenCommander
         private CanTransmission canTransmission;
         private ExtendedCanTransmissionForm extCanTransmission;
         private LssForm lssForm;
+        /// <summary>Frames for the monitor, queued on the bus threads and shown by monitorTimer.</summary>
+        private readonly List<CanPacketLog> monitorQueue = new List<CanPacketLog>();
+        private bool logTx = Properties.Settings.Default.MonitorTxMsg;
+        private bool logRx = Properties.Settings.Default.MonitorRxMsg;
+        private bool logAsyncRx = Properties.Settings.Default.MonitorAsyncRxMsg;
 
         public MainForm()
         {
@@ -113,6 +119,8 @@ namespace CANopenCommander
                 try
                 {
                     connection.Open(connectionSettings.connSettings);
+                    connection.CanOpen.AsyncCanRx += canOpen_Packet;
+                    connection.CanOpen.PacketLogged += canOpen_Packet;
                     UpdateToolWindows();
                     foreach (CanNode node in FindNodes(connection.CanOpen))
                     {
@@ -157,7 +165,14 @@ namespace CANopenCommander
                 {
                     return;
                 }
-                CanOpenObject[] canObjects = new EdsFileParser().ReadFile(ProgramDataPath.GetPath(config.DeviceDescriptionFile));
+                string edsFile = ProgramDataPath.GetPath(config.DeviceDescriptionFile);
+                CanOpenObject[] canObjects = new EdsFileParser().ReadFile(edsFile);
+                // The object page gets its own objects, since it keeps the values it reads in them;
+                // the descriptions are read from a text file of the EDS file's name, where there is one.
+                TabPage objectPage = new TabPage("Object dictionary");
+                objectPage.Controls.Add(new ObjectDictionaryPage(connection.CanOpen, node.NodeId, new EdsFileParser().ReadFile(edsFile),
+                    Path.ChangeExtension(edsFile, ".txt")) { Dock = DockStyle.Fill });
+                tabPlugins.TabPages.Add(objectPage);
                 foreach (GuiPluginId pluginId in config.SupportedPlugins)
                 {
                     GuiPlugin guiPlugin = GuiPlugin.SearchPlugin(guiPlugins, pluginId);
@@ -257,7 +272,51 @@ namespace CANopenCommander
 
         private void menuCanMonitor_Click(object sender, EventArgs e)
         {
-            (canMonitor = canMonitor ?? new CanMonitor()).Show();
+            if (canMonitor == null)
+            {
+                canMonitor = new CanMonitor();
+                canMonitor.LogOptionChange += canMonitor_LogOptionChange;
+            }
+            canMonitor.Show();
+        }
+
+        private void canMonitor_LogOptionChange(object sender, EventArgs e)
+        {
+            logTx = canMonitor.chkbxLogTx.Checked;
+            logRx = canMonitor.chkbxLogRx.Checked;
+            logAsyncRx = canMonitor.chkbxLogAsyncRx.Checked;
+        }
+
+        /// <summary>
+        /// Queues a frame of the bus (AsyncCanRx) or of the host's own traffic (PacketLogged: Tx and
+        /// the replies to its SDOs, Rx) when the monitor's box for its type is ticked. Runs on the
+        /// bus threads.
+        /// </summary>
+        private void canOpen_Packet(object sender, AsyncCanRxEventArgs e)
+        {
+            MessageTypes type = e.CanPacket.MsgType;
+            if (type == MessageTypes.Tx ? logTx : type == MessageTypes.Rx ? logRx : logAsyncRx)
+            {
+                lock (monitorQueue)
+                {
+                    monitorQueue.Add(e.CanPacket);
+                }
+            }
+        }
+
+        /// <summary>Hands the queued frames to the monitor on the UI thread.</summary>
+        private void monitorTimer_Tick(object sender, EventArgs e)
+        {
+            List<CanPacketLog> packets;
+            lock (monitorQueue)
+            {
+                packets = new List<CanPacketLog>(monitorQueue);
+                monitorQueue.Clear();
+            }
+            if (canMonitor != null)
+            {
+                canMonitor.AddMessages(packets);
+            }
         }
 
         private void menuCanTransmission_Click(object sender, EventArgs e)

@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using VelbeFen.Can;
-using VelbeFen.Sensor;
 using VelbeFen.CanPlugin;
-using VelbeFen.CanPlugin.Control;
 using System.Drawing;
 
 namespace Control_Loading_Setup {
@@ -471,8 +468,8 @@ namespace Control_Loading_Setup {
 			this.gaugeVelocity.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.75F);
 			this.gaugeVelocity.LargeScaleSteps = 5;
 			this.gaugeVelocity.Location = new System.Drawing.Point(154, 20);
-			this.gaugeVelocity.MaxValue = 1000F;
-			this.gaugeVelocity.MinValue = -1000F;
+			this.gaugeVelocity.MaxValue = 1000;
+			this.gaugeVelocity.MinValue = -1000;
 			this.gaugeVelocity.Name = "gaugeVelocity";
 			this.gaugeVelocity.PointerColor = System.Drawing.Color.Red;
 			this.gaugeVelocity.ScaleAccuracy = 0;
@@ -493,8 +490,8 @@ namespace Control_Loading_Setup {
 			this.gaugeForceSensor.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.75F);
 			this.gaugeForceSensor.LargeScaleSteps = 5;
 			this.gaugeForceSensor.Location = new System.Drawing.Point(302, 20);
-			this.gaugeForceSensor.MaxValue = 1000F;
-			this.gaugeForceSensor.MinValue = -1000F;
+			this.gaugeForceSensor.MaxValue = 1000;
+			this.gaugeForceSensor.MinValue = -1000;
 			this.gaugeForceSensor.Name = "gaugeForceSensor";
 			this.gaugeForceSensor.PointerColor = System.Drawing.Color.Red;
 			this.gaugeForceSensor.ScaleAccuracy = 0;
@@ -515,8 +512,8 @@ namespace Control_Loading_Setup {
 			this.gaugePosition.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.75F);
 			this.gaugePosition.LargeScaleSteps = 5;
 			this.gaugePosition.Location = new System.Drawing.Point(6, 20);
-			this.gaugePosition.MaxValue = 15000F;
-			this.gaugePosition.MinValue = -15000F;
+			this.gaugePosition.MaxValue = 15000;
+			this.gaugePosition.MinValue = -15000;
 			this.gaugePosition.Name = "gaugePosition";
 			this.gaugePosition.PointerColor = System.Drawing.Color.Red;
 			this.gaugePosition.ScaleAccuracy = 0;
@@ -654,8 +651,8 @@ namespace Control_Loading_Setup {
 			this.grpPositionMode.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.numAutopilotPosition)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.numAutopilotPositionForce)).EndInit();
-			this.grbEvmevio.ResumeLayout(false);
-			this.grbEvmevio.PerformLayout();
+			this.grbCrealet.ResumeLayout(false);
+			this.grbCrealet.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.numDisplayScale)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.numTargetTorqueCre)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.numSensorFilter)).EndInit();

@@ -4,10 +4,6 @@ using System.Drawing;
 using System.Timers;
 
 using VelbeFen.CanPlugin;
-using Communication.DataObjects;
-using VelbeFen.Shared.Communication.Seriell;
-using LineDiagramControl;
-using VelbeFen.Shared.Communication;
 
 namespace Control_Loading_Setup
 {

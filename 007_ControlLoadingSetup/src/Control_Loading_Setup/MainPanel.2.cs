@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using VelbeFen.CanPlugin;
-using VelbeFen.LineDiagram.DataSets;
 
 namespace Control_Loading_Setup
 {

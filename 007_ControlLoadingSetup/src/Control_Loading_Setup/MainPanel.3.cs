@@ -1032,6 +1032,7 @@ namespace Control_Loading_Setup
    	        	// A failing fast update stops the timer only after more than ten counted errors.
    	        	// Below that, the exception is passed on while polling goes on. Either way the
    	        	// caller gets the exception.
+   	        	iAutoUpdateError++;
    	        	if (this.autoUpdate && iAutoUpdateError > 10)
 	            {
 	                this.disableAutoUpdate();

@@ -622,7 +622,7 @@ namespace Control_Loading_Setup
 						{
 							iStartDriveTemp = (short)canOpen.SdoUl(canNode.NodeId, 0x2031, 1, sdoTimeout);
 						}
-						deviceSettings.UpdateValues(EliteDeviceSettingProperty.OutPosLimitPos | EliteDeviceSettingProperty.FFSoftPosLimit);
+						deviceSettings.UpdateValues(EliteDeviceSettingProperty.FFSoftPosLimit);
 						userPosLimitTest = deviceSettings.GetValue(EliteDeviceSettingProperty.FFSoftPosLimit);
 
 						// Keeps the target a fifth inside the soft limit, so 1000 becomes 800.

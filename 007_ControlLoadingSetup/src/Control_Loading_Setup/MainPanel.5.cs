@@ -3,14 +3,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Communication;
 
-using CanPluginBase;
 using System.IO;
 using System.Diagnostics;
 
-using DataCommunication.DataChartControl;
-using DataCommunication.ErrorPanelControl;
 using System.Globalization;
 
 using VelbeFen.CanPlugin;
@@ -30,11 +26,11 @@ namespace Control_Loading_Setup
             int coolieHatY = 0;
             int coolieBut = 0;
 
-            Image ledColor1 = Control_Loading_Setup.Properties.Resources.led_circle_green;
-            Image ledColor2 = Control_Loading_Setup.Properties.Resources.led_circle_green;
-            Image ledColor3 = Control_Loading_Setup.Properties.Resources.led_circle_green;
-            Image ledColor4 = Control_Loading_Setup.Properties.Resources.led_circle_green;
-            Image ledColor5 = Control_Loading_Setup.Properties.Resources.led_circle_green;
+            Image ledColor1 = ResourcesData.led_circle_green;
+            Image ledColor2 = ResourcesData.led_circle_green;
+            Image ledColor3 = ResourcesData.led_circle_green;
+            Image ledColor4 = ResourcesData.led_circle_green;
+            Image ledColor5 = ResourcesData.led_circle_green;
 
             // Display and input polling only runs for firmware above 300; older devices leave the
             // thumb-switch panel untouched.
@@ -93,29 +89,29 @@ namespace Control_Loading_Setup
                         // in between leave both green.
                         if (coolieHatX < 321)
                         {
-                            ledColor1 = Control_Loading_Setup.Properties.Resources.led_circle_red;
+                            ledColor1 = ResourcesData.led_circle_red;
                         }
                         else if (coolieHatX > 665)
                         {
-                            ledColor3 = Control_Loading_Setup.Properties.Resources.led_circle_red;
+                            ledColor3 = ResourcesData.led_circle_red;
                         }
 
                         // The Y band is 337..667. Below 337 lights the up LED and above 667 lights
                         // the down LED. At most one LED per axis is red.
                         if (coolieHatY < 337)
                         {
-                            ledColor2 = Control_Loading_Setup.Properties.Resources.led_circle_red;
+                            ledColor2 = ResourcesData.led_circle_red;
                         }
                         else if (coolieHatY > 667)
                         {
-                            ledColor4 = Control_Loading_Setup.Properties.Resources.led_circle_red;
+                            ledColor4 = ResourcesData.led_circle_red;
                         }
 
                         // The middle LED turns red only when the 0x2500 sub 7 reading exceeds
                         // 0x100.
                         if (analogVoltage > 0x100)
                         {
-                            ledColor5 = Control_Loading_Setup.Properties.Resources.led_circle_red;
+                            ledColor5 = ResourcesData.led_circle_red;
                         }
                     }
                     else
@@ -172,6 +168,14 @@ namespace Control_Loading_Setup
         private void button1_Click(object sender, EventArgs e)
         {
             updateCoolie();
+        }
+
+        /// <summary>
+        /// Shows one bit of the cached digital-input word (0x60FD) in the check box.
+        /// </summary>
+        private void CheckBitInput(CheckBox chk, int bit)
+        {
+            updateCheckboxCheckedThreadsafe(chk, BitOperations.CheckBit(deviceSettings.GetValue(EliteDeviceSettingProperty.DigitalInput), bit));
         }
 
         #endregion
@@ -688,10 +692,10 @@ namespace Control_Loading_Setup
                 {
                     // Password protection is lifted only around the two EEPROM writes and is
                     // restored straight after them.
-                    DisablePwProtection();
-                    WriteEepromData(988, newBitMask & 0xFFFF);
-                    WriteEepromData(989, newBitMask >> DIGITAL_INPUT_1_BIT);
-                    EnablePwProtection();
+                    deviceOperations.DisablePwProtection();
+                    eepromOperations.WriteEEPROMData(988, newBitMask & 0xFFFF);
+                    eepromOperations.WriteEEPROMData(989, newBitMask >> DIGITAL_INPUT_1_BIT);
+                    deviceOperations.EnablePwProtection();
                     break;
                 }
             case 3242:
@@ -699,18 +703,18 @@ namespace Control_Loading_Setup
             case 3244:
             case 3245:
                 {
-                    DisablePwProtection();
-                    WriteEepromData(20, newBitMask & 0xFFFF);
-                    WriteEepromData(DIGITAL_INPUT_6_BIT, newBitMask >> DIGITAL_INPUT_1_BIT);
-                    EnablePwProtection();
+                    deviceOperations.DisablePwProtection();
+                    eepromOperations.WriteEEPROMData(20, newBitMask & 0xFFFF);
+                    eepromOperations.WriteEEPROMData(DIGITAL_INPUT_6_BIT, newBitMask >> DIGITAL_INPUT_1_BIT);
+                    deviceOperations.EnablePwProtection();
                     break;
                 }
             default:
                 {
-                    DisablePwProtection();
-                    WriteEepromData(180, newBitMask & 0xFFFF);
-					WriteEepromData(181, newBitMask >> DIGITAL_INPUT_1_BIT);
-					EnablePwProtection();
+                    deviceOperations.DisablePwProtection();
+                    eepromOperations.WriteEEPROMData(180, newBitMask & 0xFFFF);
+					eepromOperations.WriteEEPROMData(181, newBitMask >> DIGITAL_INPUT_1_BIT);
+					deviceOperations.EnablePwProtection();
 					break;
 				}
 			}
@@ -748,10 +752,10 @@ namespace Control_Loading_Setup
 			case 3495:
 			case 4010:
                 {
-                    DisablePwProtection();
-                    WriteEepromData(988, newBitMask & 0xFFFF);
-                    WriteEepromData(989, newBitMask >> DIGITAL_INPUT_1_BIT);
-                    EnablePwProtection();
+                    deviceOperations.DisablePwProtection();
+                    eepromOperations.WriteEEPROMData(988, newBitMask & 0xFFFF);
+                    eepromOperations.WriteEEPROMData(989, newBitMask >> DIGITAL_INPUT_1_BIT);
+                    deviceOperations.EnablePwProtection();
                     break;
                 }
 			case 3242:
@@ -759,18 +763,18 @@ namespace Control_Loading_Setup
             case 3244:
             case 3245:
                 {
-					DisablePwProtection();
-					WriteEepromData(20, newBitMask & 0xFFFF);
-                    WriteEepromData(DIGITAL_INPUT_6_BIT, newBitMask >> DIGITAL_INPUT_1_BIT);
-                    EnablePwProtection();
+					deviceOperations.DisablePwProtection();
+					eepromOperations.WriteEEPROMData(20, newBitMask & 0xFFFF);
+                    eepromOperations.WriteEEPROMData(DIGITAL_INPUT_6_BIT, newBitMask >> DIGITAL_INPUT_1_BIT);
+                    deviceOperations.EnablePwProtection();
                     break;
                 }
             default:
                 {
-                    DisablePwProtection();
-                    WriteEepromData(180, newBitMask & 0xFFFF);
-                    WriteEepromData(181, newBitMask >> DIGITAL_INPUT_1_BIT);
-                    EnablePwProtection();
+                    deviceOperations.DisablePwProtection();
+                    eepromOperations.WriteEEPROMData(180, newBitMask & 0xFFFF);
+                    eepromOperations.WriteEEPROMData(181, newBitMask >> DIGITAL_INPUT_1_BIT);
+                    deviceOperations.EnablePwProtection();
                     break;
                 }
             }
@@ -828,6 +832,7 @@ namespace Control_Loading_Setup
             connection = new CANopenConnection(canOpen, canNode, sdoTimeout, logger);
 
             deviceSettings = new EliteDeviceSettings(connection);
+            deviceSettings.UpdateAllValues();
             deviceOperations = new EliteDeviceOperations(connection);
             eepromOperations = new EliteEEPROMOperations(connection);
 

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Windows.Forms;
 using System.Drawing;
 
-using Communication;
 
 using VelbeFen.CanPlugin;
 

@@ -4,9 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Schema;
 using VelbeFen.CanPlugin;
-using Control_Loading_Setup.Helper;
-using Communication;
-using VelbeFen.Controls.StepArrowControl;
 
 namespace Control_Loading_Setup
 {
@@ -468,7 +465,7 @@ namespace Control_Loading_Setup
                             labIn11.Visible = false;
 
                             // Show Tab CREspeed
-                            grbEvmevio.Visible = true;
+                            grbCrealet.Visible = true;
 
                             // not usable for Evmevio
                             labDriveTemperatureText.Visible = false;
@@ -745,6 +742,21 @@ namespace Control_Loading_Setup
                 loadDefaults();
             }
 
+        }
+
+        /// <summary>
+        /// Sets the EVMEVIO inputs back to their designer values and writes them.
+        /// </summary>
+        private void loadDefaults()
+        {
+            numTargetTorqueCre.Value = 2;
+            numSensorFilter.Value = 2;
+            numStopDelay.Value = 2;
+            numTorqueWin.Value = 2;
+            chkChannelEnable.Checked = false;
+            chkMachineSignal.Checked = false;
+            numErrorTollercance.Value = 2;
+            writeEvmevio();
         }
 
         private void panel3_Paint(object sender, PaintEventArgs e)

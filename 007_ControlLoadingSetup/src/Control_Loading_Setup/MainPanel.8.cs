@@ -731,7 +731,7 @@ namespace Control_Loading_Setup
             this.btnLoadDefaultsCrealet.Text = "Load Defaults";
             this.btnLoadDefaultsCrealet.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnLoadDefaultsCrealet.UseVisualStyleBackColor = true;
-            this.btnLoadDefaultsCrealet.Click += new System.EventHandler(this.btnLoadDefaultsCrealet_Click);
+            this.btnLoadDefaultsCrealet.Click += new System.EventHandler(this.btnLoadDefaultsEvmevio_Click);
             this.labTargetTorqueSet.AutoSize = true;
             this.labTargetTorqueSet.Location = new System.Drawing.Point(6, 175);
             this.labTargetTorqueSet.Name = "labTargetTorqueSet";

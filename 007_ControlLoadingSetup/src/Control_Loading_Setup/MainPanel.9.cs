@@ -7,7 +7,6 @@ namespace Control_Loading_Setup
   using System.Xml.XPath;
 
   using VelbeFen.CanPlugin;
-  using VelbeFen.Interface.Communication;
 
   public partial class MainPanel : CanPluginBase
   {

@@ -22,8 +22,8 @@ namespace Control_Loading_Setup
                 writePositionWindow();
 
                 //detent mode
-                if (((i32SoftwareVersion > 460) && (eepromOperations.ui32ProductCode == 0xCAA)) ||
-                    ((i32SoftwareVersion > 398) && (eepromOperations.ui32ProductCode != 0xDA7) && (eepromOperations.ui32ProductCode != 0xCAA)))
+                if (((i32SoftwareVersion > 460) && (eepromOperations.ui32ProductCode == 0xCA6)) ||
+                    ((i32SoftwareVersion > 398) && (eepromOperations.ui32ProductCode != 0xD9F) && (eepromOperations.ui32ProductCode != 0xCA6)))
 
                 {
                     if (chkDetentMode.Checked)
@@ -75,7 +75,7 @@ namespace Control_Loading_Setup
 
                     readBackValue = canOpen.SdoUl(canNode.NodeId, 0x2100, 0x0E, sdoTimeout);
                     // "auto Init delay active"-setting
-                    if ((iHardwareType < 12 && iHardwareType > 39) && i32SoftwareVersion > 308)
+                    if (iHardwareType < 12 && i32SoftwareVersion > 308)
                     {
                         if (chkAutoInitDelayActive.Checked)
                         {
@@ -219,7 +219,7 @@ namespace Control_Loading_Setup
             }
         }
 
-        private void connection_Log(object sender, CanOpen.LoggerEventArgs e)
+        private void connection_Log(object sender, LoggerEventArgs e)
         {
             string msg = e.Message;
             msg += "(Connection)";
@@ -246,6 +246,57 @@ namespace Control_Loading_Setup
         }
 
         private void labPluginVersion_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            showLogWindow();
+        }
+
+        private void toolStripBtnAutoUpdate_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void labFirmware_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void labDriveTemperature_Click(object sender, EventArgs e)
+        {
+        }
+
+        // The CLS axis-test tab is removed at load for every device; its handlers do nothing.
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void btnReadBrakes_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnCalibLeft_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnCalibRight_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnSwitchTest_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnStartDurationTest_Click(object sender, EventArgs e)
+        {
+        }
+
+        // Lost: the code names no object or value for these three.
+        private void btnloadDefaults_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnSetPilot_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnSetCopilot_Click(object sender, EventArgs e)
         {
         }
 

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using VelbeFen.CanPlugin;
-using VelbeFen.CANopen.CiA417;
 using GaugeControl;
 using StatePanelControl;
 using System.Threading;
@@ -8,7 +7,6 @@ using System.Drawing.Drawing2D;
 using StepArrowControl;
 using VelbeFen.LineDiagram;
 using VelbeFen.LineDiagram.Scale.Axis;
-using VelbeFen.LineDiagram.Channel;
 
 namespace Control_Loading_Setup
 {
@@ -617,7 +615,7 @@ namespace Control_Loading_Setup
                 updateProperty |= EliteDeviceSettingProperty.ADCChannel5;
 
             }
-            else if (forceSensorGaugeView == ForceSensorGaugeView.CurrentForce)
+            else if (forceSensorGaugeView == ForceSensorGaugeView.ForceSensor)
             {
                 updateProperty |= EliteDeviceSettingProperty.CurrentForce;
             }
@@ -650,7 +648,7 @@ namespace Control_Loading_Setup
                 // arithmetic a reading outside -32768..32767 wraps around instead of clamping.
                 updateGaugeValueThreadsafe(gaugeForceSensor, (short)deviceSettings.GetValue(EliteDeviceSettingProperty.ADCChannel5));
             }
-            else if (forceSensorGaugeView == ForceSensorGaugeView.CurrentForce)
+            else if (forceSensorGaugeView == ForceSensorGaugeView.ForceSensor)
             {
                 if (updateLocal)
                 {

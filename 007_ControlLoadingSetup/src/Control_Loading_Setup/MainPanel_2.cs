@@ -1,11 +1,9 @@
 namespace Control_Loading_Setup
 {
     using VelbeFen.CanPlugin;
-    using VelbeFen.CiA.CanOpen;
     using VelbeFen.LineDiagram;
     using VelbeFen.LineDiagram.Data;
     using VelbeFen.LineDiagram.Scale.Axis;
-    using Communication;
     using System;
     using System.Data;
     using System.Drawing;
@@ -68,6 +66,17 @@ namespace Control_Loading_Setup
                 updateLineDiagramMarkerColorThreadsafe(lineDiagram.Markers[0], Color.LimeGreen);
             }
             updateLineDiagramMarkerPosThreadsafe(lineDiagram.Markers[0], pos);
+        }
+
+        /// <summary>
+        /// Shows position and force in internal units and scaled by the user factors.
+        /// </summary>
+        private void PositionConverter(int position, int force)
+        {
+            updateLabelTextThreadsafe(this.labInternalPosition, "x Position ) = " + (position * dPositionConversionFactor).ToString());
+            updateLabelTextThreadsafe(this.labPosInmm, "in Internal Units: " + position.ToString());
+            updateLabelTextThreadsafe(this.labActualForce, "x For ) = " + (force * dForceConversionFactor).ToString());
+            updateLabelTextThreadsafe(this.labForceN, "in Internal Units: " + force.ToString());
         }
 
         private void updateDriveTemperature(bool updateLocal)

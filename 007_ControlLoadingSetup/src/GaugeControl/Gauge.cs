@@ -374,7 +374,7 @@ namespace GaugeControl
 
             // The font is only rebuilt when its size changes.
             if (valueFont.Size != shownValueSize)
-                valueFont = new Font(fontLoader.Fonts["DS-Digital"], shownValueSize);
+                valueFont = new Font(valueFont.FontFamily, shownValueSize);
 
             PointF valueCord = new PointF(c.X, c.Y + c.Y / 1.35F);
             StringFormat format2 = new StringFormat();

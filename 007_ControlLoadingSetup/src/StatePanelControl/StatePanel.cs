@@ -206,7 +206,7 @@ namespace StatePanelControl
 
             // The direction only picks the two end points of the gradient; the brush fades from
             // the first colour to the second between them.
-            if (BackGradientDirection != BackGradientDirection.NoGradient)
+            if (BackGradientDirection != BackGradientDirection.None)
             {
                 switch (BackGradientDirection)
                 {

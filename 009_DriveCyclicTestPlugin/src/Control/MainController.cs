@@ -6,9 +6,6 @@ namespace DriveCyclicTestPlugin.Control
     using System.Windows.Forms;
     using System.Timers;
 
-    using VelbeFen.Logging;
-
-    using Communication;
     using DriveCyclicTestPlugin.View;
     using DriveCyclicTestPlugin.Model;
 

@@ -439,16 +439,16 @@ namespace CANopenCommanderPlugin.View {
          tbxAutoTeachinTestStateString.Text = autoTeachinTest_getTeachinStateString(state);
 
          UInt16 status = _enduranceRunTestViewModel.TeachinTestReadStatus();
-         chbxAutoTeachinTestStatusBusy.Checked = autoTeachinTest_isStatusFlagSet(status, (UInt16)EnduranceRunTest.TeachinStatus.BUSY);
-         chbxAutoTeachinTestStatusAutoMode.Checked = autoTeachinTest_isStatusFlagSet(status, (UInt16)EnduranceRunTest.TeachinStatus.AUTONOMOUS_MODE);
-         chbxAutoTeachinTestStatusConfLs1.Checked = autoTeachinTest_isStatusFlagSet(status, (UInt16)EnduranceRunTest.TeachinStatus.LS1_CONFIRMED);
-         chbxAutoTeachinTestStatusConfLs2.Checked = autoTeachinTest_isStatusFlagSet(status, (UInt16)EnduranceRunTest.TeachinStatus.LS2_CONFIRMED);
-         chbxAutoTeachinTestStatusFmonDataErr.Checked = autoTeachinTest_isStatusFlagSet(status, (UInt16)EnduranceRunTest.TeachinStatus.FMON_CHECK_FAILED);
-         chbxAutoTeachinTestStatusFmonForceErr.Checked = autoTeachinTest_isStatusFlagSet(status, (UInt16)EnduranceRunTest.TeachinStatus.FMON_FORCE_ERROR);
-         chbxAutoTeachinTestStatusTmoAbortErr.Checked = autoTeachinTest_isStatusFlagSet(status, (UInt16)EnduranceRunTest.TeachinStatus.TIMEOUT_ERROR);
-         chbxAutoTeachinTestStatusCoDevFault.Checked = autoTeachinTest_isStatusFlagSet(status, (UInt16)EnduranceRunTest.TeachinStatus.CONTROL_FAULT);
-         chbxAutoTeachinTestStatusLs1ConfTmo.Checked = autoTeachinTest_isStatusFlagSet(status, (UInt16)EnduranceRunTest.TeachinStatus.LS1_CONFIRMATION_TIMEOUT);
-         chbxAutoTeachinTestStatusLs2ConfTmo.Checked = autoTeachinTest_isStatusFlagSet(status, (UInt16)EnduranceRunTest.TeachinStatus.LS2_CONFIRMATION_TIMEOUT);
+         chbxAutoTeachinTestStatusBusy.Checked = autoTeachinTest_isStatusFlagSet(status, (UInt16)Model.Enums.TeachInStatus.Busy);
+         chbxAutoTeachinTestStatusAutoMode.Checked = autoTeachinTest_isStatusFlagSet(status, (UInt16)Model.Enums.TeachInStatus.Mode);
+         chbxAutoTeachinTestStatusConfLs1.Checked = autoTeachinTest_isStatusFlagSet(status, (UInt16)Model.Enums.TeachInStatus.Confirm_LS1);
+         chbxAutoTeachinTestStatusConfLs2.Checked = autoTeachinTest_isStatusFlagSet(status, (UInt16)Model.Enums.TeachInStatus.Confirm_LS2);
+         chbxAutoTeachinTestStatusFmonDataErr.Checked = autoTeachinTest_isStatusFlagSet(status, (UInt16)Model.Enums.TeachInStatus.Fmon_Data_Error);
+         chbxAutoTeachinTestStatusFmonForceErr.Checked = autoTeachinTest_isStatusFlagSet(status, (UInt16)Model.Enums.TeachInStatus.Fmon_Force_Error);
+         chbxAutoTeachinTestStatusTmoAbortErr.Checked = autoTeachinTest_isStatusFlagSet(status, (UInt16)Model.Enums.TeachInStatus.Abort_Timeout);
+         chbxAutoTeachinTestStatusCoDevFault.Checked = autoTeachinTest_isStatusFlagSet(status, (UInt16)Model.Enums.TeachInStatus.Control_Fault);
+         chbxAutoTeachinTestStatusLs1ConfTmo.Checked = autoTeachinTest_isStatusFlagSet(status, (UInt16)Model.Enums.TeachInStatus.LS1_Confirmation_Timeout);
+         chbxAutoTeachinTestStatusLs2ConfTmo.Checked = autoTeachinTest_isStatusFlagSet(status, (UInt16)Model.Enums.TeachInStatus.LS2_Confirmation_Timeout);
 
          tbxAutoTeachinTestIterationCtr.Text = _autoTeachin.IterationsCnt.ToString();
          tbxAutoTeachinTestSleepTime.Text = _autoTeachin.IntervalTimeCnt.ToString();

@@ -4,7 +4,6 @@ using System.Text;
 using System.Windows.Forms;
 using CANopenCommanderPlugin.Control;
 using CANopenCommanderPlugin.Model;
-using CANopenCommanderPlugin.View.Helpers;
 using CANopenCommanderPlugin.Model.Enums;
 using CANopenCommanderPlugin.ViewModel.Helpers;
 

@@ -1,12 +1,9 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CANopenCommanderPlugin.Control;
-using CANopenCommanderPlugin.Factory;
-using CANopenCommanderPlugin.Factory.Interfaces;
 using CANopenCommanderPlugin.Model;
 using CANopenCommanderPlugin.View;
 using CANopenCommanderPlugin.ViewModel.Helpers;
-using Communication;
 
 namespace CANopenCommanderPlugin.ViewModel
 {

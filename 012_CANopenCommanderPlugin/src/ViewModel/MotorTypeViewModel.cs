@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using CANopenCommanderPlugin.Control;
 using CANopenCommanderPlugin.Model;
-using CANopenCommanderPlugin.View.Helpers;
 using CANopenCommanderPlugin.Model.Enums;
 using CANopenCommanderPlugin.ViewModel.Helpers;
 

@@ -1,7 +1,5 @@
 using VelbeFen.Communication;
-using VelbeFen.CanPluginBase;
 using System;
-using VelbeFen.Communication.Interface;
 using CANopenCommanderPlugin.Model;
 using CANopenCommanderPlugin.ViewModel.Helpers;
 using System.Windows.Forms;

@@ -1,7 +1,5 @@
 using VelbeFen.Communication;
-using VelbeFen.CanPluginBase;
 using System;
-using VelbeFen.Communication.Interface;
 using CANopenCommanderPlugin.Model;
 using System.Windows.Forms;
 using CANopenCommanderPlugin.Model.Enums;

@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Communication;
 using FirmwareUpdatePlugin.ViewControls;
 using FirmwareUpdatePlugin.FirmwareBinary;
 using FirmwareUpdatePlugin.Communication;
@@ -466,7 +465,7 @@ namespace FirmwareUpdatePlugin.Control
                     if (!canFw.FirmwareCmd.SwitchToUpdateAgentFb())
                     {
                         statusCtrl.ProcessResult(LogMsgType.ERROR, "Couldn't switch to UpdateAgent!\r\n");
-                        statusCtrl.LogMessage(LogErrorMsgRes.NodeNCouldNotSwitchUagent + "\r\n");
+                        statusCtrl.LogMessage(LogErrorMsgRes.NodeNCouldNotSwitchUagent + "\r\n", coCtrl.NodeId);
 
                         return;
                     }
@@ -481,7 +480,7 @@ namespace FirmwareUpdatePlugin.Control
                     if (coCtrl.Comm.SdoUl(0x1000, 0) != UAGENT_DEV_TYPE)
                     {
                         statusCtrl.ProcessResult(LogMsgType.ERROR, "Couldn't switch to UpdateAgent!\r\n");
-                        statusCtrl.LogMessage(LogErrorMsgRes.NodeNCouldNotSwitchUagent + "\r\n");
+                        statusCtrl.LogMessage(LogErrorMsgRes.NodeNCouldNotSwitchUagent + "\r\n", coCtrl.NodeId);
                     }
                     else
                     {
@@ -542,7 +541,7 @@ namespace FirmwareUpdatePlugin.Control
                     if (!canFw.FirmwareCmd.SwitchToUpdateAgentFb())
                     {
                         statusCtrl.ProcessResult(LogMsgType.ERROR, StatusInfoStringsRes.ReadUaDescrAbort);
-                        statusCtrl.LogMessage(LogErrorMsgRes.NodeNCouldNotSwitchUagent + "\r\n");
+                        statusCtrl.LogMessage(LogErrorMsgRes.NodeNCouldNotSwitchUagent + "\r\n", coCtrl.NodeId);
 
                         return;
                     }
@@ -700,7 +699,7 @@ namespace FirmwareUpdatePlugin.Control
                     if (!canFw.FirmwareCmd.SwitchToUpdateAgentFb())
                     {
                         statusCtrl.ProcessResult(LogMsgType.ERROR, StatusInfoStringsRes.EraseFwFlashNodeNAbort, coCtrl.NodeId);
-                        statusCtrl.LogMessage(LogErrorMsgRes.NodeNCouldNotSwitchUagent + "\r\n");
+                        statusCtrl.LogMessage(LogErrorMsgRes.NodeNCouldNotSwitchUagent + "\r\n", coCtrl.NodeId);
 
                         return;
                     }
@@ -833,7 +832,7 @@ namespace FirmwareUpdatePlugin.Control
             if (!canFw.FirmwareCmd.SwitchToUpdateAgentFb())
             {
                 statusCtrl.ProcessResult(LogMsgType.ERROR, StatusInfoStringsRes.EraseFwSectorsNodeNAbort, coCtrl.NodeId);
-                statusCtrl.LogMessage(LogErrorMsgRes.NodeNCouldNotSwitchUagent + "\r\n");
+                statusCtrl.LogMessage(LogErrorMsgRes.NodeNCouldNotSwitchUagent + "\r\n", coCtrl.NodeId);
 
                 return;
             }

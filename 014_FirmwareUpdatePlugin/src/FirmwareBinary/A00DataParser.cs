@@ -11,7 +11,7 @@ namespace FirmwareUpdatePlugin.FirmwareBinary
     /// Turns an .a00 image into word data, block list, processor type, binary variant and a bitmask
     /// of the flash sectors it touches.
     /// </summary>
-    class A00DataParser
+    public class A00DataParser
     {
         #region Enums
 

@@ -15,6 +15,7 @@ namespace FirmwareUpdatePlugin.Utils
         {
             TMS320F2812,
             TMS320F28335,
+            BRA51,
             UNKNOWN
         }
 

@@ -285,9 +285,9 @@ namespace LanreNor.Control
 		public ushort ReadPhysEncStatus(PhysEncChan.Channel chan)
 		{
 			// Checks the channel before choosing an index because the ternary below sends every
-			// channel other than Chan1 to channel 2's object.
+			// channel other than CHAN_1 to channel 2's object.
 			if (!PhysEncChan.IsValidChannel(chan)) throw new System.ApplicationException("Read physical encoder status: invalid channel!");
-			int idx = (chan == PhysEncChan.Channel.Chan1) ? 0x3110 : 0x3210;
+			int idx = (chan == PhysEncChan.Channel.CHAN_1) ? 0x3110 : 0x3210;
 			return (ushort)SdoRead(idx, 0x00);
 		}
 		/*!***********************************************************************
@@ -303,7 +303,7 @@ namespace LanreNor.Control
 			if (!PhysEncChan.IsValidChannel(chan)) throw new System.ApplicationException("Read physical encoder voltage status: invalid channel!");
 			// The channel 1 and channel 2 blocks differ only in the hundreds digit of the index
 			// (31xx against 32xx), and the two channels share the same sub-index layout.
-			int voltIdx = (chan == PhysEncChan.Channel.Chan1) ? 0x3112 : 0x3212;
+			int voltIdx = (chan == PhysEncChan.Channel.CHAN_1) ? 0x3112 : 0x3212;
 			int actVolt, minVolt, minVoltErrCtr, maxVolt, maxVoltErrCtr;
 			bool enabled, minVoltErr, maxVoltErr, errLatch;
 			// The nine sub-indices are read one SDO at a time, so the snapshot is not atomic; a
@@ -341,7 +341,7 @@ namespace LanreNor.Control
 		public EncCurrStatus ReadEncCurrStatus(PhysEncChan.Channel chan)
 		{
 			if (!PhysEncChan.IsValidChannel(chan)) throw new System.ApplicationException("Read physical encoder current status: invalid channel!");
-			int currIdx = (chan == PhysEncChan.Channel.Chan1) ? 0x3113 : 0x3213;
+			int currIdx = (chan == PhysEncChan.Channel.CHAN_1) ? 0x3113 : 0x3213;
 			int actCurr, minCurr, maxCurr, minCurrErrCtr, maxCurrErrCtr;
 			bool enabled, minCurrErr, maxCurrErr, errLatch;
 			// Same nine sub-index layout as the voltage block, with the current object one index
@@ -378,8 +378,8 @@ namespace LanreNor.Control
 		public LogEncDataStatus ReadLogEncDataStatus(LogEncChan.Channel chan)
 		{
 			LogEncDataStatus logEncDataStatus = new LogEncDataStatus();
-			// With no channel check here, any value that is not Chan1 reads the 42xx objects.
-			int idx = (chan == LogEncChan.Channel.Chan1) ? 0x4111 : 0x4211;
+			// With no channel check here, any value that is not REF_ENC reads the 42xx objects.
+			int idx = (chan == LogEncChan.Channel.REF_ENC) ? 0x4111 : 0x4211;
 			logEncDataStatus.Enable = (SdoRead(idx, 0x01) != 0x00) ? true : false;
 			logEncDataStatus.Position = (ushort)SdoRead(idx, 0x02);
 			// Resolution is kept only to its low byte, so a device value of 256 reads as 0.
@@ -399,7 +399,7 @@ namespace LanreNor.Control
 			LogEncBitStatus logEncBitStatus = new LogEncBitStatus();
 			// The built-in test block sits four objects above the data block for the same channel
 			// (4115h against 4111h).
-			int idx = (chan == LogEncChan.Channel.Chan1) ? 0x4115 : 0x4215;
+			int idx = (chan == LogEncChan.Channel.REF_ENC) ? 0x4115 : 0x4215;
 			logEncBitStatus.Enable = (SdoRead(idx, 0x01) != 0x00) ? true : false;
 			logEncBitStatus.Error = (SdoRead(idx, 0x02) != 0x00) ? true : false;
 			logEncBitStatus.ErrorCounter = (ushort)SdoRead(idx, 0x03);
@@ -420,7 +420,7 @@ namespace LanreNor.Control
 			LogEncMonStatus logEncMonStatus = new LogEncMonStatus();
 			// Monotonicity values are stored as ushort, so any sign or upper bits from the device
 			// are lost.
-			int idx = (chan == LogEncChan.Channel.Chan1) ? 0x4116 : 0x4216;
+			int idx = (chan == LogEncChan.Channel.REF_ENC) ? 0x4116 : 0x4216;
 			logEncMonStatus.Enable = (SdoRead(idx, 0x01) != 0x00) ? true : false;
 			logEncMonStatus.Monotonicity = (ushort)SdoRead(idx, 0x02);
 			logEncMonStatus.ErrorMonotonicity = (ushort)SdoRead(idx, 0x03);
@@ -440,7 +440,7 @@ namespace LanreNor.Control
 		public LogEncAbsEncStatus ReadLogEncAbsEncStatus(LogEncChan.Channel chan)
 		{
 			LogEncAbsEncStatus logEncAbsEncStatus = new LogEncAbsEncStatus();
-			int idx = (chan == LogEncChan.Channel.Chan1) ? 0x4121 : 0x4221;
+			int idx = (chan == LogEncChan.Channel.REF_ENC) ? 0x4121 : 0x4221;
 			// The absolute encoder block has no enable flag; sub-index 1 is already the first
 			// counter.
 			logEncAbsEncStatus.SofErrorCounter = (ushort)SdoRead(idx, 0x01);
@@ -460,7 +460,7 @@ namespace LanreNor.Control
 		public LogEncIncrEncStatus ReadLogEncIncrEncStatus(LogEncChan.Channel chan)
 		{
 			LogEncIncrEncStatus logEncIncrEncStatus = new LogEncIncrEncStatus();
-			int idx = (chan == LogEncChan.Channel.Chan1) ? 0x4131 : 0x4231;
+			int idx = (chan == LogEncChan.Channel.REF_ENC) ? 0x4131 : 0x4231;
 			// Sub-index 1 of this object is skipped; the edge error counter starts at sub-index 2.
 			logEncIncrEncStatus.EdgeErrorCounter = (ushort)SdoRead(idx, 0x02);
 			logEncIncrEncStatus.PosUnderflowErrorCounter = (ushort)SdoRead(idx, 0x03);
@@ -536,7 +536,7 @@ namespace LanreNor.Control
 		public LogEncSettings ReadLogEncSettings(LogEncChan.Channel chan)
 		{
 			if (!LogEncChan.IsValidChannel(chan)) throw new System.ApplicationException("Read logical encoder settings: invalid channel!");
-			int idx = (chan == LogEncChan.Channel.Chan1) ? 0x4101 : 0x4201;
+			int idx = (chan == LogEncChan.Channel.REF_ENC) ? 0x4101 : 0x4201;
 			LogEncSettings logEncSettings = new LogEncSettings();
 			// Here only exactly 1 counts as enabled, while the status readers accept any non-zero
 			// value.

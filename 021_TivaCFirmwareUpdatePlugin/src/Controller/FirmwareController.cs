@@ -83,12 +83,12 @@ namespace TivaCFirmwareUpdatePlugin.Controller
         return RetCode.INVALID_FW_RANGE;
       }
 
-      if(fwParser.ExtractFirmwareDescriptor(_updaterInfo.MemMap) != FirmwareParser.FwDescrParserRetCode.OK)
+      if(fwParser.ExtractFirmwareDescriptor(_updaterInfo.MemMap) != FirmwareParser.FwParserRetCode.OK)
       {
         return RetCode.INVALID_FW_DESCR;
       }
 
-      if(fwParser.ValidateFirmwareDescriptor(_updaterInfo.MemMap) != FirmwareParser.FwDescrParserRetCode.OK)
+      if(fwParser.ValidateFirmwareDescriptor(_updaterInfo.MemMap) != FirmwareParser.FwParserRetCode.OK)
       {
         return RetCode.INVALID_FW_DESCR;
       }
@@ -303,7 +303,7 @@ namespace TivaCFirmwareUpdatePlugin.Controller
     public RetCode VerifyDeviceFirmware()
     {
       // Checks the descriptor last read from the device, not the one from the file.
-      if (FirmwareParser.FwDescrParserRetCode.OK != FirmwareParser.validateFirmwareDescriptor(_updaterInfo.FwDescr, _updaterInfo.MemMap))
+      if (FirmwareParser.FwParserRetCode.OK != FirmwareParser.validateFirmwareDescriptor(_updaterInfo.FwDescr, _updaterInfo.MemMap))
       {
         return RetCode.INVALID_FW_DESCR;
       }

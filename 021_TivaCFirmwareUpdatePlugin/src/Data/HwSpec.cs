@@ -90,7 +90,7 @@ namespace TivaCFirmwareUpdatePlugin.Data
         {
             // Matching goes family first, then device class, then part number. A mismatch at any
             // level gives UNKNOWN.
-            if (devId.Family == Model.Family.TivaC)
+            if (devId.Family == Model.Family.TivaCSeries)
             {
                 if (devId.DeviceClass == Model.DeviceClass.TivaTm4c123x)
                 {

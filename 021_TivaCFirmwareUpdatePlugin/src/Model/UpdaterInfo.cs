@@ -160,8 +160,8 @@ namespace TivaCFirmwareUpdatePlugin.Model
         /// <param name="chipId">Micro-controller chip ID.</param>
         public void UpdateMemMap(HwSpec.ChipId chipId)
         {
-            // ChipId.none marks the map unavailable, but the map returned for it is still stored.
-            _memMapAvailable = (chipId != HwSpec.ChipId.none);
+            // ChipId.UNKNOWN marks the map unavailable, but the map returned for it is still stored.
+            _memMapAvailable = (chipId != HwSpec.ChipId.UNKNOWN);
             MemMap = HwSpec.GetFlashMemMap(chipId);
         }
 

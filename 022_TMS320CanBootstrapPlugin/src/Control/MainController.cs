@@ -8,6 +8,8 @@ using TMS320CanBootstrapPlugin.ViewControls;
 using TMS320CanBootstrapPlugin.Communication;
 using TMS320CanBootstrapPlugin.BootstrapBinary;
 using TMS320CanBootstrapPlugin.Resources;
+using FirmwareUpdatePlugin.FirmwareBinary;
+using FirmwareUpdatePlugin.Control;
 
 
 namespace TMS320CanBootstrapPlugin.Control
@@ -148,7 +150,7 @@ namespace TMS320CanBootstrapPlugin.Control
 
         /// <summary>
         /// Reads the selected file into bsData and throws ApplicationException on any parser status
-        /// other than STATUS_OK.
+        /// other than OK.
         /// </summary>
         private void parseBootstrapBinary(ref A00Data bsData)
         {
@@ -165,7 +167,7 @@ namespace TMS320CanBootstrapPlugin.Control
             /* parse selected bin file */
             A00DataParser parser = new A00DataParser();
             A00DataParser.Status status = parser.ParseA00File(binCtrlsCtrl.FilePath, ref bsData);
-            if (status != A00DataParser.Status.STATUS_OK)
+            if (status != A00DataParser.Status.OK)
             {
                 /* process failed */
                 statusCtrl.ProcessResult(LogMsgType.ERROR, StatusInfoStrings.ParseBsBinError + "\r\n");

@@ -116,7 +116,7 @@ namespace CANopenCommanderPlugin.DebugInfo
         public bool SetData(List<UInt16> data)
         {
             available = false;
-            // Only a complete block is decoded, because the checksum test XORs all 0x18 words.
+            // Only a complete block is decoded, because the checksum test needs all 0x18 words.
             if (data.Count == 0x18)
             {
                 bool paramsOk = true;
@@ -133,10 +133,11 @@ namespace CANopenCommanderPlugin.DebugInfo
             if (available)
             {
                 fwVendorId.ValStr = "0x" + fwVendorId.Val.ToString("X08");
-                // Info is set only when the ID mismatches, so a matching ID keeps whatever InfoStr
-                // the entry already held.
+                // Only the vendor ID 0x1A1 is valid; a matching ID clears an earlier "invalid".
                 if (fwVendorId.Val != 0x1a1)
                     fwVendorId.InfoStr = "invalid";
+                else
+                    fwVendorId.InfoStr = "";
 
                 fwProdCode.ValStr = "0x" + fwProdCode.Val.ToString("X08");
                 fwProdCode.InfoStr = "";
@@ -168,11 +169,9 @@ namespace CANopenCommanderPlugin.DebugInfo
 
                 xorChecksum.ValStr = "0x" + xorChecksum.Val.ToString("X04");
                 UInt16 xorCheck_calc = 0;
-                // The XOR covers the checksum word itself. For example, words 0x0001, 0x0002 and a
-                // checksum of 0x0003 give 0x0001^0x0002^0x0003 = 0, which does not equal the
-                // stored 0x0003. The comparison therefore reports "valid" only in cases where this
-                // combined XOR matches the stored word.
-                for (UInt16 i = 0; i < data.Count; i++)
+                // The XOR covers the words before the checksum word. For example, words 0x0001,
+                // 0x0002 and a checksum of 0x0003 give 0x0001^0x0002 = 0x0003: "valid".
+                for (UInt16 i = 0; i < data.Count - 1; i++)
                     xorCheck_calc ^= data[i];
                 if (xorCheck_calc != xorChecksum.Val)
                     xorChecksum.InfoStr = "invalid";

@@ -327,8 +327,12 @@ namespace CANopenCommander.ExtendedCanTransmission
 
                         newDataForCell = newDataForCell.Substring(0, newDataForCell.Length - 1);
                         // Writing the normalized text back raises CellValueChanged again for this
-                        // cell; the normalized text parses back to the same string.
-                        viewPacketlist[e.ColumnIndex, e.RowIndex].Value = newDataForCell;
+                        // cell; the normalized text parses back to the same string. Mono raises it
+                        // for an equal string too, so only a changed text is written.
+                        if (!newDataForCell.Equals(viewPacketlist[e.ColumnIndex, e.RowIndex].Value))
+                        {
+                            viewPacketlist[e.ColumnIndex, e.RowIndex].Value = newDataForCell;
+                        }
                     }
                     else if (e.ColumnIndex == 1) // Cobid
                     {

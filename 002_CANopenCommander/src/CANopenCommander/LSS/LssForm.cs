@@ -242,8 +242,11 @@ namespace CANopenCommander.LSS
                     string nodeId       = devInfo.NodeId.ToString();
 
                     // The same node ID goes into column 4 (editable) and column 5 (hidden
-                    // baseline) so a later edit can be compared.
+                    // baseline) so a later edit can be compared. Mono raises CellValueChanged
+                    // for the added cells, so the add is not taken as an edit.
+                    _ignoreCellValueChangedEvent = true;
                     dgvStdCfgDevTable.Rows.Add(vendorId, productCode, revision, serialnumber, nodeId, nodeId);
+                    _ignoreCellValueChangedEvent = false;
                 }
             }
             catch (Exception ex)

@@ -9,6 +9,7 @@ namespace CANopenCommanderPlugin.Model.Enums
         Fmon_Data_Error = (1 << 8),
         Fmon_Force_Error = (1 << 9),
         Abort_Timeout = (1 << 10),
+        Control_Fault = (1 << 11),
         LS1_Confirmation_Timeout = (1 << 12),
         LS2_Confirmation_Timeout = (1 << 13),
     }

@@ -2,13 +2,13 @@ namespace CANopenCommanderPlugin.Model.Enums
 {
     public enum UiEvent : ushort
     {
-        UI_EVT_SCH1_ASSERT = 0x10,
-        UI_EVT_SCH1_RELEASE,
-        UI_EVT_SCH2_ASSERT,
-        UI_EVT_SCH2_RELEASE,
-        UI_EVT_SCH3_ASSERT,
-        UI_EVT_SCH3_RELEASE,
+        SW1_ASSERT = 0x10,
+        SW1_RELEASE,
+        SW2_ASSERT,
+        SW2_RELEASE,
+        SW3_ASSERT,
+        SW3_RELEASE,
         UI_EVT_LOCK_MENU_PASSCODE = 0x20,
-        UI_EVT_UNLOCK_MENU_PASSCODE,
+        UNLOCK_PASSCODE,
     }
 }
