@@ -92,6 +92,8 @@ namespace CANopenCommander
             this.splitContainer.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer.Panel1.Controls.Add(this.lvNodes);
             this.splitContainer.Panel2.Controls.Add(this.tabPlugins);
+            this.splitContainer.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
+            this.splitContainer.Size = new System.Drawing.Size(1280, 776);
             this.splitContainer.SplitterDistance = 430;
             //
             // MainForm
