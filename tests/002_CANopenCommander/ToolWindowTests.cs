@@ -29,33 +29,17 @@ namespace CANopenCommander.Tests.Host
             return Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName, "test" + extension);
         }
 
-        /// <summary>
-        /// Runs an action that opens modal windows and answers each new one in turn; a window opened
-        /// while answering another counts as the next one.
-        /// </summary>
+        /// <summary>Runs an action that opens modal windows and answers each new one in turn.</summary>
         private static void Answer(Action action, params Action<Form>[] answers)
         {
-            List<Form> seen = Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList();
             Queue<Action<Form>> queue = new Queue<Action<Form>>(answers);
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (sender, e) =>
+            AnswerDialog(action, dialog =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
-                if (dialog != null && queue.Count > 0)
+                if (queue.Count > 0)
                 {
-                    seen.Add(dialog);
                     queue.Dequeue()(dialog);
                 }
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
+            });
             Assert.Empty(queue);
         }
 

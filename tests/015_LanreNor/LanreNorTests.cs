@@ -31,27 +31,7 @@ namespace CANopenCommander.Tests.LanreNorPlugin
         private static List<string> AnswerAll(Action action)
         {
             List<string> captions = new List<string>();
-            Form last = null;
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (sender, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && f != last);
-                if (dialog != null)
-                {
-                    last = dialog;
-                    captions.Add(dialog.Text);
-                    Press(dialog, "OK");
-                }
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
+            AnswerDialog(action, dialog => { captions.Add(dialog.Text); Press(dialog, "OK"); });
             return captions;
         }
 
