@@ -1,5 +1,7 @@
 // Stand-in for the outside CAN stack VelbeFen.Communication: one simulated CANopen node, a plain
 // object dictionary with NMT state, heartbeat, an expedited SDO server and a small LSS slave.
+// What a device keeps beyond one value an entry is data of SimulatedNodes.xml: a memory read and
+// written through address windows, entries kept per selected record, writes that set another entry.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -14,7 +16,7 @@ namespace VelbeFen.Communication
         private const int LssRequest = 0x7E5;
         private const int LssResponse = 0x7E4;
 
-        private readonly Dictionary<long, byte[]> objects = new Dictionary<long, byte[]>();
+        private readonly Dictionary<string, byte[]> objects = new Dictionary<string, byte[]>();
         private readonly Dictionary<long, uint> aborts = new Dictionary<long, uint>();
         private byte nmtState = 0x7F;
         private DateTime lastHeartbeat = DateTime.Now;
@@ -22,18 +24,56 @@ namespace VelbeFen.Communication
         private int pendingNodeId;
         private readonly uint[] selective = new uint[4];
         private readonly uint[] identify = new uint[6];
+        private readonly Dictionary<long, byte> memory = new Dictionary<long, byte>();
+        private readonly int memoryUnit = 1;
+        private readonly Dictionary<long, long> windowPointers = new Dictionary<long, long>();
+        private readonly Dictionary<long, Tuple<long, int>> windowData = new Dictionary<long, Tuple<long, int>>();
+        private readonly Dictionary<int, int[]> recordSelectors = new Dictionary<int, int[]>();
+        private readonly List<XElement> writeActions = new List<XElement>();
 
         public SimulatedNode(XElement node)
         {
             NodeId = ParseNumber((string)node.Attribute("id"));
             pendingNodeId = NodeId;
+            XElement memoryElement = node.Element("Memory");
+            if (memoryElement != null)
+            {
+                // Unit: how many bytes one address step holds. A block's hex bytes start at its address.
+                memoryUnit = (int?)memoryElement.Attribute("unit") ?? 1;
+                foreach (XElement block in memoryElement.Elements("Block"))
+                {
+                    long address = (uint)ParseNumber((string)block.Attribute("address")) * (long)memoryUnit;
+                    foreach (byte b in ParseBytes((string)block.Attribute("bytes")))
+                    {
+                        memory[address++] = b;
+                    }
+                }
+            }
+            foreach (XElement window in node.Elements("Window"))
+            {
+                // A write to the pointer entry sets the address; each data entry reads or stores its size
+                // in bytes there and moves the pointer on.
+                long pointer = EntryKey(window);
+                windowPointers[pointer] = 0;
+                foreach (XElement data in window.Elements("Data"))
+                {
+                    windowData[EntryKey(data)] = Tuple.Create(pointer, (int)data.Attribute("size"));
+                }
+            }
+            foreach (XElement record in node.Elements("Record"))
+            {
+                // The other subs of the index are kept under the current values of these selector subs.
+                recordSelectors[ParseNumber((string)record.Attribute("index"))] = ((string)record.Attribute("selectors"))
+                    .Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(ParseNumber).ToArray();
+            }
+            writeActions.AddRange(node.Elements("OnWrite"));
             foreach (XElement entry in node.Elements("Entry"))
             {
                 byte[] data;
                 if (entry.Attribute("abort") != null)
                 {
                     // An entry the device does not have: reading or writing it gives this SDO abort code.
-                    aborts[Key(ParseNumber((string)entry.Attribute("index")), ParseNumber((string)entry.Attribute("sub") ?? "0"))] = (uint)ParseNumber((string)entry.Attribute("abort"));
+                    aborts[EntryKey(entry)] = (uint)ParseNumber((string)entry.Attribute("abort"));
                     continue;
                 }
                 if (entry.Attribute("string") != null)
@@ -42,8 +82,7 @@ namespace VelbeFen.Communication
                 }
                 else if (entry.Attribute("bytes") != null)
                 {
-                    data = ((string)entry.Attribute("bytes")).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)
-                        .Select(b => Convert.ToByte(b, 16)).ToArray();
+                    data = ParseBytes((string)entry.Attribute("bytes"));
                 }
                 else
                 {
@@ -64,7 +103,15 @@ namespace VelbeFen.Communication
             {
                 throw new SdoAbortException(abortCode, "Object does not exist in the object dictionary");
             }
-            return objects.TryGetValue(Key(index, subIndex), out data) ? (byte[])data.Clone() : new byte[0];
+            Tuple<long, int> window;
+            if (windowData.TryGetValue(Key(index, subIndex), out window))
+            {
+                long address = windowPointers[window.Item1];
+                windowPointers[window.Item1] = address + window.Item2 / memoryUnit;
+                return Enumerable.Range(0, window.Item2)
+                    .Select(i => memory.TryGetValue(address * memoryUnit + i, out byte b) ? b : (byte)0xFF).ToArray();
+            }
+            return objects.TryGetValue(RecordKey(index, subIndex), out data) ? (byte[])data.Clone() : new byte[0];
         }
 
         public void Write(int index, int subIndex, byte[] data)
@@ -74,7 +121,44 @@ namespace VelbeFen.Communication
             {
                 throw new SdoAbortException(abortCode, "Object does not exist in the object dictionary");
             }
-            objects[Key(index, subIndex)] = data;
+            long key = Key(index, subIndex);
+            Tuple<long, int> window;
+            if (windowData.TryGetValue(key, out window))
+            {
+                long address = windowPointers[window.Item1];
+                windowPointers[window.Item1] = address + window.Item2 / memoryUnit;
+                for (int i = 0; i < window.Item2; i++)
+                {
+                    memory[address * memoryUnit + i] = i < data.Length ? data[i] : (byte)0;
+                }
+                return;
+            }
+            if (windowPointers.ContainsKey(key))
+            {
+                windowPointers[key] = BitConverter.ToUInt32(data.Concat(new byte[4]).ToArray(), 0);
+            }
+            objects[RecordKey(index, subIndex)] = data;
+            long written = BitConverter.ToInt64(data.Concat(new byte[8]).Take(8).ToArray(), 0);
+            foreach (XElement action in writeActions.Where(a => EntryKey(a) == key
+                && (a.Attribute("value") == null || ParseNumber((string)a.Attribute("value")) == (int)written)).ToList())
+            {
+                // A write (of the given value, or of any) sets another entry (to the given value, or to the written one).
+                XAttribute setValue = action.Attribute("setValue");
+                Write(ParseNumber((string)action.Attribute("setIndex")), ParseNumber((string)action.Attribute("setSub") ?? "0"),
+                    setValue == null ? data : BitConverter.GetBytes((long)ParseNumber((string)setValue)).Take((int?)action.Attribute("setSize") ?? 4).ToArray());
+            }
+        }
+
+        /// <summary>The key of an entry; an entry of a record is kept under its selectors' current values.</summary>
+        private string RecordKey(int index, int subIndex)
+        {
+            int[] selectors;
+            string key = Key(index, subIndex).ToString(CultureInfo.InvariantCulture);
+            if (!recordSelectors.TryGetValue(index, out selectors) || selectors.Contains(subIndex))
+            {
+                return key;
+            }
+            return key + string.Concat(selectors.Select(sub => "/" + Value(index, sub)));
         }
 
         /// <summary>Handles a frame on the bus and returns the frames the node sends in reply.</summary>
@@ -143,7 +227,7 @@ namespace VelbeFen.Communication
             {
                 byte[] data = Read(index, subIndex);
                 int size = data.Length >= 1 && data.Length <= 3 ? data.Length : 4;
-                int value = Value(index, subIndex);
+                int value = BitConverter.ToInt32(data.Concat(new byte[4]).ToArray(), 0);
                 return new[] { Frame(0x580 + NodeId, CanOpen.SdoFrame(0x43 | ((4 - size) << 2), index, subIndex, value), MessageTypes.SDO_UL) };
             }
             if ((d[0] & 0xE3) == 0x23)
@@ -232,6 +316,16 @@ namespace VelbeFen.Communication
             byte[] padded = new byte[8];
             Array.Copy(data, padded, data.Length);
             return new CanPacketLog(new CanPacket { CobId = cobId, DataLength = data.Length, Data = padded }, type);
+        }
+
+        private static long EntryKey(XElement element)
+        {
+            return Key(ParseNumber((string)element.Attribute("index")), ParseNumber((string)element.Attribute("sub") ?? "0"));
+        }
+
+        private static byte[] ParseBytes(string text)
+        {
+            return text.Split(new[] { ' ', '\n', '\r', '\t' }, StringSplitOptions.RemoveEmptyEntries).Select(b => Convert.ToByte(b, 16)).ToArray();
         }
 
         private static long Key(int index, int subIndex)
