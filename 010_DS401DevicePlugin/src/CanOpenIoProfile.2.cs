@@ -764,7 +764,7 @@ namespace DS401DevicePlugin
 
                 if (deviceInformations.RequestSuccessful)
                 {
-                    tbPowerSupply.Text = (((Math.Round(((value + 500) / 1000.0f), 1)).ToString("F1")) + " V");
+                    tbPowerSupply.Text = (((Math.Round((value / 1000.0f), 1)).ToString("F1")) + " V");
                 }
                 else
                 {

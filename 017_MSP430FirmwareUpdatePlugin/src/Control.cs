@@ -47,9 +47,10 @@ namespace MSP430FirmwareUpdatePlugin
         }
 
         /// <summary>
-        /// Manufacturer password for the Manual page.
+        /// Manufacturer password for the Manual page; the key is not part of the code, so none is
+        /// held and no typed text matches.
         /// </summary>
-        private const string CALRENOR_PW = "MANUFACTURER_PASSWORD_PLACEHOLDER";
+        private const string CALRENOR_PW = null;
 
         /// <summary>
         /// Largest number of bytes sent to the firmware buffer before it is flashed.

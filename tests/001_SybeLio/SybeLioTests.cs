@@ -221,7 +221,6 @@ namespace CANopenCommander.Tests.DriveSetup
         public void ModeRadioWritesTheModeAndShowsWhatTheDriveReports()
         {
             Panel panel = Open();
-            Node(0x6061, 0, 1, 3);
             writes.Clear();
             Shown<RadioButton>(panel, "rdbMode4").PerformClick();
             Assert.Equal(3, Written(0x6060, 0).First());

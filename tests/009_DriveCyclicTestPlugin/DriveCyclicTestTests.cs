@@ -148,6 +148,7 @@ namespace CANopenCommander.Tests.DriveCyclic
             Click(panel, "btnConfigure");
             Assert.Equal(50, Sdo(0x60C2, 1));
             Assert.Equal(9, Sdo(0x6060));
+            Assert.True(PumpUntil(() => Text(panel, "tbxModeOfOpDisp") == "CSV"));
             Assert.Equal(0x60FF0020, Sdo(0x1600, 2));
             Assert.Equal("Integer", Text(panel, "tbxPosFormat"));
             Assert.True(File.Exists(Path.Combine(configHome, @"VelbeFen AG\Drive Cyclic Test Plugin\config.xml")));

@@ -148,7 +148,7 @@ namespace CANopenCommander.Tests.DS401
             bus.SdoDl(Io, 0x1001, 0, 1, 0x05, 1000);
             Tick(io);
 
-            Assert.Equal("24.5 V", F<TextBox>(io, "tbPowerSupply").Text);
+            Assert.Equal("24.0 V", F<TextBox>(io, "tbPowerSupply").Text);
             Assert.Equal("35 °C", F<TextBox>(io, "tbTemperature").Text);
             Assert.Equal("0x05", F<TextBox>(io, "tbErrorRegister").Text);
             Assert.Equal("> Generic Error\n> Voltage Error\n", F<RichTextBox>(io, "rtbErrorRegisterOutputs").Text);

@@ -107,29 +107,33 @@ namespace CANopenCommander.Tests.CalnoVexGateDrive
         }
 
         [Fact]
-        public void LockRefusesWrongPassword()
+        public void LockRefusesEveryTypedPassword()
         {
             RenriRel plugin = Open();
-            bool asked = false;
-            Timer answer = new Timer { Interval = 100 };
-            answer.Tick += (s, e) =>
+            foreach (string password in new[] { "wrong", "MANUFACTURER_PASSWORD_PLACEHOLDER" })
             {
-                Form login = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "CalrenorLogin");
-                if (login != null)
+                bool asked = false;
+                Timer answer = new Timer { Interval = 100 };
+                answer.Tick += (s, e) =>
                 {
-                    answer.Stop();
-                    asked = true;
-                    Get<TextBox>(login, "tbxPassword").Text = "wrong";
-                    Get<Button>(login, "btnOk").PerformClick();
-                }
-            };
-            answer.Start();
-            Call(plugin, "picboxLock_Click");
-            answer.Dispose();
-            Assert.True(asked);
-            TabControl tabs = Get<TabControl>(Get<object>(plugin, "mainUserControl"), "tabControl");
-            Assert.DoesNotContain("Safety", tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
-            Assert.DoesNotContain("Motor", tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
+                    Form login = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "CalrenorLogin");
+                    if (login != null)
+                    {
+                        answer.Stop();
+                        asked = true;
+                        Get<TextBox>(login, "tbxPassword").Text = password;
+                        Get<Button>(login, "btnOk").PerformClick();
+                    }
+                };
+                answer.Start();
+                Call(plugin, "picboxLock_Click");
+                answer.Dispose();
+                Assert.True(asked);
+                TabControl tabs = Get<TabControl>(Get<object>(plugin, "mainUserControl"), "tabControl");
+                Assert.DoesNotContain("Safety", tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
+                Assert.DoesNotContain("Motor", tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
+                Assert.DoesNotContain("Endurance Run Test", tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
+            }
             Close(plugin);
         }
 

@@ -255,14 +255,17 @@ namespace CANopenCommander.Tests.MSP430FirmwareUpdateTests
             AnswerDialog(() => tabs.SelectedIndex = 1, dialog => Press(dialog, "Cancel"));
             Assert.Equal(0, tabs.SelectedIndex);
             Assert.False(Get<TabPage>(plugin, "tabpageManual").Visible);
-            AnswerDialog(() => tabs.SelectedIndex = 1, dialog =>
+            foreach (string password in new[] { "wrong", "MANUFACTURER_PASSWORD_PLACEHOLDER" })
             {
-                Find<TextBox>(dialog, box => true).Text = "wrong";
-                Press(dialog, "OK");
-            });
-            Pump(50);
-            Assert.Equal(0, tabs.SelectedIndex);
-            Assert.False(Get<TabPage>(plugin, "tabpageManual").Visible);
+                AnswerDialog(() => tabs.SelectedIndex = 1, dialog =>
+                {
+                    Find<TextBox>(dialog, box => true).Text = password;
+                    Press(dialog, "OK");
+                });
+                Pump(50);
+                Assert.Equal(0, tabs.SelectedIndex);
+                Assert.False(Get<TabPage>(plugin, "tabpageManual").Visible);
+            }
             Assert.True(Get<TabPage>(plugin, "tabpageMain").Visible);
             Close(plugin);
         }

@@ -9,8 +9,9 @@ namespace CANopenCommanderPlugin.Model
     /// </summary>
     public class EmModel
     {
-        // Manufacturer password of the protected pages; the key is not part of the code.
-        public string CALRENOR_PW = "MANUFACTURER_PASSWORD_PLACEHOLDER";
+        // Manufacturer password of the protected pages; the key is not part of the code, so none
+        // is held and no typed text matches.
+        public string CALRENOR_PW = null;
 
         public bool CalrenorLogin { get; set; }
         public Status Status { get; set; }
