@@ -709,25 +709,10 @@ namespace E2CanGatewayPlugin
 
 		private void doNotAcceptNodes()
 		{
-			ListBox.SelectedIndexCollection selIndexes = lbAcceptedNodes.SelectedIndices;
-			// SelectedIndices is read live from the list box. Removing the item at "index" also
-			// drops its selection, so the next selected index moves into slot i. The i-- makes the
-			// loop read that slot again instead of skipping it.
-			for (int i = 0; i < selIndexes.Count; i++)
+			// Moved by the selected items (copied first, as each move changes the selection).
+			foreach (E2CanNode node in new System.Collections.ArrayList(lbAcceptedNodes.SelectedItems))
 			{
-				int index = selIndexes[i];
-				if (index > -1)
-				{
-					pdoFilter.AcceptedNodes[index].NodeAccepted = false;
-					pdoFilter.NotAcceptedNodes.Add(pdoFilter.AcceptedNodes[index]);
-					pdoFilter.AcceptedNodes.RemoveAt(index);
-					// This relies on the list box rows and pdoFilter.AcceptedNodes being in the
-					// same order. Index is taken from the list box but also used on the filter
-					// list.
-					lbNotAcceptedNodes.Items.Add(lbAcceptedNodes.Items[index]);
-					lbAcceptedNodes.Items.RemoveAt(index);
-					i--;
-				}
+				doNotAcceptNode(node);
 			}
 		}
 
@@ -761,21 +746,9 @@ namespace E2CanGatewayPlugin
 
 		private void doAcceptNode()
 		{
-			ListBox.SelectedIndexCollection selIndexes = lbNotAcceptedNodes.SelectedIndices;
-			for (int i = 0; i < selIndexes.Count; i++)
+			foreach (E2CanNode node in new System.Collections.ArrayList(lbNotAcceptedNodes.SelectedItems))
 			{
-				int index = selIndexes[i];
-				if (index > -1)
-				{
-					pdoFilter.NotAcceptedNodes[index].NodeAccepted = true;
-					pdoFilter.AcceptedNodes.Add(pdoFilter.NotAcceptedNodes[index]);
-					pdoFilter.NotAcceptedNodes.RemoveAt(index);
-					// This is the same index pairing as doNotAcceptNodes, in the opposite
-					// direction. NotAcceptedNodes and the list box must share one order.
-					lbAcceptedNodes.Items.Add(lbNotAcceptedNodes.Items[index]);
-					lbNotAcceptedNodes.Items.RemoveAt(index);
-					i--;
-				}
+				doAcceptNode(node);
 			}
 		}
 		private void doAcceptAllNodes()

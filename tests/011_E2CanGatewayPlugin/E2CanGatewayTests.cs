@@ -207,15 +207,38 @@ namespace CANopenCommander.Tests.E2CanGateway
             Close(form);
         }
 
+        /// <summary>Selects the rows of the given node numbers in a PDO filter list box.</summary>
+        private static void Select(ListBox list, params int[] nodes)
+        {
+            list.ClearSelected();
+            foreach (int node in nodes)
+            {
+                list.SetSelected(list.Items.Cast<E2CanNode>().ToList().FindIndex(n => n.NodeNumber == node), true);
+            }
+        }
+
+        /// <summary>Checks that exactly these nodes stand in "accepted" and all others in "not accepted".</summary>
+        private static void AssertAccepted(MainForm form, params int[] nodes)
+        {
+            Func<string, int[]> numbers = list => Get<ListBox>(form, list).Items.Cast<E2CanNode>().Select(n => n.NodeNumber).OrderBy(n => n).ToArray();
+            Assert.Equal(nodes, numbers("lbAcceptedNodes"));
+            Assert.Equal(Enumerable.Range(0, 128).Except(nodes), numbers("lbNotAcceptedNodes"));
+        }
+
         [Fact]
         public void PdoFilterMoveAndWrite()
         {
+            // The node accepts nodes 1 and 2 (0x2138:1 = 6).
             MainForm form = Open();
-            Get<ListBox>(form, "lbNotAcceptedNodes").SetSelected(0, true);
+            Select(Get<ListBox>(form, "lbNotAcceptedNodes"), 5, 40, 100);
             Click(form, "btnAcceptNode");
+            AssertAccepted(form, 1, 2, 5, 40, 100);
+            Select(Get<ListBox>(form, "lbAcceptedNodes"), 1, 40);
+            Click(form, "btnNotAcceptNode");
+            AssertAccepted(form, 2, 5, 100);
             Click(form, "btnWriteCanOpenPdoFilter");
-            Assert.Equal(7, Sdo(0x2138, 1));
-            Assert.Equal(3, Get<ListBox>(form, "lbAcceptedNodes").Items.Count);
+            Assert.Equal(new[] { 0x24, 0, 0, 0x10 }, Enumerable.Range(1, 4).Select(s => Sdo(0x2138, s)));
+            AssertAccepted(form, 2, 5, 100);
             Close(form);
         }
 
