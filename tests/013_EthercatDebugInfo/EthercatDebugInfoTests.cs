@@ -45,21 +45,32 @@ namespace CANopenCommander.Tests.EthercatDebug
             Close(plugin);
         }
 
+        private static ListViewItem Row(EthercatDebugInfoPlugin plugin, string address)
+        {
+            return Registers(plugin).Items.Cast<ListViewItem>().Single(row => row.Text == address);
+        }
+
         [Fact]
-        public void ReadBothDataSetsHighlightsDifferences()
+        public void ReadBothDataSetsShowsEachRegisterAndHighlightsDifferences()
         {
             EthercatDebugInfoPlugin plugin = Open<EthercatDebugInfoPlugin>(canOpen, 13);
-            canOpen.SdoDl(13, 0x3FE0, 2, 2, 0x1234, 100);
             Click(plugin, "btnReadA");
             Assert.Equal("Read DataSet A: OK", Status(plugin));
             Assert.Equal(Color.PaleGreen, Get<TextBox>(plugin, "tbxStatus").BackColor);
-            Assert.Equal("34", Registers(plugin).Items[0].SubItems[3].Text);
-            Assert.Contains(Registers(plugin).Items.Cast<ListViewItem>(), row => row.SubItems[3].Text.StartsWith("34 12"));
+            Assert.Equal("24", Row(plugin, "0x000").SubItems[3].Text);
+            Assert.Equal("02", Row(plugin, "0x001").SubItems[3].Text);
+            Assert.Equal("56 09", Row(plugin, "0x110").SubItems[3].Text);
+            Assert.Equal("01", Row(plugin, "0x309").SubItems[3].Text);
+            Assert.Equal("A1 01 00 00 00 13 00 00", Row(plugin, "0x508").SubItems[3].Text);
+            Assert.Equal("0E 8B", Row(plugin, "0xE00").SubItems[3].Text);
+            Assert.True(Registers(plugin).Items.Cast<ListViewItem>().Select(row => row.SubItems[3].Text).Distinct().Count() > 40);
             Assert.Equal(0x700, canOpen.SdoUl(13, 0x3FE0, 1, 100));
-            canOpen.SdoDl(13, 0x3FE0, 2, 2, 0x5678, 100);
+            canOpen.SdoDl(13, 0x3FE0, 1, 2, 0x130 >> 1, 100);
+            canOpen.SdoDl(13, 0x3FE0, 2, 2, 0x0008, 100);
             Click(plugin, "btnReadB");
-            Assert.Equal("78", Registers(plugin).Items[0].SubItems[4].Text);
-            Assert.Equal(Color.Tomato, Registers(plugin).Items[0].BackColor);
+            Assert.Equal("08 00", Row(plugin, "0x130").SubItems[4].Text);
+            Assert.Equal(Color.Tomato, Row(plugin, "0x130").BackColor);
+            Assert.Equal(1, Registers(plugin).Items.Cast<ListViewItem>().Count(row => row.BackColor == Color.Tomato));
             Close(plugin);
         }
 
@@ -68,7 +79,6 @@ namespace CANopenCommander.Tests.EthercatDebug
         {
             string file = Path.Combine(TempFolder, "ecat_regs_A.txt");
             EthercatDebugInfoPlugin plugin = Open<EthercatDebugInfoPlugin>(canOpen, 13);
-            canOpen.SdoDl(13, 0x3FE0, 2, 2, 0x1234, 100);
             Click(plugin, "btnReadA");
             AnswerDialog(() => Click(plugin, "bntSaveDataA"), dialog => AnswerFileDialog(dialog, file));
             Assert.Equal("Save DataSet A: OK", Status(plugin));
@@ -108,13 +118,18 @@ namespace CANopenCommander.Tests.EthercatDebug
         {
             EthercatDebugInfoPlugin plugin = Open<EthercatDebugInfoPlugin>(canOpen, 13);
             ListView info = Get<ListView>(plugin, "listviewEcatDebugInfo");
-            canOpen.SdoDl(13, 0x3FE1, 2, 2, 5, 100);
-            Click(plugin, "btnEcatDebugInfoRead");
-            canOpen.SdoDl(13, 0x3FE1, 2, 2, 6, 100);
             Click(plugin, "btnEcatDebugInfoRead");
             Assert.Equal(19, info.Items.Count);
-            Assert.Equal(Color.LightSkyBlue, info.Items[1].BackColor);
-            Assert.NotEqual(info.Items[1].SubItems[2].Text, info.Items[1].SubItems[3].Text);
+            Assert.Equal("PREOP->SAFEOP", info.Items[0].SubItems[2].Text);
+            Assert.Equal("4", info.Items[3].SubItems[2].Text);
+            Assert.Equal("9", info.Items[12].SubItems[2].Text);
+            canOpen.SdoDl(13, 0x3FE1, 1, 2, 3, 100);
+            canOpen.SdoDl(13, 0x3FE1, 2, 2, 5, 100);
+            Click(plugin, "btnEcatDebugInfoRead");
+            Assert.Equal("5", info.Items[3].SubItems[2].Text);
+            Assert.Equal("4", info.Items[3].SubItems[3].Text);
+            Assert.Equal(Color.LightSkyBlue, info.Items[3].BackColor);
+            Assert.NotEqual(Color.LightSkyBlue, info.Items[4].BackColor);
             canOpen.SdoDl(13, 0x3FE1, 3, 2, 18, 100);
             string message = null;
             AnswerDialog(() => Click(plugin, "btnEcatDebugInfoRead"), dialog => { message = Find<Label>(dialog, l => true)?.Text ?? dialog.Text; Press(dialog, "OK"); });
