@@ -170,19 +170,19 @@ namespace CANopenCommander.Tests.MSP430FirmwareUpdateTests
         }
 
         [Fact]
-        public void AutoUpdateBootsFlashesAndEndsAtVerifyOnANodeWithoutFlash()
+        public void AutoUpdateBootsFlashesVerifiesAndResetsTheDevice()
         {
             MSP430FirmwareUpdate plugin = Open();
             SetFile(plugin, HexFile("fw"));
             Click(plugin, "btnAutoUpdate");
             WaitForJob(plugin);
-            // the plain object dictionary stores no flash: the read-back differs
-            Assert.Equal("Verify Device Firmware", plugin.TbxOperation.Text);
-            Assert.Equal("FW_DATA_INCONSISTENT", Status(plugin));
-            Assert.Equal(new[] { 1 }, Written(0x3F00));
+            Assert.Equal("Update: Done", plugin.TbxOperation.Text);
+            Assert.Equal("OK", Status(plugin));
+            Assert.Equal(100, plugin.PbarStatus.Value);
+            Assert.Equal(new[] { 1, 0 }, Written(0x3F00));
             Assert.Equal(new[] { 0 }, Written(0x3010));
             Assert.Equal(new[] { 0x9800, 0x9C00, 0xFFC0 }, Written(0x3020));
-            Assert.Equal(new[] { 0x9800 }, Written(0x3000));
+            Assert.Equal(new[] { 0x9800, 0xFFC0 }, Written(0x3000));
             Close(plugin);
         }
 
@@ -404,9 +404,14 @@ namespace CANopenCommander.Tests.MSP430FirmwareUpdateTests
             MSP430FirmwareUpdate plugin = Open();
             SetFile(plugin, HexFile("fw"));
             Job(plugin, "btnInfo_Click");
+            // the erased flash differs from the image
             Job(plugin, "btnManVerifyDevFw_Click");
             Assert.Equal("FW_DATA_INCONSISTENT", Status(plugin));
-            Assert.Equal(0x9800, Read(0x3000));
+            Assert.Equal(new[] { 0x9800 }, Written(0x3000));
+            Job(plugin, "btnManFlashFw_Click");
+            Job(plugin, "btnManVerifyDevFw_Click");
+            Assert.Equal("OK", Status(plugin));
+            Assert.Equal(new[] { 0x9800, 0x9800, 0xFFC0 }, Written(0x3000));
             Close(plugin);
 
             canOpen = Bus(1, "<Entry index=\"0x3000\" abort=\"0x06010002\" />");
