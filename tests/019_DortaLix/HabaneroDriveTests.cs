@@ -267,6 +267,10 @@ namespace CANopenCommander.Tests.DortaLix
             Assert.True(Get<CheckBox>(p, "chbxHabaneroProfileSegmSpecEnd").Checked);
             Assert.Equal(2, Get<ComboBox>(p, "cobxHabaneroProfileSegmSpecDataSpec").SelectedIndex);
             Assert.Equal(1, Get<ComboBox>(p, "cobxHabaneroProfileSegmSpecMotionType").SelectedIndex);
+            // Segment 5 shows its own values, not those of segment 31.
+            Get<NumericUpDown>(p, "numudHabaneroProfileSegmIndex").Value = 5;
+            Click(p, "btnHabaneroProfileReadCfg");
+            Assert.Equal("0", Text(p, "tbxHabaneroProfileSegmData0"));
             // Profile 6 and segment 32 lie outside the device's window: nothing is written.
             var profiles = Get<global::DortaLix.Control.MainController>(p, "_mainCtrl").HabaneroProfilesController;
             Assert.Empty(Writes(() =>
@@ -282,6 +286,8 @@ namespace CANopenCommander.Tests.DortaLix
         {
             FenvitecHabaneroDrive p = Open();
             Get<NumericUpDown>(p, "numudHabaneroProfileDataPrfIndex").Value = 3;
+            // The status is kept per profile and segment: the segment stays 31, the last one Load read.
+            Set(0x2961, 1, 3);
             Set(0x2961, 6, 0x0081);
             Set(0x2961, 7, 4);
             Click(p, "btnHabaneroProfileReadConfigStatus");
@@ -304,14 +310,16 @@ namespace CANopenCommander.Tests.DortaLix
         {
             FenvitecHabaneroDrive p = Open();
             string file = Path.Combine(TempFolder, "habanero_profile_" + Guid.NewGuid().ToString("N") + ".csv");
-            File.WriteAllLines(file, Enumerable.Range(0, 32).Select(i => (i * 100) + ";-" + i + ";0103"));
+            string[] lines = Enumerable.Range(0, 32).Select(i => (i * 100) + ";" + (-i - 1) + ";" + (0x100 + i).ToString("X4")).ToArray();
+            File.WriteAllLines(file, lines);
             Get<NumericUpDown>(p, "numudHabaneroProfileDataPrfIndex").Value = 1;
             ClickWithFile(p, "btnHabaneroProfileCmdLoadProfileFile", file);
-            Assert.Equal(new[] { 1, 31, 3100, 0xFFE1, 0x0103 }, new[] { 1, 2, 3, 4, 5 }.Select(sub => Obj(0x2961, sub)));
-            Assert.Equal("3100", Get<ListView>(p, "listviewHabaneroProfileData").Items[0].SubItems[1].Text);
+            // Each segment keeps its own values: the list read back shows them row by row, the saved file line by line.
+            Assert.Equal(Enumerable.Range(0, 32).Select(i => (i * 100).ToString()),
+                Get<ListView>(p, "listviewHabaneroProfileData").Items.Cast<ListViewItem>().Select(item => item.SubItems[1].Text));
             File.Delete(file);
             ClickWithFile(p, "btnHabaneroProfileCmdStoreProfileFile", file);
-            Assert.Equal(Enumerable.Repeat("3100;-31;0103", 32), File.ReadAllLines(file));
+            Assert.Equal(lines, File.ReadAllLines(file));
             // A file with 31 lines is refused before anything is written.
             File.WriteAllLines(file, File.ReadAllLines(file).Skip(1));
             Assert.Empty(Writes(() => ClickWithFile(p, "btnHabaneroProfileCmdLoadProfileFile", file)));
