@@ -455,13 +455,19 @@ namespace CANopenCommander.Tests.TivaCFirmwareUpdateTests
         }
 
         [Fact]
-        public void VerifyFindsTheFlashOfThePlainDictionaryInconsistent()
+        public void VerifyFindsTheUpdatedFirmwareAndThenAChangedWord()
         {
             TivaCFirmwareUpdate plugin = Open();
-            Prepare(plugin, Behx());
+            Get<TextBox>(plugin, "txtbxFirmware").Text = Behx();
+            ClickAndWait(plugin, "btnUpdateDevice");
+            Handler(plugin, "btnMnfVerifyDevFw_Click");
+            Assert.Equal("OK", Status(plugin));
+            Assert.Equal(0x5A80u, Read(0x5080));
+
+            Write(0x50A0, 0, 0x5804);
+            Write(0x50B0, 0, 0);
             Handler(plugin, "btnMnfVerifyDevFw_Click");
             Assert.Equal("FW data inconsistent!", Status(plugin));
-            Assert.Equal(0x5800u, Read(0x5080));
             Close(plugin);
         }
 
