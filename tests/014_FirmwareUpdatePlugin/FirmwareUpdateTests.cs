@@ -194,14 +194,13 @@ namespace CANopenCommander.Tests.FirmwareUpdateTests
         }
 
         [Fact]
-        public void BootUaReportsTheSwitchResult()
+        public void BootUaSwitchesToTheUpdateAgent()
         {
             FirmwareUpdate plugin = Open();
             Click(plugin, "btnBootUpdateAgent");
             Assert.Equal(0x5F5F, Read(0x2300));
-            Assert.Contains("Couldn't switch to UpdateAgent!", Log(plugin));
-            Assert.Contains("Node 14 could not switch to the update agent!", Log(plugin));
-            canOpen.SdoDl(Node, 0x1000, 0, 4, 0x00700000, 100);
+            Assert.Contains("Successfully switched to UpdateAgent", Log(plugin));
+            Assert.Equal(0x00700000, Read(0x1000));
             Click(plugin, "btnBootUpdateAgent");
             Assert.Contains("Device already in UpdateAgent", Log(plugin));
             Close(plugin);
@@ -224,9 +223,11 @@ namespace CANopenCommander.Tests.FirmwareUpdateTests
         {
             FirmwareUpdate plugin = Open();
             Click(plugin, "btnGetUaVersion");
-            Assert.Contains("UpdateAgent Version: v1.1.257", Log(plugin));
+            // the version word pair of the descriptor in the node's memory; the warm restart brings the firmware back
+            Assert.Contains("UpdateAgent Version: v2.5.3", Log(plugin));
             Assert.Equal(0x33FEF0 + 14, Read(0x3FC0, 1));
             Assert.Equal(0x10C0, Read(0x2811));
+            Assert.Equal(0x000C0191, Read(0x1000));
             Close(plugin);
         }
 

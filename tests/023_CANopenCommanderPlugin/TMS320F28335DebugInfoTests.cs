@@ -27,7 +27,7 @@ namespace CANopenCommander.Tests.TMS320F28335DebugInfo
             "Firmware Descriptor", "Firmware Entry", "Firmware CRC", "Uagent Descriptor", "Uagent VEEPROM", "Reset Vector", "Uagent Entry" };
 
         [Fact]
-        public void ReadWritesEachCategoryAddressAndListsTheDecodedWords()
+        public void ReadDecodesEachCategoryFromTheNodesMemory()
         {
             List<int> addresses = new List<int>();
             int reads = 0;
@@ -41,7 +41,6 @@ namespace CANopenCommander.Tests.TMS320F28335DebugInfo
                 }
             };
             TMS320F28335DebugInfoPlugin plugin = Open<TMS320F28335DebugInfoPlugin>(canOpen, Node);
-            canOpen.SdoDl(Node, 0x3FC0, 2, 2, 0x01A1, 100);
             Click(plugin, "btnRead");
 
             Assert.Equal(new[] { 0x50, 0x54, 0x58, 0x70, 0x300000, 0x30000C, 0x30000E, 0x33FEF0, 0x33FF00, 0x3FFFC0, 0x33FFF6 }, addresses);
@@ -49,7 +48,12 @@ namespace CANopenCommander.Tests.TMS320F28335DebugInfo
             List<string[]> rows = Rows(plugin);
             Assert.Equal(27, rows.Count);
             Assert.Equal(Categories, rows.Select(r => r[0]).Distinct());
-            Assert.Equal(new[] { "Uagent Params", "0x000058", "2", "FW Vendor ID", "0x01A101A1", "invalid" }, rows[4]);
+            Assert.Equal(new[] { "Uagent Params", "0x000058", "2", "FW Vendor ID", "0x000001A1", "" }, rows[4]);
+            Assert.Equal(new[] { "XOR Checksum", "Boot Security Marker", "Boot Security Counter", "FW Header Marker", "Uagent Header Marker" },
+                rows.Where(r => r[5] == "valid").Select(r => r[3]));
+            Assert.DoesNotContain(rows, r => r[5] == "invalid");
+            Assert.Equal(new[] { "0x7AB35F00", "0x0E", "v1.0", "0x00300020", "v2.5.3", "0x00001234", "0x00338000" },
+                new[] { 0, 1, 13, 17, 20, 24, 26 }.Select(i => rows[i][4]));
             Assert.Equal("Reads the debug memory categories of TMS320F28335 devices", CanPluginBase.GetDescription(typeof(TMS320F28335DebugInfoPlugin)));
             Close(plugin);
         }
