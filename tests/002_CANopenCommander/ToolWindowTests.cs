@@ -279,6 +279,79 @@ namespace CANopenCommander.Tests.Host
             form.Close();
         }
 
+        /// <summary>Types into a cell as a user does: selects it (the grid edits on enter), sets its editing control's text, moves on to the next cell.</summary>
+        private static void Type(DataGridView grid, int column, int row, string text)
+        {
+            grid.CurrentCell = grid[column, row];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            Pump(20);
+            grid.CurrentCell = column < 3 ? grid[column + 1, row] : grid[1, grid.NewRowIndex];
+            Pump(20);
+        }
+
+        [Fact]
+        public void PacketListRowsTypedIntoTheGridAreSentToANodeSavedAndOpened()
+        {
+            MainForm form = ConnectedMainForm();
+            Menu(form, "menuCanMonitor");
+            CanMonitor canMonitor = Get<CanMonitor>(form, "canMonitor");
+            ListView monitor = canMonitor.listviewMonitor;
+            Menu(form, "menuPacketLists");
+            ExtendedCanTransmissionForm packetLists = Get<ExtendedCanTransmissionForm>(form, "extCanTransmission");
+            DataGridView grid = Get<DataGridView>(packetLists, "viewPacketlist");
+            CanOpen canOpen = Get<Connection>(form, "connection").CanOpen;
+            // Two SDO downloads to node 2: 0x2000 = 0x55AA (2 bytes), 0x2001:01 = 7 (1 byte).
+            string[][] rows = { new[] { "602", "2B002000AA550000", "write 0x2000" }, new[] { "602", "2f 1 20 1 7", "write 0x2001:1" } };
+            foreach (string[] row in rows)
+            {
+                int index = grid.NewRowIndex;
+                for (int column = 1; column <= 3; column++)
+                {
+                    Type(grid, column, index, row[column - 1]);
+                }
+            }
+            object[] typed = { "602", "2B 00 20 00 AA 55 00 00", "write 0x2000", "602", "2F 01 20 01 07", "write 0x2001:1" };
+            Func<IEnumerable<object>> cells = () => Enumerable.Range(0, grid.Rows.Count - 1).SelectMany(r => new[] { grid[1, r].Value, grid[2, r].Value, grid[3, r].Value });
+            Assert.Equal(typed, cells());
+
+            Pump(200);
+            Click(canMonitor, "btnClearMon");
+            for (int row = 0; row < 2; row++)
+            {
+                Raise(grid, "OnCellContentClick", new DataGridViewCellEventArgs(0, row));
+                Assert.Equal(ErrorHandler.GetErrorString(ErrorCode.Successful), Get<TextBox>(packetLists, "edSendCanPacketStatus").Text);
+            }
+            Assert.True(PumpUntil(() => monitor.Items.Cast<ListViewItem>().Count(r => r.SubItems[3].Text == "0x582") == 2));
+            Assert.Equal(new[] { "2B 00 20 00 AA 55 00 00", "2F 01 20 01 07" },
+                monitor.Items.Cast<ListViewItem>().Where(r => r.SubItems[3].Text == "0x602").Select(r => r.SubItems[5].Text));
+            Assert.Equal(0x55AA, canOpen.SdoUl(2, 0x2000, 0, 1000));
+            Assert.Equal(7, canOpen.SdoUl(2, 0x2001, 1, 1000));
+
+            string file = TempFile(".xml");
+            Answer(() => Get<ToolStripMenuItem>(packetLists, "savePacketlistToolStripMenuItem").PerformClick(), dialog => AnswerFileDialog(dialog, file));
+            grid.Rows.Clear();
+            Answer(() => Get<ToolStripMenuItem>(packetLists, "openPacketlistToolStripMenuItem").PerformClick(), dialog => AnswerFileDialog(dialog, file));
+            Assert.Equal(typed, cells());
+
+            string shown = null;
+            AnswerDialog(() => Type(grid, 2, 1, ""), box => { shown = Get<string>(box, "msgbox_text"); Press(box, "OK"); });
+            Assert.Null(shown);
+            Assert.Equal("", grid[2, 1].Value ?? "");
+
+            // The Windows grid shows one editing TextBox in every text column (Mono gives each edit a
+            // new one): a description typed into it after a Data edit stays whole.
+            DataGridViewTextBoxEditingControl shared = new DataGridViewTextBoxEditingControl();
+            foreach (int column in new[] { 2, 3 })
+            {
+                grid.CurrentCell = grid[column, 0];
+                Raise(grid, "OnEditingControlShowing", new DataGridViewEditingControlShowingEventArgs(shared, grid.DefaultCellStyle));
+            }
+            shared.Text = "write 0x2000";
+            Assert.Equal("write 0x2000", shared.Text);
+            form.Close();
+        }
+
         [Fact]
         public void LssScanFindsBothOfTwoSlavesAndSetsANodeId()
         {

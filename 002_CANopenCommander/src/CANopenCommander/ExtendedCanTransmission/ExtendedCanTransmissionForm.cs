@@ -80,8 +80,8 @@ namespace CANopenCommander.ExtendedCanTransmission
         private void viewPacketlist_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
         {
             // A null value makes the cell show the column's default image, the error image, until
-            // a COB-ID is entered. The tags mark each cell's kind for the key filters, and every
-            // new row needs them.
+            // a COB-ID is entered. The tags mark each cell's kind; Mono raises no RowsAdded for
+            // the new row it adds for the next entry, so the key filters go by column index.
             viewPacketlist[0, e.RowIndex].Value = null;
             viewPacketlist[0, e.RowIndex].Tag = "TX";
             viewPacketlist[1, e.RowIndex].Tag = "COB-ID";
@@ -92,18 +92,20 @@ namespace CANopenCommander.ExtendedCanTransmission
         private void viewPacketlist_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             // Only COB-ID and Data cells get a hex key filter; TX and description cells are not
-            // filtered. The cell Tag set in RowsAdded decides which filter is attached.
-            if (!viewPacketlist.SelectedCells[0].Tag.Equals("TX") &&
-                !viewPacketlist.SelectedCells[0].Tag.Equals("Desc") &&
+            // filtered. The current cell's column decides which filter is attached; the grid may
+            // show one editing TextBox in every column, so the Data text handler is attached once.
+            if (viewPacketlist.CurrentCell.ColumnIndex != 0 &&
+                viewPacketlist.CurrentCell.ColumnIndex != 3 &&
                 e.Control is TextBox)
             {           
-                if (viewPacketlist.SelectedCells[0].Tag.Equals("COB-ID"))
+                if (viewPacketlist.CurrentCell.ColumnIndex == 1)
                 {
                     (e.Control as TextBox).KeyDown += new KeyEventHandler(viewPacketlistCobIdCell_KeyDown);
                 }
-                else if (viewPacketlist.SelectedCells[0].Tag.Equals("Data"))
+                else if (viewPacketlist.CurrentCell.ColumnIndex == 2)
                 {
                     (e.Control as TextBox).KeyDown += new KeyEventHandler(viewPacketlistDataCell_KeyDown);
+                    (e.Control as TextBox).TextChanged -= new EventHandler(this.cellTextChanged_Event);
                     (e.Control as TextBox).TextChanged += new EventHandler(this.cellTextChanged_Event);
                 }
             }
@@ -112,9 +114,9 @@ namespace CANopenCommander.ExtendedCanTransmission
         private void viewPacketlistCobIdCell_KeyDown(object sender, KeyEventArgs e)
         {
             // The grid can reuse the same editing TextBox for other columns, so this handler
-            // checks the cell Tag itself and leaves keys alone outside COB-ID cells. Ctrl
+            // checks the current column itself and leaves keys alone outside COB-ID cells. Ctrl
             // combinations are never filtered.
-            if (viewPacketlist.SelectedCells[0].Tag.Equals("COB-ID") &&
+            if (viewPacketlist.CurrentCell.ColumnIndex == 1 &&
                 !e.Control)
             {
                 // 48 to 57 are the key codes of the top-row digit keys. Letters A to F pass with
@@ -137,7 +139,7 @@ namespace CANopenCommander.ExtendedCanTransmission
         private void viewPacketlistDataCell_KeyDown(object sender, KeyEventArgs e)
         {
             DataGridViewTextBoxEditingControl tbox = (DataGridViewTextBoxEditingControl)sender;
-            if (viewPacketlist.SelectedCells[0].Tag.Equals("Data") &&
+            if (viewPacketlist.CurrentCell.ColumnIndex == 2 &&
                 !e.Control)
             {
                 if ((e.KeyValue >= 48 && e.KeyValue <= 57) ||
@@ -241,7 +243,7 @@ namespace CANopenCommander.ExtendedCanTransmission
                 newValue = newValue.Substring(0, newValue.Length - 1);
             }
 
-            if (cellTextChanged == true)
+            if (cellTextChanged == true && viewPacketlist.CurrentCell.ColumnIndex == 2)
             {               
                 tbox.Text = newValue;
                 // Moves the caret past the inserted space so typing continues where it was.
@@ -325,7 +327,7 @@ namespace CANopenCommander.ExtendedCanTransmission
                             }
                         }
 
-                        newDataForCell = newDataForCell.Substring(0, newDataForCell.Length - 1);
+                        newDataForCell = newDataForCell.TrimEnd(' ');
                         // Writing the normalized text back raises CellValueChanged again for this
                         // cell; the normalized text parses back to the same string. Mono raises it
                         // for an equal string too, so only a changed text is written.
