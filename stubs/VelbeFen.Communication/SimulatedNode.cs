@@ -27,8 +27,10 @@ namespace VelbeFen.Communication
         private readonly Dictionary<long, byte> memory = new Dictionary<long, byte>();
         private readonly int memoryUnit = 1;
         private readonly Dictionary<long, long> windowPointers = new Dictionary<long, long>();
+        private readonly Dictionary<long, long> windowBases = new Dictionary<long, long>();
         private readonly Dictionary<long, Tuple<long, int>> windowData = new Dictionary<long, Tuple<long, int>>();
         private readonly Dictionary<int, int[]> recordSelectors = new Dictionary<int, int[]>();
+        private readonly Dictionary<int, int[]> recordSubs = new Dictionary<int, int[]>();
         private readonly List<XElement> writeActions = new List<XElement>();
 
         public SimulatedNode(XElement node)
@@ -54,7 +56,8 @@ namespace VelbeFen.Communication
                 // A write to the pointer entry sets the address; each data entry reads or stores its size
                 // in bytes there and moves the pointer on.
                 long pointer = EntryKey(window);
-                windowPointers[pointer] = 0;
+                windowBases[pointer] = (uint)ParseNumber((string)window.Attribute("base") ?? "0");
+                windowPointers[pointer] = windowBases[pointer];
                 foreach (XElement data in window.Elements("Data"))
                 {
                     windowData[EntryKey(data)] = Tuple.Create(pointer, (int)data.Attribute("size"));
@@ -63,8 +66,9 @@ namespace VelbeFen.Communication
             foreach (XElement record in node.Elements("Record"))
             {
                 // The other subs of the index are kept under the current values of these selector subs.
-                recordSelectors[ParseNumber((string)record.Attribute("index"))] = ((string)record.Attribute("selectors"))
-                    .Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(ParseNumber).ToArray();
+                int index = ParseNumber((string)record.Attribute("index"));
+                recordSelectors[index] = ParseNumbers((string)record.Attribute("selectors"));
+                recordSubs[index] = record.Attribute("subs") == null ? null : ParseNumbers((string)record.Attribute("subs"));
             }
             writeActions.AddRange(node.Elements("OnWrite"));
             foreach (XElement entry in node.Elements("Entry"))
@@ -135,7 +139,7 @@ namespace VelbeFen.Communication
             }
             if (windowPointers.ContainsKey(key))
             {
-                windowPointers[key] = BitConverter.ToUInt32(data.Concat(new byte[4]).ToArray(), 0);
+                windowPointers[key] = windowBases[key] + BitConverter.ToUInt32(data.Concat(new byte[4]).ToArray(), 0);
             }
             objects[RecordKey(index, subIndex)] = data;
             long written = BitConverter.ToInt64(data.Concat(new byte[8]).Take(8).ToArray(), 0);
@@ -154,7 +158,8 @@ namespace VelbeFen.Communication
         {
             int[] selectors;
             string key = Key(index, subIndex).ToString(CultureInfo.InvariantCulture);
-            if (!recordSelectors.TryGetValue(index, out selectors) || selectors.Contains(subIndex))
+            if (!recordSelectors.TryGetValue(index, out selectors) || selectors.Contains(subIndex)
+                || (recordSubs[index] != null && !recordSubs[index].Contains(subIndex)))
             {
                 return key;
             }
@@ -321,6 +326,11 @@ namespace VelbeFen.Communication
         private static long EntryKey(XElement element)
         {
             return Key(ParseNumber((string)element.Attribute("index")), ParseNumber((string)element.Attribute("sub") ?? "0"));
+        }
+
+        private static int[] ParseNumbers(string text)
+        {
+            return text.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(ParseNumber).ToArray();
         }
 
         private static byte[] ParseBytes(string text)
