@@ -245,11 +245,19 @@ namespace CANopenCommander.Tests.ControlLoadingSetup
             Assert.True(Get<VelbeFen.LineDiagram.LineDiagram>(panel, "lineDiagram").Channels[1].Visible);
             part1.Value = 250;
             Assert.Equal(250, Read(0x2113, 1));
-            Write(0x2113, 1, 0);
-            Click(panel, "btnWriteForceProfile");
-            Assert.Equal(250, Read(0x2113, 1));
+            // Read follows points changed on the node, in the fields and on the diagram (right
+            // channel: point 1 at slot 12, point 5 at slot 16).
+            Write(0x2113, 1, 280);
+            Write(0x2113, 5, 222);
             Click(panel, "btnReadForceProfile");
             Assert.Equal(100, Get<NumericUpDown>(panel, "numPositionWindow").Value);
+            Assert.Equal(280, part1.Value);
+            Assert.Equal(222, Get<NumericUpDown>(panel, "numForceProfile5").Value);
+            double[] right = Get<VelbeFen.LineDiagram.LineDiagram>(panel, "lineDiagram").Channels[0].GetYData();
+            Assert.Equal(new[] { 280.0, 222.0 }, new[] { right[12], right[16] });
+            Write(0x2113, 1, 0);
+            Click(panel, "btnWriteForceProfile");
+            Assert.Equal(280, Read(0x2113, 1));
             Close(panel);
         }
 
@@ -303,12 +311,33 @@ namespace CANopenCommander.Tests.ControlLoadingSetup
             Close(panel);
         }
 
+        private int Cell(int address)
+        {
+            Write(0x2400, 2, address);
+            return Read(0x2400, 1);
+        }
+
         [Fact]
-        public void RestoreWithoutBackupSaysSo()
+        public void RestoreEepromBackupWritesTheCellsOldValuesBack()
         {
             MainPanel panel = Open();
+            RichTextBox result = Get<RichTextBox>(panel, "rtbConfigFileResult");
             Click(panel, "btnRestoreConfiguration");
-            Assert.Equal("> Sorry, no backup available.", Get<RichTextBox>(panel, "rtbConfigFileResult").Text);
+            Assert.Equal("> Sorry, no backup available.", result.Text);
+            // The force scale adjustment, once the device holds the adjustment defaults, backs up
+            // and writes cells 147 and 148 (0x2100/6, /7): target 120 (stick) at force 100 gives 100/83.
+            Write(0x6041, 0, 0x1004);
+            Get<ToolStripButton>(panel, "toolStripBtnUpdate").PerformClick();
+            Get<TabControl>(panel, "tabForceFeedbackControl").SelectedTab = Get<TabPage>(panel, "tabAdjustments");
+            Find<Button>(panel, b => b.Text == "Set Default").PerformClick();
+            Get<RadioButton>(panel, "rbStick").Checked = true;
+            Write(0x2105, 0, 100);
+            Click(panel, "btnAdjustForceScaleStart");
+            Click(panel, "btnAdjustForceScaleStart");
+            Assert.Equal(new[] { 100, 83 }, new[] { Cell(147), Cell(148) });
+            AnswerDialog(() => Click(panel, "btnRestoreConfiguration"), dialog => dialog.DialogResult = DialogResult.OK);
+            Assert.Equal("> Restore EEPROM...\n> Restoration of  2 value(s) complete.", result.Text);
+            Assert.Equal(new[] { 1, 1 }, new[] { Cell(147), Cell(148) });
             Close(panel);
         }
 

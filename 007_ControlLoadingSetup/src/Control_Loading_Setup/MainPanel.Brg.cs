@@ -242,12 +242,22 @@ namespace Control_Loading_Setup
 
             if (updateLocal == true)
             {
-                // Profile mode, soft limits and position window are refreshed once here. The part
-                // updates below pass false and use these cached values without reading again.
+                // Profile mode, soft limits, position window and profile points 1 to 9 are refreshed
+                // once here. The part updates below pass false and use these cached values without
+                // reading again.
                 deviceSettings.UpdateValues(EliteDeviceSettingProperty.ProfileMode
                     | EliteDeviceSettingProperty.FFSoftPosLimit
                     | EliteDeviceSettingProperty.NegSoftLimit
                     | EliteDeviceSettingProperty.PositionWindow
+                    | EliteDeviceSettingProperty.ForceProfile1
+                    | EliteDeviceSettingProperty.ForceProfile2
+                    | EliteDeviceSettingProperty.ForceProfile3
+                    | EliteDeviceSettingProperty.ForceProfile4
+                    | EliteDeviceSettingProperty.ForceProfile5
+                    | EliteDeviceSettingProperty.ForceProfile6
+                    | EliteDeviceSettingProperty.ForceProfile7
+                    | EliteDeviceSettingProperty.ForceProfile8
+                    | EliteDeviceSettingProperty.ForceProfile9
                     );
             }
             // Update the max range from which the MC can receive values...
