@@ -110,10 +110,9 @@ namespace VelbeFen.Communication
             Tuple<long, int> window;
             if (windowData.TryGetValue(Key(index, subIndex), out window))
             {
-                long address = windowPointers[window.Item1];
-                windowPointers[window.Item1] = address + window.Item2 / memoryUnit;
+                long offset = NextOffset(window);
                 return Enumerable.Range(0, window.Item2)
-                    .Select(i => memory.TryGetValue(address * memoryUnit + i, out byte b) ? b : (byte)0xFF).ToArray();
+                    .Select(i => memory.TryGetValue(offset + i, out byte b) ? b : (byte)0xFF).ToArray();
             }
             return objects.TryGetValue(RecordKey(index, subIndex), out data) ? (byte[])data.Clone() : new byte[0];
         }
@@ -129,28 +128,34 @@ namespace VelbeFen.Communication
             Tuple<long, int> window;
             if (windowData.TryGetValue(key, out window))
             {
-                long address = windowPointers[window.Item1];
-                windowPointers[window.Item1] = address + window.Item2 / memoryUnit;
+                long offset = NextOffset(window);
                 for (int i = 0; i < window.Item2; i++)
                 {
-                    memory[address * memoryUnit + i] = i < data.Length ? data[i] : (byte)0;
+                    memory[offset + i] = i < data.Length ? data[i] : (byte)0;
                 }
                 return;
             }
             if (windowPointers.ContainsKey(key))
             {
-                windowPointers[key] = windowBases[key] + BitConverter.ToUInt32(data.Concat(new byte[4]).ToArray(), 0);
+                windowPointers[key] = windowBases[key] + (uint)ToInt32(data);
             }
             objects[RecordKey(index, subIndex)] = data;
-            long written = BitConverter.ToInt64(data.Concat(new byte[8]).Take(8).ToArray(), 0);
             foreach (XElement action in writeActions.Where(a => EntryKey(a) == key
-                && (a.Attribute("value") == null || ParseNumber((string)a.Attribute("value")) == (int)written)).ToList())
+                && (a.Attribute("value") == null || ParseNumber((string)a.Attribute("value")) == ToInt32(data))).ToList())
             {
                 // A write (of the given value, or of any) sets another entry (to the given value, or to the written one).
                 XAttribute setValue = action.Attribute("setValue");
                 Write(ParseNumber((string)action.Attribute("setIndex")), ParseNumber((string)action.Attribute("setSub") ?? "0"),
                     setValue == null ? data : BitConverter.GetBytes((long)ParseNumber((string)setValue)).Take((int?)action.Attribute("setSize") ?? 4).ToArray());
             }
+        }
+
+        /// <summary>The byte offset in the memory of a window's data entry; moves the window's pointer on.</summary>
+        private long NextOffset(Tuple<long, int> window)
+        {
+            long address = windowPointers[window.Item1];
+            windowPointers[window.Item1] = address + window.Item2 / memoryUnit;
+            return address * memoryUnit;
         }
 
         /// <summary>The key of an entry; an entry of a record is kept under its selectors' current values.</summary>
@@ -232,7 +237,7 @@ namespace VelbeFen.Communication
             {
                 byte[] data = Read(index, subIndex);
                 int size = data.Length >= 1 && data.Length <= 3 ? data.Length : 4;
-                int value = BitConverter.ToInt32(data.Concat(new byte[4]).ToArray(), 0);
+                int value = ToInt32(data);
                 return new[] { Frame(0x580 + NodeId, CanOpen.SdoFrame(0x43 | ((4 - size) << 2), index, subIndex, value), MessageTypes.SDO_UL) };
             }
             if ((d[0] & 0xE3) == 0x23)
@@ -312,8 +317,13 @@ namespace VelbeFen.Communication
 
         private int Value(int index, int subIndex)
         {
-            byte[] data = Read(index, subIndex).Concat(new byte[4]).ToArray();
-            return BitConverter.ToInt32(data, 0);
+            return ToInt32(Read(index, subIndex));
+        }
+
+        /// <summary>The number in the first (up to) four bytes, little-endian; missing bytes are 0.</summary>
+        private static int ToInt32(byte[] data)
+        {
+            return BitConverter.ToInt32(data.Concat(new byte[4]).ToArray(), 0);
         }
 
         private static CanPacketLog Frame(int cobId, byte[] data, MessageTypes type)
