@@ -548,7 +548,8 @@ namespace CANopenCommander.Tests.DriveSetup
             Get<TextBox>(panel, "tebPos1").Text = "100";
             Get<TextBox>(panel, "tebVel").Text = "50";
             Get<NumericUpDown>(panel, "numcycle").Value = 2;
-            Click(panel, "btnWriteAutoRun");
+            // Clicked without pumping: on a slow machine the two cycles could end before the check.
+            Get<Button>(panel, "btnWriteAutoRun").PerformClick();
             Assert.Equal("Stop", Get<Button>(panel, "btnWriteAutoRun").Text);
             Timer timer = Get<Timer>(panel, "timAutoStart");
             Assert.True(PumpUntil(() => !timer.Enabled, 10000));

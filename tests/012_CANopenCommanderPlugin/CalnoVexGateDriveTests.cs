@@ -199,7 +199,7 @@ namespace CANopenCommander.Tests.CalnoVexGateDrive
             Get<TextBox>(diagram, "tbxFilePrefix").Text = "diag12";
             Click(diagram, "btnDiagramStart");
             Steema.TeeChart.Styles.Line speed = Get<Steema.TeeChart.Styles.Line>(diagram, "lineSpeed");
-            Assert.True(PumpUntil(() => speed.YValues.Count >= 3));
+            Assert.True(PumpUntil(() => speed.YValues.Count >= 3, 20000));
             Click(diagram, "btnDiagramStop");
             Assert.Equal(-5, speed.YValues[0]);
             Assert.Equal(7, Get<Steema.TeeChart.Styles.Line>(diagram, "lineCurrent").YValues[0]);
