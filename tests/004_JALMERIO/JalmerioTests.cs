@@ -155,6 +155,8 @@ namespace CANopenCommander.Tests.Jalmerio
             Get<CheckBox>(panel, "chkbxPollIntakePressure").Checked = true;
             canOpen.SdoDl(4, 0x2920, 2, 2, 101, 100);
             Assert.True(PumpUntil(() => Text(panel, "tbxIntakePress_kPa") == "101"));
+            // A poll that succeeds hides the error again: the poll stops before the button's check.
+            Get<Timer>(panel, "timerUpdate").Enabled = false;
             canOpen.SdoDl(4, 0x2901, 1, 2, 20000, 100);
             Click(panel, "btnReadStartup");
             Assert.StartsWith("Read Startup Settings: An exception has occurred!", Text(panel, "tbxError"));
