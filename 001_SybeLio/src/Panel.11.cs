@@ -177,6 +177,7 @@ namespace SybeLio
                                 WriteEepromData(29, 63);
                                 break;
                         }
+                        btnWriteDualDrive.Enabled = true;
                     }
                 }
                 else if ((ui32ProductCode == 3756) || (ui32ProductCode == 4007) || (ui32ProductCode == 3757)) //top-h-brige
@@ -293,6 +294,7 @@ namespace SybeLio
                     // This is the only reset on this path. It runs without the 2-second wait and
                     // without clearing the error provider, both of which the other paths do.
                     this.canOpen.SendNmt(this.canNode.NodeId, VelbeFen.Communication.NmtCommands.ResetNode);
+                    btnWriteDualDrive.Enabled = true;
                 }
                 else
                 {
@@ -807,7 +809,7 @@ namespace SybeLio
                                 {
                                     WriteEepromData(18, 1);
                                 }
-                                else if (rdbrCh.Enabled)
+                                else if (rdbrCh.Checked)
                                 {
                                     WriteEepromData(18, 2);
                                 }
@@ -1175,8 +1177,9 @@ namespace SybeLio
             }
             catch (Exception ex)
             {
-                // The button is enabled again only on the paths that finish their 2-second wait.
+                // The button is enabled again so that the write can be started once more.
                 this.errorProvider.SetError(this.btnWriteDualDrive, ex.Message);
+                btnWriteDualDrive.Enabled = true;
             }
         }
         #endregion
