@@ -31,6 +31,10 @@ namespace SybeLio
 			lab2ControlMode.Enabled = true;
 			btnReadControlMode.Visible = true;
 			btnWriteControlMode.Visible = true;
+			// Rows 4 and 5, disabled by the 3242 homing branch, follow their labels, which a
+			// failed read of 8282 disables.
+			teb4ControlMode.Enabled = lab4ControlMode.Enabled;
+			teb5ControlMode.Enabled = lab5ControlMode.Enabled;
 		    int driveMode = iDriveMode;
 			switch (driveMode)
 			{
@@ -399,7 +403,7 @@ namespace SybeLio
 						lab4ControlMode.Text = "Homing Option 205A.1h";
 						lab5ControlMode.Text = "Homing Option KP 205A.2h";
 						// For product code 3242, the homing-option rows are shown but made
-						// read-only. Nothing in this method enables them again.
+						// read-only. The start of this method enables them again for other modes.
 						if (ui32ProductCode == 3242)
 						{
 							teb4ControlMode.Enabled = false;
