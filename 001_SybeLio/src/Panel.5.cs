@@ -13,6 +13,7 @@ namespace SybeLio {
 
         private void readOutputs() {
             Int32 iTmp;
+            try {
             // Bit0 = Motor enable, Bit 16.. 31 = Digital Out 0..15
             iTmp = canOpen.SdoUl(canNode.NodeId, 0x60FE, 0x01, sdoTimeout);
             if ((iTmp & 0x01) > 0) {
@@ -138,10 +139,14 @@ namespace SybeLio {
                 picOut31.Image = Resource.led_circle_red;
                 picOut31.Tag = false;
             }
+            } catch (CanOpenException oEx) {
+                errorProvider.SetError(btnReadOutput, oEx.Message);
+            }
 
         }
 
         private void btnReadOutput_Click(object sender, EventArgs e) {
+            errorProvider.SetError(btnReadOutput, "");
             readOutputs();
         }
 
@@ -229,8 +234,8 @@ namespace SybeLio {
             } else {
                 oPB.Image = Resource.led_circle_red;
             }
-            // Writing before reading lets the LEDs show the state the drive accepted. readOutputs
-            // has no try/catch, so a failed read is not reported through errorProvider.
+            // Writing before reading lets the LEDs show the state the drive accepted. A failed
+            // read is reported on the read button through errorProvider.
             writeOutput();
             readOutputs();
         }
@@ -579,23 +584,23 @@ namespace SybeLio {
                             iTmp = canOpen.SdoUl(canNode.NodeId, 0x2032, 0x03, sdoTimeout);
                             // Hundredths are split into a whole and a fractional part. Example:
                             // 2450 gives "24.50 VDC".
-                            labIstV0.Text = ": " + ((int)(iTmp / 100)).ToString() + "." + ((int)(iTmp % 100)).ToString() + " VDC";
+                            labIstV0.Text = ": " + ((int)(iTmp / 100)).ToString() + "." + ((int)(iTmp % 100)).ToString("00") + " VDC";
                             if (ui32ProductCode != 0xCAB) {
                                 labIstV1.Text = ": " + canOpen.SdoUl(canNode.NodeId, 0x2036, 0x00, sdoTimeout).ToString();
                             }
                         }
                         // The same subindex is read twice, once for the whole part and once for
                         // the hundredths. The two reads can straddle a change in value.
-                        labIstV2.Text = ": " + ((int)(canOpen.SdoUl(canNode.NodeId, 0x2032, 0x04, sdoTimeout) / 100)).ToString() + "." + ((int)(canOpen.SdoUl(canNode.NodeId, 0x2032, 0x04, sdoTimeout) % 100)).ToString() + " V";
+                        labIstV2.Text = ": " + ((int)(canOpen.SdoUl(canNode.NodeId, 0x2032, 0x04, sdoTimeout) / 100)).ToString() + "." + ((int)(canOpen.SdoUl(canNode.NodeId, 0x2032, 0x04, sdoTimeout) % 100)).ToString("00") + " V";
                         labIstV3.Text = ": " + canOpen.SdoUl(canNode.NodeId, 0x2032, 0x05, sdoTimeout).ToString() + " mV";
                         labIstV4.Text = ": " + canOpen.SdoUl(canNode.NodeId, 0x2032, 0x06, sdoTimeout).ToString() + " mV";
 
                     } else if(ui32ProductCode == 0xCAC || ui32ProductCode == 0xCAF){
                         iTmp = canOpen.SdoUl(canNode.NodeId, 0x6079, 0x00, sdoTimeout);
-                        labIstV0.Text = ": " + ((int)(iTmp / 100)).ToString() + "." + ((int)(iTmp % 100)).ToString() + " VDC";
+                        labIstV0.Text = ": " + ((int)(iTmp / 100)).ToString() + "." + ((int)(iTmp % 100)).ToString("00") + " VDC";
                     } else {
                         iTmp = canOpen.SdoUl(canNode.NodeId, 0x2030, 0x04, sdoTimeout);
-                        labIstV0.Text = ": " + ((int)(iTmp / 100)).ToString() + "." + ((int)(iTmp % 100)).ToString() + " VDC";
+                        labIstV0.Text = ": " + ((int)(iTmp / 100)).ToString() + "." + ((int)(iTmp % 100)).ToString("00") + " VDC";
                     }
                 
 
@@ -604,14 +609,14 @@ namespace SybeLio {
                     // divided by 10.
                     labIstV0.Text = ": " + (canOpen.SdoUl(canNode.NodeId, 0x2032, 0x03, sdoTimeout) / 10).ToString() + " Min: " + (canOpen.SdoUl(canNode.NodeId, 0x2032, 0x02, sdoTimeout) / 10).ToString() + " Max: " + (canOpen.SdoUl(canNode.NodeId, 0x2032, 0x01, sdoTimeout) / 10).ToString();
                     labIstV1.Text = ": " + canOpen.SdoUl(canNode.NodeId, 0x2030, 0x06, sdoTimeout).ToString();
-                    labIstV2.Text = ": " + ((int)(canOpen.SdoUl(canNode.NodeId, 0x2032, 0x04, sdoTimeout) / 100)).ToString() + "." + ((int)(canOpen.SdoUl(canNode.NodeId, 0x2032, 0x04, sdoTimeout) % 100)).ToString() + " V";
+                    labIstV2.Text = ": " + ((int)(canOpen.SdoUl(canNode.NodeId, 0x2032, 0x04, sdoTimeout) / 100)).ToString() + "." + ((int)(canOpen.SdoUl(canNode.NodeId, 0x2032, 0x04, sdoTimeout) % 100)).ToString("00") + " V";
                     labIstV3.Text = ": " + canOpen.SdoUl(canNode.NodeId, 0x2032, 0x05, sdoTimeout).ToString() + " mV";
                     labIstV4.Text = ": " + canOpen.SdoUl(canNode.NodeId, 0x2032, 0x06, sdoTimeout).ToString() + " mV";
                     if (ui32ProductCode == 0xEA6) {
                         // For this product code subindex 7 is scaled by 10 and shown in mA, not
                         // mV.
                         labIstV5.Text = ": " + (canOpen.SdoUl(canNode.NodeId, 0x2032, 0x07, sdoTimeout) * 10).ToString() + " mA";
-                    } else if (ui32ProductCode != 0xEAA || ui32ProductCode != 0xEAB || ui32ProductCode == 0xEAC) {
+                    } else if (ui32ProductCode != 0xEAA && ui32ProductCode != 0xEAB && ui32ProductCode != 0xEAC) {
                         labIstV5.Text = ": " + canOpen.SdoUl(canNode.NodeId, 0x2032, 0x07, sdoTimeout).ToString() + " mV";
                     }
                     labIstV6.Text = ": " + canOpen.SdoUl(canNode.NodeId, 0x2032, 0x08, sdoTimeout).ToString() + " mV";
