@@ -99,10 +99,10 @@ namespace SybeLio
           					// pe=4096, d=65535 gives ((512*150000)>>9)/4096 = 36.
           					mdrehungen = (((c * 2500 * 60) >> 9) / pe) * d / 65535;
               				// The x position is the sample index times 400, stretched by 65535/d,
-              				// so a scale below 1.0 spreads the curve wider. A d of zero throws
-              				// DivideByZeroException, which the CanOpenException handler does not
-              				// catch.
-              				fastLine1.Add((double)((iArrayIndex * 400L * 65535L) / d), (double)mdrehungen);
+              				// so a scale below 1.0 spreads the curve wider. A d of zero gives no
+              				// x position, so such a sample is not plotted.
+              				if (d != 0)
+              					fastLine1.Add((double)((iArrayIndex * 400L * 65535L) / d), (double)mdrehungen);
               			}
 	
 						canOpen.SdoDl(canNode.NodeId, sdoMonitorBaseIndex, 8, 4, iArrayIndex, sdoTimeout);	// set index value
@@ -487,13 +487,12 @@ namespace SybeLio
                   	
                 	// DataControl
                   	ld = (long) xd;
-                    // The integer part is clamped to [imin, imax], but the fraction is taken from
-                    // the unclamped value. For out-of-range input the fraction term can therefore
-                    // be very large.
+                    // The integer part is clamped to [imin, imax]. Out-of-range input is clamped
+                    // as a whole, so its fraction term is zero.
                     if (ld > imax)
-                    	ld = imax;
+                    	xd = ld = imax;
                     if (ld < imin)
-                    	ld = imin;
+                    	xd = ld = imin;
 
                   	// The fractional part is scaled by 65535, not 65536. For example, 1.5 gives
                   	// 0x18000 minus 0.5, truncated to 0x17FFF. Values written here read back as
@@ -532,9 +531,9 @@ namespace SybeLio
                 	// DataControl
                   	ld = (long) xd;
                     if (ld > imax)
-                    	ld = imax;
+                    	xd = ld = imax;
                     if (ld < imin)
-                    	ld = imin;
+                    	xd = ld = imin;
 
                   	// Same as the Q16 form, but in 9 fractional bits with 511 as the multiplier.
                   	// For example, 2.5 gives 1024 + 255 = 1279.
@@ -699,6 +698,8 @@ namespace SybeLio
 							values = (int)xd;
 						}
 					}
+					else
+						continue;
 					
 					// As in the monitor read, only even values feed the sum and the plot. Every
 					// value, odd or even, is still sent to the drive.
@@ -724,8 +725,8 @@ namespace SybeLio
                      	labValues.Text = "Values: " + numValues.ToString();						
 					}	
 						
-					// A line with neither $Data nor $DataX tag resends the previous value, since
-					// values is kept from the last line.
+					// A line with neither $Data nor $DataX tag is skipped above and sends
+					// nothing.
 					canOpen.SdoDl(canNode.NodeId, sdoMonitorBaseIndex, 7, 4, values, sdoTimeout); 
 					labValues.Text = "Values: " + numValues.ToString();
 				}			
@@ -779,17 +780,17 @@ namespace SybeLio
 					if(chkDisableDefault.Checked)
 					{
 						// The EEPROM write at 430 is placed between disabling and enabling
-						// password protection. If WriteEepromData throws, protection stays
-						// disabled.
+						// password protection. Protection is enabled again even if
+						// WriteEepromData throws.
 						DisablePwProtection();
-						WriteEepromData(430, 1);
-						EnablePwProtection();
+						try { WriteEepromData(430, 1); }
+						finally { EnablePwProtection(); }
 					}
 					else
 					{
 						DisablePwProtection();
-						WriteEepromData(430, 0);
-						EnablePwProtection();
+						try { WriteEepromData(430, 0); }
+						finally { EnablePwProtection(); }
 					}
 				}
 				catch (Exception ex)
