@@ -482,13 +482,20 @@ namespace SybeLio
             }
             // These steps run even when the erase failed, so the node always gets the store
             // command and a reset.
-            Thread.Sleep(100);
-            System.Windows.Forms.Application.DoEvents();
-            // Writes the 4-byte value to object 4113 sub 1 before resetting the node.
-            canOpen.SdoDl(canNode.NodeId, 4113, 1, 4, 0x64616F6C, sdoTimeout);
-            Thread.Sleep(30);
-            System.Windows.Forms.Application.DoEvents();
-            canOpen.SendNmt(canNode.NodeId, NmtCommands.ResetNode);
+            try
+            {
+                Thread.Sleep(100);
+                System.Windows.Forms.Application.DoEvents();
+                // Writes the 4-byte value to object 4113 sub 1 before resetting the node.
+                canOpen.SdoDl(canNode.NodeId, 4113, 1, 4, 0x64616F6C, sdoTimeout);
+                Thread.Sleep(30);
+                System.Windows.Forms.Application.DoEvents();
+                canOpen.SendNmt(canNode.NodeId, NmtCommands.ResetNode);
+            }
+            catch (Exception ex)
+            {
+                errorProvider.SetError(btnWriteDataEEProm, ex.Message);
+            }
             btnErase.Text = "ERASE";
         }
 
@@ -676,7 +683,7 @@ namespace SybeLio
             float fData;
 
             // Only these encoder types and product codes expose the test command objects; others
-            // show two signed 16-bit values from object 8240 instead, outside the try block.
+            // show two signed 16-bit values from object 8240 instead.
             if ((iEncoderType == 0) || (iEncoderType == 1) || (iEncoderType == 5) || (iEncoderType == 7) || (ui32ProductCode == 0xCB0) || (ui32ProductCode == 0xCAE))
             {
                 try
@@ -718,10 +725,18 @@ namespace SybeLio
             }
             else
             {
-                i16Data1 = (Int16)canOpen.SdoUl(canNode.NodeId, 8240, 2, sdoTimeout);
-                i16Data2 = (Int16)canOpen.SdoUl(canNode.NodeId, 8240, 3, sdoTimeout);
-                tebTestm1.Text = Convert.ToString(i16Data1);
-                tebTestm2.Text = Convert.ToString(i16Data2);
+                try
+                {
+                    i16Data1 = (Int16)canOpen.SdoUl(canNode.NodeId, 8240, 2, sdoTimeout);
+                    i16Data2 = (Int16)canOpen.SdoUl(canNode.NodeId, 8240, 3, sdoTimeout);
+                    tebTestm1.Text = Convert.ToString(i16Data1);
+                    tebTestm2.Text = Convert.ToString(i16Data2);
+                    errorProvider.SetError(btnReadTestMode, "");
+                }
+                catch (Exception ex)
+                {
+                    errorProvider.SetError(btnReadTestMode, ex.Message);
+                }
             }
         }
 
