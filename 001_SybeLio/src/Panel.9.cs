@@ -202,12 +202,23 @@ namespace SybeLio
                 // catches that here.
                 bmp = new Bitmap(tchDemo1.Width, tchDemo1.Height);
 
-                // Buffering is turned off for the capture and turned back on afterwards. If Save
-                // throws, it stays off.
+                // Buffering is turned off for the capture and turned back on afterwards, also
+                // when Save throws.
+                try
+                {
                 tchDemo1.Graphics3D.UseBuffer = false;
                 tchDemo1.DrawToBitmap(bmp, new Rectangle(0, 0, tchDemo1.Width, tchDemo1.Height));
                 bmp.Save(saveFileDialog1.FileName);
+                errorProvider.SetError(btnSaveData, "");
+                }
+                catch (Exception ex)
+                {
+                    errorProvider.SetError(btnSaveData, ex.Message);
+                }
+                finally
+                {
                 tchDemo1.Graphics3D.UseBuffer = true;
+                }
             }
         }
         #endregion
@@ -467,13 +478,15 @@ namespace SybeLio
         }
 
         /// <summary>
-        /// This handler has no try/catch, unlike the other CAN handlers, so any CanOpenException
-        /// raised here leaves this method unhandled.
+        /// Like the other CAN handlers, a CanOpenException raised here is shown on the button's
+        /// error provider.
         /// </summary>
         private void btnReadDataOMR_Click(object sender, EventArgs e)
         {
             ulong ulData=0;
             ulong ulTemp;
+            try
+            {
 
            
             ulTemp = (uint)canOpen.SdoUl(canNode.NodeId, 0x2140, 9, sdoTimeout);
@@ -504,6 +517,12 @@ namespace SybeLio
             ulData = (((ulong)(uint)canOpen.SdoUl(canNode.NodeId, 0x2141, 12, sdoTimeout)) << 32) + ulTemp;
             labOmr21Data.Text = Convert.ToString((long)ulData, 2);
             labHexOmr21.Text = "  0x" + Convert.ToString((long)ulData, 16);
+            errorProvider.SetError(btnReadDataOMR, "");
+            }
+            catch (CanOpenException ex)
+            {
+                errorProvider.SetError(btnReadDataOMR, ex.Message);
+            }
         }
 
         private void btnWriteOmrSettings_Click(object sender, EventArgs e)
