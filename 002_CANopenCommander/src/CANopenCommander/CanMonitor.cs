@@ -126,9 +126,12 @@ namespace CANopenCommander
 		{
 			try
 			{
-				// Empty, non-numeric or out-of-range Int32 text throws and is caught below, which
-				// restores the text to the stored limit.
-				Properties.Settings.Default.MaxMonitorObjects = Convert.ToInt32(txtbxMaxElements.Text);
+				// Empty, non-numeric, negative or out-of-range Int32 text throws and is caught below,
+				// which restores the text to the stored limit.
+				int maxObjects = Convert.ToInt32(txtbxMaxElements.Text);
+				if (maxObjects < 0)
+					throw new ArgumentOutOfRangeException("maxObjects");
+				Properties.Settings.Default.MaxMonitorObjects = maxObjects;
 				lock (((System.Collections.ICollection)listviewMonitor.Items).SyncRoot)
 				{
 					// When the list exceeds the new limit it is cleared completely, not trimmed to
