@@ -69,6 +69,21 @@ namespace CANopenCommander
                         currDescription.Add(line);
                     }
                 }
+                if (currDescription.Count > 3) {
+                    currDescription.RemoveRange(0, 3);
+                    if (currDescription[0] != "") {
+                        string output = "";
+                        foreach (var l in currDescription) {
+                            output += l;
+                            output += Environment.NewLine;
+                        }
+                        for (int i = 0; i < objects.Length; ++i) {
+                            if (objects[i].Index == currObjectIndex) {
+                                objects[i].Description = output;
+                            }
+                        }
+                    }
+                }
             }
         }
     }
