@@ -28,6 +28,8 @@ namespace VelbeFen.LSS
 
         public LssCommandos()
         {
+            _sema = new Semaphore(0, 1);
+            _canPackets = new List<CanPacketLog>();
         }
 
         /// <summary>
@@ -659,9 +661,12 @@ namespace VelbeFen.LSS
             if (e.CanPacket.CanPacket.CobId == 0x7E4)
             {
                 _canPackets.Add(e.CanPacket);
-                // A second reply before WaitOne consumes the first would exceed the maximum count
-                // of 1, and Release then throws SemaphoreFullException.
-                _sema.Release();
+                // Only the first reply of a request releases the semaphore, so further replies
+                // cannot exceed the maximum count of 1.
+                if (_canPackets.Count == 1)
+                {
+                    _sema.Release();
+                }
             }
         }
         
