@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace Control_Loading_Setup
@@ -41,6 +42,8 @@ namespace Control_Loading_Setup
 
         private string tempLogfilePath;
 
+        private static int liveRoutines;
+
         public string StatusText
         {
             get { return this.statusText; }
@@ -59,6 +62,7 @@ namespace Control_Loading_Setup
 
         public AdjustmentRoutine(EliteDeviceSettings deviceSettings, EliteDeviceOperations deviceOperations, EliteEEPROMOperations deviceEeprom)
         {
+            Interlocked.Increment(ref liveRoutines);
             this.deviceSettings = deviceSettings;
             this.deviceOperations = deviceOperations;
             this.deviceEeprom = deviceEeprom;
@@ -77,15 +81,29 @@ namespace Control_Loading_Setup
         }
 
         /// <summary>
-        /// The finalizer deletes the whole temp log folder. Logs that were not saved with
+        /// The finalizer of the last live routine deletes the whole temp log folder. Logs that were not saved with
         /// SaveLogToFile are lost when this object is collected.
         /// </summary>
         ~AdjustmentRoutine()
         {
-            string path = Path.GetDirectoryName(this.tempLogfilePath);
-            if (Directory.Exists(path))
+            if (Interlocked.Decrement(ref liveRoutines) != 0 || this.tempLogfilePath == null)
             {
-                Directory.Delete(path, true);
+                return;
+            }
+
+            string path = Path.GetDirectoryName(this.tempLogfilePath);
+            try
+            {
+                if (Directory.Exists(path))
+                {
+                    Directory.Delete(path, true);
+                }
+            }
+            catch (IOException)
+            {
+            }
+            catch (UnauthorizedAccessException)
+            {
             }
         }
 
