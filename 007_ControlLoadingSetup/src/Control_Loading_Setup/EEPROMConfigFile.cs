@@ -62,6 +62,8 @@ namespace Control_Loading_Setup
                 // only after the whole file has been processed.
                 deviceOp.ShutDownDevice();
                 deviceOp.DisablePwProtection();
+                try
+                {
                 
                 MemoryStream sr = new MemoryStream(fileContent);
                 sr.Seek(0, SeekOrigin.Begin);
@@ -130,7 +132,11 @@ namespace Control_Loading_Setup
                     }
                 }
 
-                deviceOp.EnablePwProtection();
+                }
+                finally
+                {
+                    deviceOp.EnablePwProtection();
+                }
             }
             return returnValue;
         }
