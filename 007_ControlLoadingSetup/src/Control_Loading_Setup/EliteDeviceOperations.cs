@@ -354,6 +354,8 @@ namespace Control_Loading_Setup
 
         private ForceScale forceScale = new ForceScale(0, 0);
 
+        private ForceScale? restoreForceScale = null;
+
         private System.Text.StringBuilder logOutput;
 
         public ForceScaleAdjustment(EliteDeviceSettings deviceSettings, EliteDeviceOperations deviceOperations, EliteEEPROMOperations deviceEeprom)
@@ -370,6 +372,7 @@ namespace Control_Loading_Setup
                 case InternalState.Start:
                     // Sets 1/1 in RAM only, so the first reading is taken with a neutral scale.
                     // Friction regulation is turned off while measuring.
+                    restoreForceScale = this.getCurrentForceScale();
                     setNewForceScale(DEFAULT_FORCE_SCALE, false);
                     frictionRegulator(false);
                     currentState = InternalState.AdjCaptAnyForce;
@@ -405,6 +408,7 @@ namespace Control_Loading_Setup
 
                     // Set new values
                     setNewForceScale(newForceScale, true);
+                    restoreForceScale = null;
                     statusText = "Adjustment done!\nNew Scale:\n" + Math.Round((float)newForceScale.numerator / newForceScale.denumerator, 3).ToString();
                     break;
 
@@ -432,6 +436,11 @@ namespace Control_Loading_Setup
                 // A cancel after the adjustment step does not undo the scale written to EEPROM. It
                 // only turns friction regulation back on.
                 case InternalState.Canceled:
+                    if (restoreForceScale.HasValue)
+                    {
+                        setNewForceScale(restoreForceScale.Value, false);
+                        restoreForceScale = null;
+                    }
                     frictionRegulator(true);
                     statusText = "Operation canceled.";
                     adjFinished = true;
