@@ -195,11 +195,11 @@ namespace Control_Loading_Setup
             }
             else if (objectToWrite.Size <= 2)
             {
-                Array.Copy(BitConverter.GetBytes(Convert.ToInt16(objValue, stringBase)), 0, bytes, 0, bytes.Length);
+                Array.Copy(BitConverter.GetBytes(objValue.StartsWith("-") ? Convert.ToInt16(objValue, stringBase) : (short)Convert.ToUInt16(objValue, stringBase)), 0, bytes, 0, bytes.Length);
             }
             else if (objectToWrite.Size <= 4)
             {
-                Array.Copy(BitConverter.GetBytes(Convert.ToInt32(objValue, stringBase)), 0, bytes, 0, bytes.Length);
+                Array.Copy(BitConverter.GetBytes(objValue.StartsWith("-") ? Convert.ToInt32(objValue, stringBase) : (int)Convert.ToUInt32(objValue, stringBase)), 0, bytes, 0, bytes.Length);
             }
             else if (objectToWrite.Size <= 8)
             {
