@@ -588,6 +588,8 @@ namespace Control_Loading_Setup
                 // The whole panel is disabled and polling stopped for the restore, so no user edit
                 // or timer read reaches the device in the middle of the EEPROM writes.
                 this.Enabled = false;
+                try
+                {
                 this.disableAutoUpdate();
                 
                 this.writeConfigFileResult("Restore EEPROM...");
@@ -607,8 +609,11 @@ namespace Control_Loading_Setup
                 // The reset goes out as a direct NMT reset-node command to this node, not through
                 // deviceOperations. Auto update is not started again afterwards.
                 this.canOpen.SendNmt(this.canNode.NodeId, NmtCommands.ResetNode);
-
-                this.Enabled = true;
+                }
+                finally
+                {
+                    this.Enabled = true;
+                }
             }
             else
             {
