@@ -684,11 +684,11 @@ namespace Control_Loading_Setup
 					timTestAxis.Enabled = false;
 					EnableAxisTest = false;
 
-					// Reenable Z-Axis Filter Mode Setting Bit 4
+					// Reenable Z-Axis Filter Mode Setting Bit 9
 
 					Int16 i16TempIneterface0 = (short)canOpen.SdoUl(canNode.NodeId, 0x2101, 1, sdoTimeout);
-					cbModeSettingsBit4.Checked = true; // Z-Axis Filter
-					BitOperations.DeleteBit(ref i16TempIneterface0, 4);
+					cbModeSettingsBit9.Checked = true; // Z-Axis Filter
+					BitOperations.SetBit(ref i16TempIneterface0, 9);
 					deviceSettings.SetValue(EliteDeviceSettingProperty.FFModeSettings, i16TempIneterface0);
 
 					rtbAxisTest.AppendText("> Abort Axis Test\n");
