@@ -350,7 +350,7 @@ namespace Control_Loading_Setup
 								// 360, shown as "0 km 360.00 m".
 								posSum = Convert.ToDouble(txtUserFactorPosition.Text, CultureInfo.InvariantCulture) * (posSteps * 10);
 
-                                labTotalMovement.Text = (posSum / 1000).ToString("0") + " km  " + (posSum % 1000).ToString("0.00") + " m";
+                                labTotalMovement.Text = Math.Floor(posSum / 1000).ToString("0") + " km  " + (posSum % 1000).ToString("0.00") + " m";
 
                             }
                             else
@@ -379,7 +379,7 @@ namespace Control_Loading_Setup
 
                                 posSum = Convert.ToDouble(txtUserFactorPosition.Text, CultureInfo.InvariantCulture) * (posSteps * 10);
 
-                                labTotalMovement.Text = (posSum / 1000).ToString("0") + " km  " + (posSum % 1000).ToString("0.00") + " m";
+                                labTotalMovement.Text = Math.Floor(posSum / 1000).ToString("0") + " km  " + (posSum % 1000).ToString("0.00") + " m";
 
                             }
                             else
@@ -415,7 +415,7 @@ namespace Control_Loading_Setup
 
                                 posSum = Convert.ToDouble(txtUserFactorPosition.Text, CultureInfo.InvariantCulture) * (posSteps * 10);
 
-                                labTotalMovement.Text = (posSum / 1000).ToString("0") + " km  " + (posSum % 1000).ToString("0.00") + " m";
+                                labTotalMovement.Text = Math.Floor(posSum / 1000).ToString("0") + " km  " + (posSum % 1000).ToString("0.00") + " m";
                             }
                             else
                             {
@@ -441,7 +441,7 @@ namespace Control_Loading_Setup
                                 // instead of 10 (10000).
                                 posSum = Convert.ToDouble(txtUserFactorPosition.Text, CultureInfo.InvariantCulture) * (posSteps * 5);
 
-                                labTotalMovement.Text = (posSum / 1000).ToString("0") + " km  " + (posSum % 1000).ToString("0.00") + " m";
+                                labTotalMovement.Text = Math.Floor(posSum / 1000).ToString("0") + " km  " + (posSum % 1000).ToString("0.00") + " m";
                             }
                             else
                             {
@@ -463,7 +463,7 @@ namespace Control_Loading_Setup
 
                             posSum = Convert.ToDouble(txtUserFactorPosition.Text, CultureInfo.InvariantCulture) * (posSteps * 10);
 
-                            labTotalMovement.Text = (posSum / 1000).ToString("0") + " km  " + (posSum % 1000).ToString("0.00") + " m";
+                            labTotalMovement.Text = Math.Floor(posSum / 1000).ToString("0") + " km  " + (posSum % 1000).ToString("0.00") + " m";
 
                             break;
                         }
@@ -489,7 +489,7 @@ namespace Control_Loading_Setup
 
                                 posSum = Convert.ToDouble(txtUserFactorPosition.Text, CultureInfo.InvariantCulture) * (posSteps * 10);
 
-                                labTotalMovement.Text = (posSum / 1000).ToString("0") + " km  " + (posSum % 1000).ToString("0.00") + " m";
+                                labTotalMovement.Text = Math.Floor(posSum / 1000).ToString("0") + " km  " + (posSum % 1000).ToString("0.00") + " m";
 
                             }
                             else
@@ -513,7 +513,7 @@ namespace Control_Loading_Setup
 
                                 posSum = Convert.ToDouble(txtUserFactorPosition.Text, CultureInfo.InvariantCulture) * (posSteps * 10);
 
-                                labTotalMovement.Text = (posSum / 1000).ToString("0") + " km  " + (posSum % 1000).ToString("0.00") + " m";
+                                labTotalMovement.Text = Math.Floor(posSum / 1000).ToString("0") + " km  " + (posSum % 1000).ToString("0.00") + " m";
 
                             }
                             else
