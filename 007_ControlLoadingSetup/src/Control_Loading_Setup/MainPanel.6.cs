@@ -32,6 +32,7 @@ namespace Control_Loading_Setup
             // need not be symmetric; otherwise it mirrors the positive limit.
             if ((i32SoftwareVersion > 236) && (iProfileMode > 0))
             {
+                deviceSettings.UpdateValues(EliteDeviceSettingProperty.NegSoftLimit);
                 iFailsafeNegativeLimit = deviceSettings.GetValue(EliteDeviceSettingProperty.NegSoftLimit);
             }
 
