@@ -234,10 +234,10 @@ namespace ForceDiagramControl
             float y = 0;
             for (int i = 0; i < data.Count; i++)
             {
-                // Readings are scaled against the span but not offset by YAxisMin, so a reading
-                // equal to YAxisMin lands on the origin only when YAxisMin is 0. With min 0, max
+                // Readings are offset by YAxisMin and scaled against the span, so a reading
+                // equal to YAxisMin lands on the origin. With min 0, max
                 // 100 and a 200 px axis, a reading of 25 sits 50 px above the origin.
-                y = origin.Y - (yAxisLength * data[i].Value / span);
+                y = origin.Y - (yAxisLength * (data[i].Value - yAxisMin) / span);
                 points[i] = new PointF(x, y);
                 x += xAxisStepWidth;
             }
