@@ -54,7 +54,8 @@ namespace GaugeControl
                 fontCollection.AddMemoryFont(pFontData, fontData.Length);
                 // Keyed by family name; loading a second font with the same family name throws,
                 // and LoadFont then returns false.
-                fonts.Add(fontCollection.Families[fontCollection.Families.Length - 1].Name, fontCollection.Families[fontCollection.Families.Length - 1]);
+                FontFamily newFamily = Array.Find(fontCollection.Families, f => !fonts.ContainsKey(f.Name));
+                fonts.Add(newFamily.Name, newFamily);
                 // The unmanaged copy is freed right after both registrations.
                 Marshal.FreeCoTaskMem(pFontData);
                 return true;
