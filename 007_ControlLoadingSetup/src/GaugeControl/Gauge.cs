@@ -422,8 +422,8 @@ namespace GaugeControl
                 return (angle - value) + 360;
         }
         /// <summary>
-        /// Maps 0..270 degrees onto the range; for min 0, max 100, 135 degrees gives 50. When both
-        /// bounds are non-negative the minimum is not added.
+        /// Maps 0..270 degrees onto the range; for min 0, max 100, 135 degrees gives 50. The
+        /// minimum is added as the offset for any bounds.
         /// </summary>
         private float calcValueFromAngle(int min, int max, float angle)
         {
@@ -432,7 +432,7 @@ namespace GaugeControl
             if (min < 0 || max < 0)
                 value = ((min - max) * -1 * angle / 270) - (min * -1);
             else
-                value = ((max - min) * angle / 270);
+                value = ((max - min) * angle / 270) + min;
             return value;
         }
         private float calcAngleFromValue(int min, int max, float value)
@@ -447,7 +447,7 @@ namespace GaugeControl
             else
             {
                 span = max - min;
-                angle = 270 * (value) / span;
+                angle = 270 * (value - min) / span;
             }
             return angle;
         }
