@@ -121,9 +121,10 @@ namespace DMSTestPlugin
 
         private void startInputsUpdate()
         {
-            // A new thread is started only when none is running, so toggling auto update twice
-            // cannot start a second poller.
-            if ((inputUpdateThread == null) || (!inputUpdateThread.IsAlive))
+            // A new thread is started when none is running or the running one has been told to
+            // stop; an old thread still finishing its cycle exits on its own, so toggling auto
+            // update twice cannot leave two pollers.
+            if ((inputUpdateThread == null) || (!inputUpdateThread.IsAlive) || (!updateInputs))
             {
                 inputUpdateThread = new Thread(runUpdateInputs);
                 updateInputs = true;
@@ -149,7 +150,7 @@ namespace DMSTestPlugin
 
         private void runUpdateInputs()
         {
-            while (updateInputs)
+            while (updateInputs && (Thread.CurrentThread == inputUpdateThread))
             {
                 try
                 {
