@@ -133,6 +133,7 @@ namespace DriveCyclicTestPlugin.Control
             _driveObjects.IpDataRecord = _driveCommCtrl.ReadIpDataRecord();
             _driveObjects.TargetPosition = _driveCommCtrl.ReadTargetPosition();
             _driveObjects.TargetVelocity = _driveCommCtrl.ReadTargetVelocity();
+            _driveObjects.TargetTorque = _driveCommCtrl.ReadTargetTorque();
 
             // Control word 0x06 requests the shutdown transition (ready to switch on) before the
             // mode of operation is written.
