@@ -151,7 +151,7 @@ namespace DriveCyclicTestPlugin.Control
             try
             {
                 // The timer is stopped while the configuration and drive are reinitialised. If any
-                // step throws, the empty catch leaves it stopped.
+                // step throws, it stays stopped and the exception is passed on to the caller.
                 _timerCyclicTasks.Enabled = false;
 
                 if (loadDefaults)
@@ -178,6 +178,7 @@ namespace DriveCyclicTestPlugin.Control
             }
             catch
             {
+                throw;
             }
         }
 
@@ -317,10 +318,11 @@ namespace DriveCyclicTestPlugin.Control
             catch (System.NullReferenceException)
             {
             }
-            // A NullReferenceException is swallowed so the release is reached. Any other exception
-            // leaves this method without releasing the mutex, and every later tick would then fail
-            // WaitOne and skip its work.
-            _mutexCyclicTasks.ReleaseMutex();
+            finally
+            {
+                // The mutex is released on every path, so later ticks can acquire it again.
+                _mutexCyclicTasks.ReleaseMutex();
+            }
         }
 
         private bool VerifyVelmetoGatewayAvailable (CommController commCtrl)

@@ -52,17 +52,32 @@ namespace DriveCyclicTestPlugin.View
 
         private void btnConfigure_Click(object sender, EventArgs e)
         {
-            mainController.Configure(false, false);
+            Configure(false, false);
         }
 
         private void btnLoadDefaults_Click(object sender, EventArgs e)
         {
-            mainController.Configure(true, false);
+            Configure(true, false);
         }
 
         private void btnResetNode_Click(object sender, EventArgs e)
         {
-            mainController.Configure(false, true);
+            Configure(false, true);
+        }
+
+        /// <summary>
+        /// A failed configuration leaves the drive without cycles; its message is shown.
+        /// </summary>
+        private void Configure(bool loadDefaults, bool resetDevice)
+        {
+            try
+            {
+                mainController.Configure(loadDefaults, resetDevice);
+            }
+            catch (Exception ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+            }
         }
 
         private void btnStart_Click(object sender, EventArgs e)
