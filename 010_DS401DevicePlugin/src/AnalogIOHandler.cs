@@ -159,9 +159,9 @@ namespace DS401DevicePlugin
             try
             {
                 int maxGroups = this.numberOfAnalogOutputGroups;
-                // Reads startIndex up to endIndex - 1, so 2 and 4 read subindices 2 and 3.
+                // The range is inclusive, so 2 and 4 read subindices 2, 3 and 4.
                 // Subindices above the group count are skipped.
-                for (int i = 0; i < (endIndex - startIndex); i++)
+                for (int i = 0; i < (endIndex - startIndex + 1); i++)
                 {
                     if (startIndex + i <= maxGroups)
                         readVals.Add(canOpen.SdoUl(node.NodeId, this.objects["ANALOG_OUTPUT"], startIndex + i, OPERATION_TIMEOUT));
