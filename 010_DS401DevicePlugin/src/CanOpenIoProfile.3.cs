@@ -105,6 +105,7 @@ namespace DS401DevicePlugin
                         for (int i = 0; i < 8; i++)
                         {
                             inputBitsSecondRow[i].Image = Resource.led_circle_gray;
+                            digitalInputLedStatesSecondRow[i].setState(LedState.GRAY);
                         }
                     }
                 }
@@ -469,7 +470,7 @@ namespace DS401DevicePlugin
 
                 for (int i = 0; i < 8; i++)
                 {
-                    if (i < analogInputRanges.Count)
+                    if (((groupindex * 8) + i) < analogInputRanges.Count)
                     {
                         // Changed values come in pairs once sorted. Entry 2i is the minimum and
                         // entry 2i+1 the maximum of channel i of the shown block. For example,
