@@ -118,6 +118,9 @@ namespace DS401DevicePlugin
             }
             catch(Exception ex){
                 Console.WriteLine("\nException @ ModuleConfigTab - btnWriteConfigs_Click\n" + ex.Message + "\n" + ex.StackTrace);
+                fillConfigurationTable(false);
+                Cursor.Current = Cursors.Default;
+                MessageBox.Show("The configuration could not be written completely: " + ex.Message, "Write Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion
