@@ -131,7 +131,7 @@ namespace DS401DevicePlugin
                             if (att.Value.Equals(objectSubIndex))
                             {
                                 att = attCol2.GetNamedItem(attributeName);
-                                return att.Value;
+                                return att != null ? att.Value : null;
                             }
                         }
                     }
@@ -162,7 +162,7 @@ namespace DS401DevicePlugin
                     if (att.Value.Equals(objectIndex))
                     {
                             att = attCol.GetNamedItem(attributeName);
-                            return att.Value;
+                            return att != null ? att.Value : null;
                     }
                 }
             }
