@@ -193,7 +193,7 @@ namespace E2CanGatewayPlugin
                 List<string> filteredDataFromkLogFile = getRawLogFileData(productCode);
                 if(filteredDataFromkLogFile == null) return false;
 
-                macAddress = deleteColons(macAddress);
+                macAddress = deleteColons(macAddress).ToUpperInvariant();
                 // Validation rereads the log through readMacLogFile. The reserved check on the
                 // next line then sees the current file.
                 if(verifyMacAddress(macAddress, productCode) != VerifyMacAddrRetCode.OK) return false;
