@@ -333,6 +333,8 @@ namespace CANopenCommanderPlugin.Control
             }
 
             // Parse status info
+            _emModel.PerphStatusEna.Clear();
+            _emModel.PerphStatusTrig.Clear();
             _emModel.PerphStatusEna.Insert(0, (extPerphEnaStatus & (0b00000001)) == 0b00000001); // Internal
             _emModel.PerphStatusEna.Insert(1, (extPerphEnaStatus & (0b00000010)) == 0b00000010); // LightBar
             _emModel.PerphStatusEna.Insert(2, (extPerphEnaStatus & (0b00000100)) == 0b00000100); // I/O Board 1
