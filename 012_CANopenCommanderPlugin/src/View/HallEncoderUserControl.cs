@@ -280,7 +280,10 @@ namespace CANopenCommanderPlugin.View
 
             // RefreshTestProtocolData gets the tester, Vext and Vint texts as entered.
             // ProcessTestProtocolData then runs on the UI thread once the refresh has ended.
-            Task.Factory.StartNew(() => { _hallEncoderViewModel.RefreshTestProtocolData(btnEncTestProtocolGenData, tbxTestProtocolTester.Text, tbxTestProtocolVext.Text, tbxTestProtocolVint.Text); }).ContinueWith(t => _hallEncoderViewModel.ProcessTestProtocolData(), TaskScheduler.FromCurrentSynchronizationContext());            
+            string tester = tbxTestProtocolTester.Text;
+            string vext = tbxTestProtocolVext.Text;
+            string vint = tbxTestProtocolVint.Text;
+            Task.Factory.StartNew(() => { _hallEncoderViewModel.RefreshTestProtocolData(btnEncTestProtocolGenData, tester, vext, vint); }).ContinueWith(t => _hallEncoderViewModel.ProcessTestProtocolData(), TaskScheduler.FromCurrentSynchronizationContext());            
         }
 
         private void btnEncTestProtocolCopyResult_Click(object sender, EventArgs e)
