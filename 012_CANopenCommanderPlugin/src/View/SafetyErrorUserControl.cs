@@ -51,6 +51,11 @@ namespace CANopenCommanderPlugin.View
 
         private void btnExportAllSafetyErrStats_Click(object sender, EventArgs e)
         {
+            if (_registerViewModel == null)
+            {
+                return;
+            }
+
             _registerViewModel.ExportData();
         }
 
