@@ -117,9 +117,9 @@ namespace EthercatDebugInfo
             data = new List<byte>();
 
             int ecRegAddr = addr >> 1;
-            // Word count rounds size up, so an odd addr with an even size loses its last byte:
-            // addr 1, size 2 reads only word 0 and returns one byte.
-            int ecRegToRead = (size + 1) >> 1;
+            // Word count covers every word from the one holding addr to the one holding the last
+            // byte: addr 1, size 2 reads words 0 and 1.
+            int ecRegToRead = ((addr + size + 1) >> 1) - ecRegAddr;
 
             int j = 0;
             for (int i = 0; i < ecRegToRead; i++)
