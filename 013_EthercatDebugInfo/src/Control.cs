@@ -359,7 +359,14 @@ namespace EthercatDebugInfo
                 }
 
                 // Takes the first 5 characters as the address and data from character 7, which
-                // skips the colon and space written on save. Shorter lines make Substring throw.
+                // skips the colon and space written on save. Shorter lines are reported as invalid.
+                if (data.Length < 7)
+                {
+                    error = true;
+                    errMsg = "Invalid data!";
+                    continue;
+                }
+
                 if (string.Compare(data.Substring(0, 5), RegMap.GetRegCatDescr(i).AddrStr) != 0)
                 {
                     error = true;
