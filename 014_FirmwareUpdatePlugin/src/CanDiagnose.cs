@@ -486,12 +486,12 @@ namespace FirmwareUpdatePlugin
             // we need 5 answers
             const int RETRY_WAIT_MS = 300;
             Thread.Sleep(RETRY_WAIT_MS);
-            // This waits with no time limit; if fewer than five answers arrive, for example from
-            // an absent node, the loop never ends. The count also includes any other traffic seen
+            // If fewer than five answers have arrived, this waits out the SDO timeout once and then
+            // continues with what was received. The count also includes any other traffic seen
             // on the bus, not just this node's replies.
-            while (this.asyncCanResponses.Count < 5)
+            if (this.asyncCanResponses.Count < 5)
             {
-                Thread.Sleep(20);
+                this.coCtrl.WaitSdoTimeout();
             }
 
             this.coCtrl.UnsubscribeAsyncCanRxEvent(asyncRxCallback);
@@ -601,6 +601,14 @@ namespace FirmwareUpdatePlugin
             }
             catch (SdoAbortException)
             {
+                try
+                {
+                    this.uagentCmd.WdReset_WarmRestart(canNode.NodeId);
+                    Thread.Sleep(3500);
+                }
+                catch (Exception)
+                {
+                }
                 return;
             }
         }
