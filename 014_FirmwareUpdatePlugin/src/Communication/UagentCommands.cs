@@ -460,19 +460,17 @@ namespace FirmwareUpdatePlugin.Communication
             coCtrl.Comm.SdoDl(nodeId, VEEPROM_ADDR_OBJ_INDEX, 0, 2, addr);
             UInt32 oldData = (UInt32)coCtrl.Comm.SdoUl(nodeId, VEEPROM_DATA_OBJ_INDEX, 0);
             coCtrl.Comm.SdoDl(nodeId, VEEPROM_ADDR_OBJ_INDEX, 0, 2, addr+1);
-            // The word at addr is shifted into the high half and the word at addr+1 fills the low
-            // half, e.g. 0x1234 then 0x5678 give 0x12345678. ReadVeeprom32 puts them the other way
-            // round.
-            oldData = (oldData << 16) | (UInt32)coCtrl.Comm.SdoUl(nodeId, VEEPROM_DATA_OBJ_INDEX, 0);
+            // The word at addr fills the low half and the word at addr+1 is shifted into the high
+            // half, e.g. 0x1234 then 0x5678 give 0x56781234, the same order as ReadVeeprom32.
+            oldData = (UInt32)(UInt16)oldData | ((UInt32)(UInt16)coCtrl.Comm.SdoUl(nodeId, VEEPROM_DATA_OBJ_INDEX, 0) << 16);
 
             // Vereprom can only write 0-bits, so reject all requests which would change 0 to 1:
             if (((oldData ^ data) & data) != 0)
             {
                 throw new ApplicationException("VirtualEeprom write denied (0 -> 1 bit change not possible without erase): old value 0x" + oldData.ToString("X08") + ", denied value 0x" + data.ToString("X08"));
             }
-            // The high word is written first at addr; the address is then set back to addr before
-            // the low word, so the device keeps the address for the second write rather than
-            // moving on to addr+1.
+            // The high word is written first, at addr+1 where the address still points after the
+            // second read; the address is then set back to addr for the low word.
             coCtrl.Comm.SdoDl(nodeId, VEEPROM_DATA_OBJ_INDEX, 0, 2, (Int32)(data >> 16) & 0xFFFF);     // HW : MSW first !!! will be offered later via endian config ...
             coCtrl.Comm.SdoDl(nodeId, VEEPROM_ADDR_OBJ_INDEX, 0, 2, addr);
             coCtrl.Comm.SdoDl(nodeId, VEEPROM_DATA_OBJ_INDEX, 0, 2, (Int32)data & 0xFFFF);     // HW : LSW second !!! will be offered later via endian config ...
