@@ -56,7 +56,7 @@ namespace FirmwareUpdatePlugin.Control
             this.statusCtrl = new StatusController(statusCtrlsColl);
 
             // Parsed data starts empty and is filled by reference on each successful
-            // OpenFwBinaryFile. A failed parse can leave it partly overwritten.
+            // OpenFwBinaryFile. A failed parse resets it to empty.
             this.a00Data = new A00Data();
 
             this.binDescr = new BinDescr();
@@ -126,6 +126,12 @@ namespace FirmwareUpdatePlugin.Control
             {
                 // creates a message
                 string msg = e.Message;
+
+                // drop partly parsed data
+                this.a00Data = new A00Data();
+                this.binDescr = new BinDescr();
+                this.fwBuffer = new List<ushort>();
+                this.fwInterpretation = string.Empty;
 
                 statusCtrl.ProcessResult(LogMsgType.ERROR, StatusInfoStringsRes.AnalyseFwBinAbort);
                 statusCtrl.LogMessage(msg + "\r\n");
@@ -511,10 +517,11 @@ namespace FirmwareUpdatePlugin.Control
             statusCtrl.ShowProgressInfo(ProgressInfoStringsRes.StartProcedure);
             statusCtrl.SetProgressBar(0);
 
+            // check if switch maneuver is required
+            bool bSwitched = false;
+
             try
             {
-                // check if switch maneuver is required
-                bool bSwitched = false;
 
                 CanopenFwUpdate canFw = new CanopenFwUpdate(coCtrl, statusCtrl);
 
@@ -606,6 +613,21 @@ namespace FirmwareUpdatePlugin.Control
 
                 statusCtrl.ProcessResult(LogMsgType.ERROR, StatusInfoStringsRes.ReadUaDescrAbort);
                 statusCtrl.LogMessage(msg + "\r\n");
+
+                if (bSwitched)
+                {
+                    try
+                    {
+                        // reboot firmware
+                        new UagentCommands(coCtrl, coCtrl.NodeId).WdReset_WarmRestart();
+
+                        // wait for 3.5 s
+                        Thread.Sleep(3500);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
             }
 
             statusCtrl.SetProgressBar(100);
