@@ -90,11 +90,10 @@ namespace LanreNor.Model
 
     private static string getCpuStatusMsg(UInt32 code)
     {
-      // The state is the low 16 bits, and the error is taken from bits 8 to 23. The two overlap in
-      // bits 8 to 15, so a state above 0xFF also sets error bits. For example, code 0x00000106
-      // gives state 0x0106 and error 0x0001.
+      // The state is the low 16 bits, and the error is taken from the high 16 bits. For example,
+      // code 0x00010006 gives state 0x0006 and error 0x0001.
       ushort state = (ushort)(code & 0xFFFF);
-      ushort error = (ushort)((code >> 8) & 0xFFFF);
+      ushort error = (ushort)((code >> 16) & 0xFFFF);
 
 
       // Any error bit takes priority over the state. Bits are tested from lowest to highest and
