@@ -42,7 +42,13 @@ namespace VelbeFen.LineDiagram
         public BindingList<DiagramChannel> Channels
         {
             get { return channels; }
-            set { channels = value; }
+            set
+            {
+                this.channels.ListChanged -= channels_ListChanged;
+                channels = value;
+                this.channels.ListChanged += new ListChangedEventHandler(channels_ListChanged);
+                this.resetData();
+            }
         }
 
         // marker management
@@ -52,7 +58,13 @@ namespace VelbeFen.LineDiagram
         public BindingList<DiagramMarker> Markers
         {
             get { return markers; }
-            set { markers = value; }
+            set
+            {
+                this.markers.ListChanged -= markers_ListChanged;
+                markers = value;
+                this.markers.ListChanged += new ListChangedEventHandler(markers_ListChanged);
+                this.resetMarkers();
+            }
         }
         #endregion
 
@@ -67,7 +79,17 @@ namespace VelbeFen.LineDiagram
         public DiagramScale DiagramScale
         {
             get { return scale; }
-            set { scale = value; }
+            set
+            {
+                this.scale.RequestRepaint -= this.scale_RequestRepaint;
+                this.scale.DiagramScaleChanged -= this.scale_DiagramScaleChanged;
+                scale = value;
+                this.scale.RequestRepaint += new DiagramScale.RequestRepaintEventHandler(this.scale_RequestRepaint);
+                this.scale.DiagramScaleChanged += new DiagramScale.DiagramScaleChangedHandler(this.scale_DiagramScaleChanged);
+                this.scale.Size = this.Size;
+                this.scale_RequestRepaint();
+                this.scale_DiagramScaleChanged();
+            }
         }
         #endregion
 
@@ -170,12 +192,12 @@ namespace VelbeFen.LineDiagram
                         this.removeMarker(e.NewIndex);
                         break;
                     }
-                // BindingList.Clear raises Reset, so every marker blueprint is dropped to keep
-                // both lists the same length.
+                // BindingList.Clear and ResetBindings raise Reset, so every marker blueprint is
+                // rebuilt to keep both lists the same length.
                 case ListChangedType.Reset:
                     {
-                        // remove all markers
-                        this.removeMarker();
+                        // rebuild all markers
+                        this.resetMarkers();
                         break;
                     }
                 // A replaced item at this index gets a freshly built blueprint.
@@ -221,8 +243,8 @@ namespace VelbeFen.LineDiagram
                     }
                 case ListChangedType.Reset:
                     {
-                        // remove all channelsdata
-                        this.removeData();
+                        // rebuild all channels data
+                        this.resetData();
                         break;
                     }
                 // BindingList raises ItemChanged when a DiagramChannel raises PropertyChanged, so
@@ -301,6 +323,17 @@ namespace VelbeFen.LineDiagram
             this.Invalidate();
         }
 
+        // rebuild all plotting data from the channels
+        private void resetData()
+        {
+            this.dataPlotter.PlottingData.Clear();
+            for (int i = 0; i < this.channels.Count; i++)
+            {
+                this.addData(i);
+            }
+            this.Invalidate();
+        }
+
         // update data method
         private void updateData(int channelIndex)
         {
@@ -309,8 +342,8 @@ namespace VelbeFen.LineDiagram
             // Relies on the plotter list being aligned with Channels at this index.
             DiagramPlottingData plottingData = this.dataPlotter.PlottingData[channelIndex];
 
-            // Coordinates are only replaced when the channel has data, so a channel without data
-            // keeps its previous coordinates.
+            // Coordinates are only converted when the channel has data, so a channel without data
+            // has its coordinates cleared.
             if (channel.HasData)
             {
                 if (channel.AutoGenerateXData)
@@ -322,6 +355,10 @@ namespace VelbeFen.LineDiagram
                 PointF[] coordinates;
                 DiagramDataConverter.ConvertToCoordinates(channel.GetData(), this.scale, out coordinates, ConvertingFlags.CalcX | ConvertingFlags.CalcY);
                 plottingData.Coordinates = coordinates;
+            }
+            else
+            {
+                plottingData.Coordinates = null;
             }
 
             // Style is copied on every change, because ItemChanged does not say which property
@@ -423,6 +460,17 @@ namespace VelbeFen.LineDiagram
         private void removeMarker()
         {
             this.dataPlotter.Markers.Clear();
+            this.Invalidate();
+        }
+
+        // rebuild all marker blueprints from the markers
+        private void resetMarkers()
+        {
+            this.dataPlotter.Markers.Clear();
+            for (int i = 0; i < this.markers.Count; i++)
+            {
+                this.addMarker(i);
+            }
             this.Invalidate();
         }
 
