@@ -79,7 +79,11 @@ namespace VelbeFen.LineDiagram.Scale
 
             set
             {
+                xAxis.PropertyChanged -= xAxis_PropertyChanged;
+                xAxis.ValueRangeChanging -= xAxis_ValueRangeChanging;
                 xAxis = value;
+                xAxis.PropertyChanged += new DiagramAxis.DiagramAxisChangedEventHandler(xAxis_PropertyChanged);
+                xAxis.ValueRangeChanging += new DiagramAxis.ValueRangeChangingEventHandler(xAxis_ValueRangeChanging);
                 recalcScale();
             }
         }
@@ -99,7 +103,11 @@ namespace VelbeFen.LineDiagram.Scale
 
             set
             {
+                yAxis.PropertyChanged -= yAxis_PropertyChanged;
+                yAxis.ValueRangeChanging -= yAxis_ValueRangeChanging;
                 yAxis = value;
+                yAxis.PropertyChanged += new DiagramAxis.DiagramAxisChangedEventHandler(yAxis_PropertyChanged);
+                yAxis.ValueRangeChanging += new DiagramAxis.ValueRangeChangingEventHandler(yAxis_ValueRangeChanging);
                 recalcScale();
             }
         }
@@ -168,7 +176,7 @@ namespace VelbeFen.LineDiagram.Scale
             xAxisBlueprint.LinePen = new Pen(xAxis.LineColor);
             xAxisBlueprint.ScaleBrush = new SolidBrush(xAxis.ScaleColor);
             // The subscription keeps the scale in step with later axis edits; replacing XAxis or
-            // YAxis through the setters does not move these handlers to the new object.
+            // YAxis through the setters moves these handlers to the new object.
             xAxis.PropertyChanged += new DiagramAxis.DiagramAxisChangedEventHandler(xAxis_PropertyChanged);
             xAxis.ValueRangeChanging += new DiagramAxis.ValueRangeChangingEventHandler(xAxis_ValueRangeChanging);
 
@@ -186,11 +194,11 @@ namespace VelbeFen.LineDiagram.Scale
 
         private void updateZoomedAndPannedValueRange(double oldMin, double oldMax, double newMin, double newMax, ref DiagramAxisBlueprint axisBlueprint)
         {
-            // Rescales the zoomed window by the ratio of new to old range and then adds the shift
-            // of the matching bound. Example: old 0..100, new 0..200, window 10..20 becomes
+            // Maps the zoomed window linearly from the old range onto the new range.
+            // Example: old 0..100, new 0..200, window 10..20 becomes
             // 20..40. If oldMax equals oldMin the division yields infinity or NaN.
-            axisBlueprint.ZoomedAndPannedMin = ((axisBlueprint.ZoomedAndPannedMin * (newMax - newMin)) / (oldMax - oldMin)) + (newMin - oldMin);
-            axisBlueprint.ZoomedAndPannedMax = ((axisBlueprint.ZoomedAndPannedMax * (newMax - newMin)) / (oldMax - oldMin)) + (newMax - oldMax);
+            axisBlueprint.ZoomedAndPannedMin = newMin + (((axisBlueprint.ZoomedAndPannedMin - oldMin) * (newMax - newMin)) / (oldMax - oldMin));
+            axisBlueprint.ZoomedAndPannedMax = newMin + (((axisBlueprint.ZoomedAndPannedMax - oldMin) * (newMax - newMin)) / (oldMax - oldMin));
         }
 
         private void xAxis_ValueRangeChanging(double oldMin, double oldMax, double newMin, double newMax)
@@ -389,8 +397,8 @@ namespace VelbeFen.LineDiagram.Scale
                         // X-Achse
                         double moving = pixelPanToDataPanOnXAxis(op.X);
                         // Subtracting moves the window opposite to the drag, so dragging right by
-                        // pixels shows smaller values. The y move uses the same sign although y
-                        // pixels grow downward.
+                        // pixels shows smaller values. The y move uses the same sign, because the
+                        // gesture already negates y and the plotter draws y upward.
                         xAxisBlueprint.ZoomedAndPannedMin -= moving;
                         xAxisBlueprint.ZoomedAndPannedMax -= moving;
 
