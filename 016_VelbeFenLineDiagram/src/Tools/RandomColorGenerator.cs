@@ -12,14 +12,15 @@ namespace VelbeFen.LineDiagram.Tools
 	/// </summary>
 	public static class RandomColorGenerator
 	{
+		private static readonly System.Random sharedRandom = new System.Random();
+
 		public static Color GetRandomColor()
 		{
 			byte red;
 			byte green;
 			byte blue;
-			// Seeded from the current millisecond, so calls within the same millisecond return the
-			// same colour.
-			System.Random random = new System.Random(DateTime.Now.Millisecond);
+			// A single shared generator, so calls in quick succession return different colours.
+			System.Random random = sharedRandom;
 
 			int minValue = 0;
 			// The upper bound of Random.Next is exclusive, so each channel ranges from 0 to 255.
