@@ -53,8 +53,9 @@ namespace MSP430FirmwareUpdatePlugin
 
             try
             {
-                // Each byte is appended to fileData, which is never cleared. Parsing a second file
-                // on the same instance therefore adds its bytes after the first file's.
+                // Each byte is appended to fileData, which is cleared first so that it holds only
+                // this file's bytes.
+                this.fileData.Clear();
                 for (int i = 0; i < fileStream.Length; i++)
                 {
                     this.fileData.Add(fileReader.ReadByte());
