@@ -206,6 +206,10 @@ namespace MSP430FirmwareUpdatePlugin
             }
 
             line.recType = (RecordType)helpValue; 
+            if (line.recType != RecordType.DATA && line.recType != RecordType.EOF)
+            {
+                return false;
+            }
 
             // read the data 
             for (int i = 0; i < line.byteCount; i++)
