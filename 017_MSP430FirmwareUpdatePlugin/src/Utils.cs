@@ -75,7 +75,7 @@ namespace MSP430FirmwareUpdatePlugin
             int length = Marshal.SizeOf(obj);
             byte[] byteArr = new byte[length];
             System.IntPtr ptr = Marshal.AllocHGlobal(length);
-            Marshal.StructureToPtr(obj, ptr, true);
+            Marshal.StructureToPtr(obj, ptr, false);
             Marshal.Copy(ptr, byteArr, 0, length);
             Marshal.FreeHGlobal(ptr);
             return byteArr;
