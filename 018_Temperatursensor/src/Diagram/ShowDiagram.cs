@@ -26,8 +26,8 @@ namespace Temperatursensor.Diagram
 
         private void ShowDiagram_SizeChanged(object sender, EventArgs e)
         {
-            TemperatureDiagram.Height = Height - 5;
-            TemperatureDiagram.Width = Width - 5;
+            TemperatureDiagram.Height = ClientSize.Height - 5;
+            TemperatureDiagram.Width = ClientSize.Width - 5;
         }
 
         /** 
