@@ -112,9 +112,18 @@ namespace Temperatursensor
             // values are sent.
             Cursor.Current = Cursors.WaitCursor;
 
-            // This call sits outside the try. If it throws, the handler leaves before any write,
-            // and the cursor is not reset here.
-            pyrometerData.UnlockCommandProtection();
+            // If this call throws, the error is shown on the button and the handler leaves before
+            // any write, with the cursor reset.
+            try
+            {
+                pyrometerData.UnlockCommandProtection();
+            }
+            catch (Exception u)
+            {
+                errorProvider.SetError(btnStoreConfigurationSettings, u.Message);
+                Cursor.Current = Cursors.Default;
+                return;
+            }
 
             try
             {
