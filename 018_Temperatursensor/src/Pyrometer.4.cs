@@ -382,9 +382,9 @@ namespace Temperatursensor
                         }
 
                         // An empty message removes any error shown earlier on the reload button.
-                        this.errorProvider.SetError(this.btnPyrometerSensorDataReload, "");
+                        this.btnPyrometerSensorDataReload.Invoke((StringDelegate)((msg) => { this.errorProvider.SetError(this.btnPyrometerSensorDataReload, msg); }), "");
                     }
-                    catch (Exception ex) { this.errorProvider.SetError(this.btnPyrometerSensorDataReload, ex.Message); }
+                    catch (Exception ex) { this.btnPyrometerSensorDataReload.Invoke((StringDelegate)((msg) => { this.errorProvider.SetError(this.btnPyrometerSensorDataReload, msg); }), ex.Message); }
 
                     // The flag is cleared even after a failure, so the next attempt waits for the
                     // next tick.
@@ -455,9 +455,9 @@ namespace Temperatursensor
             {
                 sensorData = this.pyrometerData.GetPyrometerSensorData();
                 // An empty message removes any earlier error on the diagram button.
-                this.errorProvider.SetError(this.btnCreateDiagram, "");
+                this.btnCreateDiagram.Invoke((StringDelegate)((msg) => { this.errorProvider.SetError(this.btnCreateDiagram, msg); }), "");
             }
-            catch (Exception ex) { this.errorProvider.SetError(this.btnCreateDiagram, ex.Message); }
+            catch (Exception ex) { this.btnCreateDiagram.Invoke((StringDelegate)((msg) => { this.errorProvider.SetError(this.btnCreateDiagram, msg); }), ex.Message); }
 
             return sensorData;
         }
