@@ -460,7 +460,14 @@ namespace Temperatursensor
 			// until all three finish.
 			loadDiagnose();
 			loadPyrometer();
-			readPyrometerErrorCodes();
+			try
+			{
+				readPyrometerErrorCodes();
+			}
+			catch (Exception ex)
+			{
+				errorProvider.SetError(btnReadErrorCodes, ex.Message);
+			}
 			
 			setDefaultDiagramSettings();
 			// These selections must be set after setDefaultDiagramSettings, so that they override
@@ -664,9 +671,9 @@ namespace Temperatursensor
 			try
 			{
 
-				// loadPyrometerSensorData catches its own read errors and reports them on this
-				// same button. This catch only sees failures outside that inner try, such as while
-				// reading the error codes.
+				// loadPyrometerSensorData catches its own read errors, including those while
+				// reading the error codes, and reports them on this same button. This catch only
+				// sees failures outside those inner tries.
 				loadPyrometerSensorData();
 				errorProvider.SetError(this.btnPyrometerSensorDataReload, "");
 			}
@@ -687,7 +694,17 @@ namespace Temperatursensor
 		{
 			// The error codes are read before the readings. If the data is flagged corrupt, all
 			// six fields show "Unavailable" and GetPyrometerSensorData is not called at all.
-			if (readErrorCodeForSensorData() == true)
+			bool sensorDataOk;
+			try
+			{
+				sensorDataOk = readErrorCodeForSensorData();
+			}
+			catch (Exception ex)
+			{
+				errorProvider.SetError(this.btnPyrometerSensorDataReload, ex.Message);
+				sensorDataOk = false;
+			}
+			if (sensorDataOk == true)
 			{
 				try
 				{
