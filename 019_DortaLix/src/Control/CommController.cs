@@ -48,14 +48,13 @@ namespace DortaLix.Control
         }
 
         /// <summary>
-        /// Reads into a fixed 128-byte buffer and decodes the whole buffer; the received length is
-        /// discarded, so bytes after the text stay in the result as trailing '\0' characters.
+        /// Reads into a fixed 128-byte buffer and decodes only the number of bytes received.
         /// </summary>
         public string SdoReadString(int index, int subidx)
         {
             byte[] data = new byte[128];
-            _canOpen.SegmentedSdoUl(_nodeId, index, subidx, out int _, data, _defSdoTimeout);
-            return Encoding.UTF8.GetString(data);
+            _canOpen.SegmentedSdoUl(_nodeId, index, subidx, out int received, data, _defSdoTimeout);
+            return Encoding.UTF8.GetString(data, 0, received);
         }
 
         public string Read_DeviceName()
