@@ -93,7 +93,7 @@ namespace StepArrowControl {
             }
 
             set {
-                if (!arrowTxt.txt.Equals(value)) {
+                if (!String.Equals(arrowTxt.txt, value)) {
                     arrowTxt.txt = value;
                     this.Invalidate();
                 }
@@ -109,7 +109,7 @@ namespace StepArrowControl {
             }
 
             set {
-                if (!ballTxt.txt.Equals(value)) {
+                if (!String.Equals(ballTxt.txt, value)) {
                     ballTxt.txt = value;
                     this.Invalidate();
                 }
