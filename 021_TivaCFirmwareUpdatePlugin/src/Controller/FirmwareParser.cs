@@ -53,8 +53,9 @@ namespace TivaCFirmwareUpdatePlugin.Controller
             BinaryReader bin = new BinaryReader(fs);
             try
             {
-                // The loop reads once per byte of the file length, and each byte is appended to
-                // any data left from an earlier call.
+                // Data from an earlier call is cleared, then the loop reads once per byte of the
+                // file length.
+                _fileData.Clear();
                 for (int i = 0; i < fs.Length; i++)
                 {
                     _fileData.Add(bin.ReadByte());
