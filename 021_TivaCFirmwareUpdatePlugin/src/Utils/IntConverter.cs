@@ -60,7 +60,7 @@ namespace TivaCFirmwareUpdatePlugin.Utils
             int len = System.Runtime.InteropServices.Marshal.SizeOf(obj);
             byte[] arr = new byte[len];
             IntPtr ptr = System.Runtime.InteropServices.Marshal.AllocHGlobal(len);
-            System.Runtime.InteropServices.Marshal.StructureToPtr(obj, ptr, true);
+            System.Runtime.InteropServices.Marshal.StructureToPtr(obj, ptr, false);
             System.Runtime.InteropServices.Marshal.Copy(ptr, arr, 0, len);
             System.Runtime.InteropServices.Marshal.FreeHGlobal(ptr);
             return arr;
