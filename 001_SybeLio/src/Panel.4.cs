@@ -719,7 +719,15 @@ namespace SybeLio
 
         private void btnReadIO_Click(object sender, EventArgs e)
         {
-            readIO();
+            try
+            {
+                readIO();
+                errorProvider.SetError(btnReadIO, "");
+            }
+            catch (CanOpenException Ex)
+            {
+                errorProvider.SetError(btnReadIO, Ex.Message);
+            }
         }
 
     }
