@@ -647,5 +647,86 @@ namespace CANopenCommander.Tests.DriveSetup
             File.Delete(file);
             Close(panel);
         }
+
+        [Fact]
+        public void ReadButtonsOnASilentNodeShowTheTimeout()
+        {
+            Panel panel = OpenWithoutNode<Panel>(canOpen);
+            foreach (string button in new[] { "btnReadOutput", "btnReadIO", "btnReadDataOMR" })
+            {
+                Click(panel, button);
+                Assert.Contains("does not answer", Error(panel, button));
+            }
+            Close(panel);
+        }
+
+        [Fact]
+        public void VoltageHundredthsKeepTheirLeadingZero()
+        {
+            Panel panel = Open();
+            Node(0x2032, 4, 2, 2405);
+            Click(panel, "btnReadVoltageMonitor");
+            Assert.Equal(": 24.05 V", Get<Label>(panel, "labIstV2").Text);
+            Close(panel);
+        }
+
+        [Fact]
+        public void ControlModeRowsComeBackAfterTheForceModeOf3242()
+        {
+            Panel panel = Open(3242);
+            Shown<RadioButton>(panel, "rdbMode1").PerformClick();
+            Assert.False(Get<TextBox>(panel, "teb4ControlMode").Enabled);
+            Shown<RadioButton>(panel, "rdbMode2").PerformClick();
+            Assert.True(Get<TextBox>(panel, "teb4ControlMode").Enabled);
+            Assert.True(Get<TextBox>(panel, "teb5ControlMode").Enabled);
+            Close(panel);
+        }
+
+        [Fact]
+        public void CurveWithAZeroScaleAndACurveFileEndingInANewLine()
+        {
+            Panel panel = Open();
+            Shown<ComboBox>(panel, "combSelectMonitor").SelectedIndex = 8;
+            // Two samples, the scale entry 0x2120/3 never written.
+            Node(0x2120, 4, 4, 2);
+            Click(panel, "btnReadMonitorData");
+            Assert.Equal("", Error(panel, "btnReadMonitorData"));
+            string file = Path.Combine(TempFolder, "sybelio" + Guid.NewGuid().ToString("N") + ".cuv");
+            File.WriteAllText(file, "Curve\r\n$Mirror 0\r\n$Negative 0\r\n$Scale 1.0\r\n$Data 2\r\n$Data 4\r\n");
+            writes.Clear();
+            AnswerDialog(() => Click(panel, "btnLoadCurve"), dialog => Answer(dialog, file));
+            Assert.Equal(new[] { 2, 4 }, Written(0x2120, 7));
+            File.Delete(file);
+            Close(panel);
+        }
+
+        [Fact]
+        public void FixedPointValuesBeyondTheRangeSendTheLimit()
+        {
+            Panel panel = Open();
+            Get<TextBox>(panel, "teb3CorrValue").Text = "40000";
+            Call(panel, "btnWriteRC_Click");
+            Assert.Equal(0x7FFF0000, Value(0x2063, 3));
+            Close(panel);
+        }
+
+        [Fact]
+        public void DeviceTypeWriteFreesItsButtonAndWritesTheChosenChannel()
+        {
+            Panel panel = Open();
+            Shown<ComboBox>(panel, "comDeviceCalrenor").SelectedIndex = 0;
+            Click(panel, "btnWriteDualDrive");
+            Assert.Contains(EepromWrites(), c => c[0] == 29 && c[1] == 40);
+            Assert.True(Get<Button>(panel, "btnWriteDualDrive").Enabled);
+            Close(panel);
+
+            Panel mini = Open(3242);
+            Shown<ComboBox>(mini, "comDeviceCalrenor").SelectedIndex = 34;
+            Get<RadioButton>(mini, "rdbnCh").Checked = true;
+            writes.Clear();
+            Click(mini, "btnWriteDualDrive");
+            Assert.Equal(0, EepromWrites().Last(c => c[0] == 18)[1]);
+            Close(mini);
+        }
     }
 }
