@@ -199,6 +199,23 @@ namespace CANopenCommander.Tests.Host
         }
 
         [Fact]
+        public void MonitorRefusesANegativeLimitAndKeepsShowingTraffic()
+        {
+            MainForm form = ConnectedMainForm();
+            Menu(form, "menuCanMonitor");
+            CanMonitor monitor = Get<CanMonitor>(form, "canMonitor");
+            TextBox limit = Get<TextBox>(monitor, "txtbxMaxElements");
+            string stored = limit.Text;
+            limit.Text = "-5";
+            Click(monitor, "btnSetMaxElement");
+            Assert.Equal(stored, limit.Text);
+            Click(monitor, "btnClearMon");
+            Get<Connection>(form, "connection").CanOpen.SendCan(0x181, new byte[] { 1 }, 1);
+            Assert.True(PumpUntil(() => monitor.listviewMonitor.Items.Count > 0));
+            form.Close();
+        }
+
+        [Fact]
         public void TransmissionUploadsDownloadsAndCommandsNodesOnceConnected()
         {
             MainForm form = new MainForm();
@@ -501,6 +518,18 @@ namespace CANopenCommander.Tests.Host
             Answer(() => Click(loaded, "btnLoadProfile"), dialog => AnswerFileDialog(dialog, file));
             Assert.Equal(new[] { "0x1234", "9" }, new[] { Select(loaded, "0x2000", "0").SubItems[5].Text, Select(loaded, "0x2001", "1").SubItems[5].Text });
             Assert.Equal("", Select(loaded, "0x2001", "2").SubItems[5].Text);
+        }
+
+        [Fact]
+        public void DescriptionOfTheLastObjectInTheFileIsRead()
+        {
+            string eds = Path.Combine(Here(), "HostTestDevice.eds");
+            string file = TempFile(".txt");
+            File.WriteAllLines(file, File.ReadAllLines(Path.ChangeExtension(eds, ".txt")).TakeWhile(line => line != "1000:"));
+            CanOpenObject[] objects = new EdsFileParser().ReadFile(eds);
+            CanObjectDescriptionReader.ReadDescriptions(ref objects, file);
+            Assert.Equal("The set point of the host test device." + Environment.NewLine, objects.Single(o => o.Index == 0x2000).Description);
+            Assert.Equal("Gain and offset of the output." + Environment.NewLine, objects.Single(o => o.Index == 0x2001).Description);
         }
 
         [Fact]
