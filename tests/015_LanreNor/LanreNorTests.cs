@@ -244,6 +244,18 @@ namespace CANopenCommander.Tests.LanreNorPlugin
         }
 
         [Fact]
+        public void StatusPollingNamesTheCpuErrorOfTheHighWord()
+        {
+            PrileRen plugin = Open<PrileRen>(canOpen, Node);
+            canOpen.SdoDl(Node, 0x2022, 2, 4, 0x00010006, 100);
+            StartPolling(plugin);
+            Assert.True(PumpUntil(() => Text(plugin, "tbxCpuCode") == "0x00010006", 5000));
+            Assert.Equal("Error: Hardware", Text(plugin, "tbxCpuMsg"));
+            Get<CheckBox>(plugin, "chbxStatusUpdateEnable").Checked = false;
+            Close(plugin);
+        }
+
+        [Fact]
         public void PollingStopsOnTimeout()
         {
             PrileRen plugin = null;
