@@ -13,6 +13,8 @@ namespace Control_Loading_Setup
         private short negativeForce;
         private short positiveForce;
 
+        private short? restoreDmsOffset = null;
+
         private StringBuilder logOutput;
 
         /// <summary>
@@ -34,6 +36,7 @@ namespace Control_Loading_Setup
                 case InternalState.Start:
                     // The device offset is reset to the default before measuring. It is set in
                     // device settings only, so an aborted run leaves the EEPROM value untouched.
+                    restoreDmsOffset = getCurrentDMSOffset();
                     setNewDmsOffset(DEFAULT_DMS_OFFSET, false);
 
                     // The friction regulator stays off during the pushes. Both the Canceled path
@@ -90,6 +93,7 @@ namespace Control_Loading_Setup
                         // Only the result of the adjustment pass is stored in EEPROM. The check
                         // pass below only measures.
                         setNewDmsOffset(newDmsOffsetVal, true);
+                        restoreDmsOffset = null;
 
                         statusText = "Adjustment done!\nNew Offset:\n" + newDmsOffsetVal.ToString();
                         moveForward = true;
@@ -150,6 +154,11 @@ namespace Control_Loading_Setup
                 // Cancel() switches to this state only while the routine is busy. Otherwise it
                 // repeats the current state.
                 case InternalState.Canceled:
+                    if (restoreDmsOffset.HasValue)
+                    {
+                        setNewDmsOffset(restoreDmsOffset.Value, false);
+                        restoreDmsOffset = null;
+                    }
                     frictionRegulator(true);
 
                     statusText = "Operation canceled.";
