@@ -342,6 +342,30 @@ namespace CANopenCommander.Tests.ControlLoadingSetup
         }
 
         [Fact]
+        public void CancelledAdjustmentsPutTheDeviceValuesBack()
+        {
+            MainPanel panel = Open();
+            Write(0x2100, 6, 100);
+            Write(0x2100, 7, 80);
+            Write(0x2100, 10, 95);
+            Write(0x6041, 0, 0x1004);
+            Get<ToolStripButton>(panel, "toolStripBtnUpdate").PerformClick();
+            Get<TabControl>(panel, "tabForceFeedbackControl").SelectedTab = Get<TabPage>(panel, "tabAdjustments");
+            Find<Button>(panel, b => b.Text == "Set Default").PerformClick();
+            Get<RadioButton>(panel, "rbStick").Checked = true;
+            // Start sets the neutral scale 1/1 and the default offset 100 for measuring.
+            Click(panel, "btnAdjustForceScaleStart");
+            Assert.Equal(1, Read(0x2100, 7));
+            Click(panel, "btnAdjustForceScaleCancel");
+            Assert.Equal(new[] { 100, 80 }, new[] { Read(0x2100, 6), Read(0x2100, 7) });
+            Click(panel, "btnAdjustDmsOffsetStart");
+            Assert.Equal(100, Read(0x2100, 10));
+            Click(panel, "btnAdjustDmsOffsetCancel");
+            Assert.Equal(95, Read(0x2100, 10));
+            Close(panel);
+        }
+
+        [Fact]
         public void DisplayIoShowsInputBits()
         {
             Write(0x60FD, 0, (1 << 16) | (1 << 31));
@@ -402,6 +426,19 @@ namespace CANopenCommander.Tests.ControlLoadingSetup
             typeof(MainPanel).GetMethod("labPluginVersion_MouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(panel, new object[] { panel, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0) });
             Assert.True(Get<Form>(panel, "logWindow").Visible);
+            Close(panel);
+        }
+
+        [Fact]
+        public void OperationTimeShowsWholeKilometres()
+        {
+            // Type 17 is a linear axis: factor x steps x 10 metres, 1 x 160 x 10 = 1600 m.
+            Write(0x3035, 0, 17);
+            Write(0x2700, 2, 160);
+            MainPanel panel = Open();
+            Get<TextBox>(panel, "txtUserFactorPosition").Text = "1";
+            Click(panel, "btnReadOperationTime");
+            Assert.Equal("1 km  600.00 m", Get<Label>(panel, "labTotalMovement").Text);
             Close(panel);
         }
     }
