@@ -101,6 +101,23 @@ namespace CANopenCommander.Tests.DmsTestPlugin
         }
 
         [Fact]
+        public void AutoUpdateTickedAgainWhileTheOldPollerSleepsKeepsPolling()
+        {
+            canOpen.SdoDl(8, 0x6402, 1, 2, 1000, 100);
+            MainPanel panel = Open<MainPanel>(canOpen, 8);
+            Get<NumericUpDown>(panel, "numUpdateInputsInterval").Value = 500;
+            CheckBox autoUpdate = Get<CheckBox>(panel, "cbAutoUpdateInputs");
+            autoUpdate.Checked = true;
+            Assert.True(PumpUntil(() => Text(panel, "tbLastInput1Value") == "1000"));
+            autoUpdate.Checked = false;
+            autoUpdate.Checked = true;
+            canOpen.SdoDl(8, 0x6402, 1, 2, 3000, 100);
+            Assert.True(PumpUntil(() => Text(panel, "tbLastInput1Value") == "3000", 3000));
+            autoUpdate.Checked = false;
+            Close(panel);
+        }
+
+        [Fact]
         public void DiagramSettingsFollowTheControls()
         {
             MainPanel panel = Open<MainPanel>(canOpen, 8);
