@@ -181,6 +181,38 @@ namespace CANopenCommander.Tests.DriveCyclic
         }
 
         [Fact]
+        public void ConfigureInCstKeepsTheDrivesTargetTorque()
+        {
+            canOpen.SdoDl(Node, 0x6071, 0, 2, 150, 100);
+            var panel = Open();
+            Get<ComboBox>(panel, "cobxModeOfOpCfg").SelectedIndex = 3;
+            Click(panel, "btnConfigure");
+            Assert.Equal(10, Sdo(0x6060));
+            Assert.Equal(150, Sdo(0x6071));
+            Close(panel);
+        }
+
+        [Fact]
+        public void FailedConfigureShowsItsMessage()
+        {
+            var panel = Open();
+            Get<ComboBox>(panel, "cobxModeOfOpCfg").SelectedIndex = 2;
+            Click(panel, "btnConfigure");
+            Close(panel);
+            string nodes = Path.Combine(Path.GetTempPath(), "dct-nodes-" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(nodes, "<SimulatedNodes><Node id=\"9\"><Entry index=\"0x60C4\" sub=\"6\" abort=\"0x06020000\" /></Node></SimulatedNodes>");
+            CanOpen bus = new CanOpen(nodes);
+            panel = Open(bus);
+            Get<ComboBox>(panel, "cobxModeOfOpCfg").SelectedIndex = 0;
+            bool told = false;
+            AnswerDialog(() => Click(panel, "btnConfigure"), dialog => { told = true; Press(dialog, "OK"); });
+            Assert.True(told);
+            Close(panel);
+            bus.Close();
+            File.Delete(nodes);
+        }
+
+        [Fact]
         public void ResetNodeResetsBeforeTheInit()
         {
             var panel = Open();
