@@ -216,6 +216,21 @@ namespace CANopenCommander.Tests.DS401
         }
 
         [Fact]
+        public void DigitalInputLedOfTheSecondRowShowsItsBitAgainAfterTheLastGroup()
+        {
+            CanOpen bus = new CanOpen();
+            bus.SdoDl(Io, 0x6000, 0, 1, 3, 1000);
+            CanOpenIoProfile io = Open(bus, Io);
+            Assert.Equal("green", Led(io, "picDigitalInput09"));
+            ComboBox groups = F<ComboBox>(io, "cmbDigitalInputs");
+            groups.SelectedIndex = 1;
+            Assert.Equal("gray", Led(io, "picDigitalInput09"));
+            groups.SelectedIndex = 0;
+            Assert.Equal("green", Led(io, "picDigitalInput09"));
+            Close(io, bus);
+        }
+
+        [Fact]
         public void ClickOnADigitalOutputTogglesItsBit()
         {
             CanOpen bus = new CanOpen();
@@ -245,6 +260,23 @@ namespace CANopenCommander.Tests.DS401
             Assert.Equal(1023, F<TrackBar>(io, "trbAnalogInput02").Maximum);
             Assert.Equal("1023", F<List<Label>>(io, "inputMaxValues")[0].Text);
             Assert.Equal("N/A", F<TextBox>(io, "tbAnalogInputValue03").Text);
+            Close(io, bus);
+        }
+
+        [Fact]
+        public void AnalogInputSettingsOfThePartlyFilledLastBlockApply()
+        {
+            CanOpen bus = new CanOpen();
+            bus.SdoDl(Io, 0x6401, 0, 1, 10, 1000);
+            CanOpenIoProfile io = Open(bus, Io);
+            F<ComboBox>(io, "cmbAnalogInputs").SelectedIndex = 1;
+            PluginHarness.AnswerDialog(() => Call(io, "picAnalogInputSettings_Click", null, EventArgs.Empty), dialog =>
+            {
+                PluginHarness.Find<NumericUpDown>(dialog, n => "2".Equals(n.Tag)).Value = 1000;
+                PluginHarness.Press(dialog, "OK");
+            });
+            Tick(io, 3);
+            Assert.Equal("1000", F<List<Label>>(io, "inputMaxValues")[0].Text);
             Close(io, bus);
         }
 
