@@ -226,6 +226,26 @@ namespace CANopenCommander.Tests.Temperatursensor
         }
 
         [Fact]
+        public void UnansweredReadsAreShownOnTheirButtons()
+        {
+            Pyrometer p = PluginHarness.OpenWithoutNode<Pyrometer>(canOpen);
+            Assert.Equal("Unavailable", Text(p, "edFilteredAmbientTemperature"));
+            Assert.NotEqual("", Error(p, "btnPyrometerSensorDataReload"));
+            Assert.NotEqual("", Error(p, "btnReadErrorCodes"));
+            Close(p);
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "<SimulatedNodes><Node id='18'><Entry index='0x2801' sub='5' value='58982' size='2' />" +
+                "<Entry index='0x2805' sub='1' abort='0x05040000' /></Node></SimulatedNodes>");
+            CanOpen bus = new CanOpen(file);
+            File.Delete(file);
+            p = PluginHarness.Open<Pyrometer>(bus, Node);
+            Press(p, "btnStoreConfigurationSettings");
+            Assert.NotEqual("", Error(p, "btnStoreConfigurationSettings"));
+            Assert.Equal(0, bus.SdoUl(Node, 0x2801, 6, 100));
+            Close(p);
+        }
+
+        [Fact]
         public void ErrorCodesReadAndInitCodeStartsNoDeviceBlink()
         {
             Pyrometer p = Open();
@@ -398,6 +418,21 @@ namespace CANopenCommander.Tests.Temperatursensor
             Assert.Equal(300, chart.Axes.Bottom.Maximum - chart.Axes.Bottom.Minimum);
             Press(p, "btnCreateDiagram");
             Assert.Equal("Show", Text(p, "btnCreateDiagram"));
+            Close(p);
+        }
+
+        [Fact]
+        public void LiveChartFitsItsResizedWindow()
+        {
+            Pyrometer p = Open();
+            Press(p, "btnCreateDiagram");
+            Form chartForm = Get<Form>(p, "diagramForm");
+            chartForm.Size = new System.Drawing.Size(700, 500);
+            Pump(20);
+            TChart chart = Get<TChart>(p, "chart");
+            Assert.InRange(chart.Bottom, 400, chartForm.ClientSize.Height);
+            Assert.InRange(chart.Right, 600, chartForm.ClientSize.Width);
+            Press(p, "btnCreateDiagram");
             Close(p);
         }
 
