@@ -232,6 +232,25 @@ namespace CANopenCommander.Tests.FirmwareUpdateTests
         }
 
         [Fact]
+        public void AFailureInTheUpdateAgentStillRestartsTheFirmware()
+        {
+            // scan: the update agent aborts the version read of the deep details
+            canOpen = Bus(NodeXml(14, "0x000C0191", "0x000001A1", "0x14", "<Entry index=\"0x2810\" abort=\"0x06020000\" />"));
+            FirmwareUpdate plugin = Open();
+            Click(plugin, "btnScanBus");
+            Assert.Contains("Node ID          = 0x0E", Log(plugin));
+            Assert.Equal(0x10C0, Read(0x2811));
+
+            // read version: the node reports a processor that is not supported
+            canOpen.SdoDl(Node, 0x2811, 0, 2, 0, 100);
+            canOpen.SdoDl(Node, 0x2812, 0, 2, 5, 100);
+            Click(plugin, "btnGetUaVersion");
+            Assert.Contains("unsupported processor with PARTID 0x00000005", Log(plugin));
+            Assert.Equal(0x10C0, Read(0x2811));
+            Close(plugin);
+        }
+
+        [Fact]
         public void FactoryLoginStaysLockedAfterAWrongPhrase()
         {
             FirmwareUpdate plugin = Open();
