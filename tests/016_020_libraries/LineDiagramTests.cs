@@ -143,5 +143,52 @@ namespace CANopenCommander.Tests.Libraries
             Mouse("OnMouseUp", MouseButtons.Left, 100, 100);
             Assert.Equal(new double[] { 0, 100 }, XWindow());
         }
+
+        [Fact]
+        public void AVerticalPanMovesTheYAxisWithTheDataAndARangeChangeKeepsTheZoomedWindow()
+        {
+            // A drag downward moves the data down, so the y axis shows higher values.
+            Rectangle area = diagram.DiagramScale.GetInScaleArea();
+            Mouse("OnMouseDown", MouseButtons.Right, 100, 100);
+            Mouse("OnMouseMove", MouseButtons.Right, 100, 100 + area.Height / 4);
+            Mouse("OnMouseUp", MouseButtons.Right, 100, 100 + area.Height / 4);
+            DiagramAxisBlueprint yBlueprint = Get<DiagramAxisBlueprint>(diagram.DiagramScale, "yAxisBlueprint");
+            Assert.InRange(yBlueprint.ZoomedAndPannedMin, 24.5, 26);
+            Assert.InRange(yBlueprint.ZoomedAndPannedMax, 124.5, 126);
+
+            // Zoomed into 0..50 of 0..100, the window becomes 0..100 of 0..200.
+            Mouse("OnMouseDown", MouseButtons.Left, area.X, area.Y + area.Height / 2);
+            Mouse("OnMouseMove", MouseButtons.Left, area.X + area.Width / 2, area.Bottom - 1);
+            Mouse("OnMouseUp", MouseButtons.Left, area.X + area.Width / 2, area.Bottom - 1);
+            diagram.DiagramScale.XAxis.MaxValue = 200;
+            Assert.Equal(0, XWindow()[0]);
+            Assert.InRange(XWindow()[1], 99, 101);
+        }
+
+        [Fact]
+        public void ResetOrReplacedListsAndScaleStayPlottedAndAnEmptiedChannelIsNotDrawn()
+        {
+            DiagramChannel channel = AddChannel(0, 50, 100);
+            diagram.Markers.Add(new DiagramMarker { DataPositionX = 50, DataPositionY = 100 });
+            diagram.Channels.ResetBindings();
+            diagram.Markers.ResetBindings();
+            channel.SetYData(new double[] { 100, 50, 0 });
+            Assert.Equal(new float[] { 248, 124, 0 }, Rows(0));
+            Assert.Equal(248f, Plotter().Markers[0].Coordinates.Y);
+
+            DiagramChannel other = new DiagramChannel();
+            diagram.Channels = new BindingList<DiagramChannel> { other, channel };
+            diagram.Markers = new BindingList<DiagramMarker> { new DiagramMarker { DataPositionX = 0, DataPositionY = 50 } };
+            other.SetYData(new double[] { 0, 100 });
+            Assert.Equal(new float[] { 0, 248 }, Rows(0));
+            Assert.Equal(new PointF(0, 124), Plotter().Markers[0].Coordinates);
+
+            diagram.DiagramScale = new VelbeFen.LineDiagram.Scale.DiagramScale();
+            diagram.DiagramScale.YAxis.MaxValue = 200;
+            Assert.Equal(new float[] { 124, 62, 0 }, Rows(1));
+
+            other.SetYData(new double[0]);
+            Assert.True(Plotter().PlottingData[0].IsEmpty);
+        }
     }
 }
