@@ -102,7 +102,7 @@ namespace CANopenCommanderPlugin.DebugInfo
             available = false;
             // Any other length leaves every value unread and shows "n/a", so a short or partial
             // read never fills fields from stale data.
-            if (data.Count == 16)
+            if (data.Count == categoryLen)
             {
                 bool uaOk = true;
 

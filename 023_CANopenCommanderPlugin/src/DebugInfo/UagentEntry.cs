@@ -81,7 +81,7 @@ namespace CANopenCommanderPlugin.DebugInfo
             available = false;
             // Exactly two words are needed. Anything else shows "n/a" instead of a partly built
             // address.
-            if (data.Count == 2)
+            if (data.Count == categoryLen)
             {
                 bool ok = true;
 

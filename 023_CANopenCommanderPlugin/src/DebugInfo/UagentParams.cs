@@ -27,7 +27,7 @@ namespace CANopenCommanderPlugin.DebugInfo
             globalFlags = new MemMapEntry(categoryAddr + 8, 1, "Global Flags");
             sciaInitMode = new MemMapEntry(categoryAddr + 8 + 1, 1, "SCI-A Init Mode");
             // The checksum lies at offset 0x17, the final word of the block.
-            xorChecksum = new MemMapEntry(categoryAddr + 0x18 - 1, 1, "XOR Checksum");
+            xorChecksum = new MemMapEntry(categoryAddr + categoryLen - 1, 1, "XOR Checksum");
         }
 
         public string CategoryStr
@@ -117,7 +117,7 @@ namespace CANopenCommanderPlugin.DebugInfo
         {
             available = false;
             // Only a complete block is decoded, because the checksum test needs all 0x18 words.
-            if (data.Count == 0x18)
+            if (data.Count == categoryLen)
             {
                 bool paramsOk = true;
 

@@ -76,7 +76,7 @@ namespace CANopenCommanderPlugin.DebugInfo
         {
             available = false;
             // The length must equal categoryLen, which is 4. The decode only needs words 0 and 1.
-            if (data.Count == 4)
+            if (data.Count == categoryLen)
             {
                 bool rsiOk = true;
 
