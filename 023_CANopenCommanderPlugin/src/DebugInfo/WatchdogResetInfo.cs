@@ -64,7 +64,7 @@ namespace CANopenCommanderPlugin.DebugInfo
             UInt32 val = data[(int)offset];
             // value longer than 1 word, extend with MSW data
             if (entry.Len > 1)
-                val += (UInt32)((UInt32)data[(int)offset + 1] << 16);
+                val += ((UInt32)data[(int)offset + 1] << 16);
 
             // set value
             entry.Val = val;
