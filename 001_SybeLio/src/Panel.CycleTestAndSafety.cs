@@ -46,7 +46,7 @@ namespace SybeLio
                     // highest curve that has any points and also indexes all lower curves at the
                     // same row, so every one of them must hold at least that many points.
                     i32End = Math.Max(
-                        (int)Math.Max((int)Math.Max(Myfl1vl.Count, Myfl2vl.Count), Myfl3vl.Count),
+                        Math.Max(Math.Max(Myfl1vl.Count, Myfl2vl.Count), Myfl3vl.Count),
                         Myfl4vl.Count);
                     for (Int32 i = 0; i < i32End; i++)
                     {

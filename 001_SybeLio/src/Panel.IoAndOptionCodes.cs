@@ -542,7 +542,7 @@ namespace SybeLio {
                 iTmp = canOpen.SdoUl(canNode.NodeId, 0x3000, 0x00, sdoTimeout);
                 // The value is taken as seconds and split into days, hours, minutes and seconds.
                 // Example: 90061 gives "1d 1h 1m 1s".
-                labOperationTime.Text = ((int)(iTmp / 86400)).ToString() + "d " + ((int)(iTmp % 86400 / 3600)).ToString() + "h " + ((int)(iTmp % 86400 % 3600) / 60).ToString() + "m " + ((int)(iTmp % 86400) % 3600 % 60).ToString() + "s ";
+                labOperationTime.Text = (iTmp / 86400).ToString() + "d " + (iTmp % 86400 / 3600).ToString() + "h " + (iTmp % 86400 % 3600 / 60).ToString() + "m " + (iTmp % 86400 % 3600 % 60).ToString() + "s ";
                 errorProvider.SetError(btnReadOperationTime, "");
             } catch (CanOpenException oEx) {
                 errorProvider.SetError(btnReadOperationTime, oEx.Message);
@@ -584,23 +584,23 @@ namespace SybeLio {
                             iTmp = canOpen.SdoUl(canNode.NodeId, 0x2032, 0x03, sdoTimeout);
                             // Hundredths are split into a whole and a fractional part. Example:
                             // 2450 gives "24.50 VDC".
-                            labIstV0.Text = ": " + ((int)(iTmp / 100)).ToString() + "." + ((int)(iTmp % 100)).ToString("00") + " VDC";
+                            labIstV0.Text = ": " + (iTmp / 100).ToString() + "." + (iTmp % 100).ToString("00") + " VDC";
                             if (ui32ProductCode != 0xCAB) {
                                 labIstV1.Text = ": " + canOpen.SdoUl(canNode.NodeId, 0x2036, 0x00, sdoTimeout).ToString();
                             }
                         }
                         // The same subindex is read twice, once for the whole part and once for
                         // the hundredths. The two reads can straddle a change in value.
-                        labIstV2.Text = ": " + ((int)(canOpen.SdoUl(canNode.NodeId, 0x2032, 0x04, sdoTimeout) / 100)).ToString() + "." + ((int)(canOpen.SdoUl(canNode.NodeId, 0x2032, 0x04, sdoTimeout) % 100)).ToString("00") + " V";
+                        labIstV2.Text = ": " + (canOpen.SdoUl(canNode.NodeId, 0x2032, 0x04, sdoTimeout) / 100).ToString() + "." + (canOpen.SdoUl(canNode.NodeId, 0x2032, 0x04, sdoTimeout) % 100).ToString("00") + " V";
                         labIstV3.Text = ": " + canOpen.SdoUl(canNode.NodeId, 0x2032, 0x05, sdoTimeout).ToString() + " mV";
                         labIstV4.Text = ": " + canOpen.SdoUl(canNode.NodeId, 0x2032, 0x06, sdoTimeout).ToString() + " mV";
 
                     } else if(ui32ProductCode == 0xCAC || ui32ProductCode == 0xCAF){
                         iTmp = canOpen.SdoUl(canNode.NodeId, 0x6079, 0x00, sdoTimeout);
-                        labIstV0.Text = ": " + ((int)(iTmp / 100)).ToString() + "." + ((int)(iTmp % 100)).ToString("00") + " VDC";
+                        labIstV0.Text = ": " + (iTmp / 100).ToString() + "." + (iTmp % 100).ToString("00") + " VDC";
                     } else {
                         iTmp = canOpen.SdoUl(canNode.NodeId, 0x2030, 0x04, sdoTimeout);
-                        labIstV0.Text = ": " + ((int)(iTmp / 100)).ToString() + "." + ((int)(iTmp % 100)).ToString("00") + " VDC";
+                        labIstV0.Text = ": " + (iTmp / 100).ToString() + "." + (iTmp % 100).ToString("00") + " VDC";
                     }
                 
 
@@ -609,7 +609,7 @@ namespace SybeLio {
                     // divided by 10.
                     labIstV0.Text = ": " + (canOpen.SdoUl(canNode.NodeId, 0x2032, 0x03, sdoTimeout) / 10).ToString() + " Min: " + (canOpen.SdoUl(canNode.NodeId, 0x2032, 0x02, sdoTimeout) / 10).ToString() + " Max: " + (canOpen.SdoUl(canNode.NodeId, 0x2032, 0x01, sdoTimeout) / 10).ToString();
                     labIstV1.Text = ": " + canOpen.SdoUl(canNode.NodeId, 0x2030, 0x06, sdoTimeout).ToString();
-                    labIstV2.Text = ": " + ((int)(canOpen.SdoUl(canNode.NodeId, 0x2032, 0x04, sdoTimeout) / 100)).ToString() + "." + ((int)(canOpen.SdoUl(canNode.NodeId, 0x2032, 0x04, sdoTimeout) % 100)).ToString("00") + " V";
+                    labIstV2.Text = ": " + (canOpen.SdoUl(canNode.NodeId, 0x2032, 0x04, sdoTimeout) / 100).ToString() + "." + (canOpen.SdoUl(canNode.NodeId, 0x2032, 0x04, sdoTimeout) % 100).ToString("00") + " V";
                     labIstV3.Text = ": " + canOpen.SdoUl(canNode.NodeId, 0x2032, 0x05, sdoTimeout).ToString() + " mV";
                     labIstV4.Text = ": " + canOpen.SdoUl(canNode.NodeId, 0x2032, 0x06, sdoTimeout).ToString() + " mV";
                     if (ui32ProductCode == 0xEA6) {

@@ -347,7 +347,7 @@ namespace SybeLio
             try
             {
                 int tempData = checkIq16Data(sender.Text, 32767, -32767);
-                canOpen.SdoDl(canNode.NodeId, iIndex, iSubindex, iSize, (int)tempData, sdoTimeout);
+                canOpen.SdoDl(canNode.NodeId, iIndex, iSubindex, iSize, tempData, sdoTimeout);
                 errorProvider.SetError(sender, "");
             }
             catch (Exception f)
@@ -377,7 +377,7 @@ namespace SybeLio
             {
                 // Parse errors and overflow from strToInt land in the catch below, so a bad entry
                 // never reaches the bus.
-                canOpen.SdoDl(canNode.NodeId, iIndex, iSubindex, iSize, (int)this.strToInt(sender.Text), sdoTimeout);
+                canOpen.SdoDl(canNode.NodeId, iIndex, iSubindex, iSize, this.strToInt(sender.Text), sdoTimeout);
                 errorProvider.SetError(sender, "");
             }
             catch (Exception f)

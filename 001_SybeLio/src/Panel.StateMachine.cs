@@ -503,23 +503,23 @@ namespace SybeLio
             if (rdbMode1.Checked)
                 iDriveMode = -1;
             if (rdbMode2.Checked)
-                iDriveMode = (int)1;
+                iDriveMode = 1;
             if (rdbMode3.Checked)
-                iDriveMode = (int)2;
+                iDriveMode = 2;
             if (rdbMode4.Checked)
-                iDriveMode = (int)3;
+                iDriveMode = 3;
             if (rdbMode5.Checked)
-                iDriveMode = (int)4;
+                iDriveMode = 4;
             if (rdbMode6.Checked)
-                iDriveMode = (int)6;
+                iDriveMode = 6;
             if (rdbMode7.Checked)
-                iDriveMode = (int)7;
+                iDriveMode = 7;
             if (rdbMode8.Checked)
-                iDriveMode = (int)8;
+                iDriveMode = 8;
             if (rdbMode9.Checked)
-                iDriveMode = (int)9;
+                iDriveMode = 9;
             if (rdbMode10.Checked)
-                iDriveMode = (int)10;
+                iDriveMode = 10;
             try
 			{
 				// The panel is rebuilt before the write to 0x6060 (modes of operation, 1 byte).
