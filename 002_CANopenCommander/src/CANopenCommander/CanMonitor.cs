@@ -322,7 +322,7 @@ namespace CANopenCommander
 				selectedListViewItems = listviewMonitor.SelectedItems;
 			}
 
-			StringBuilder clipboardTampers = new StringBuilder();
+			StringBuilder clipboardText = new StringBuilder();
 
 			string header = string.Empty;
 			for (int i = 0; i < listviewMonitor.Columns.Count; i++)
@@ -332,7 +332,7 @@ namespace CANopenCommander
 				header += listviewMonitor.Columns[i].Text;
 			}
 
-			clipboardTampers.AppendLine(header);
+			clipboardText.AppendLine(header);
 
 			if (selectedListViewItems != null)
 			{
@@ -343,11 +343,11 @@ namespace CANopenCommander
 					{
 						textLine += ";" + item.SubItems[i].Text;
 					}
-					clipboardTampers.AppendLine(textLine);
+					clipboardText.AppendLine(textLine);
 				}
 			}
 
-			Clipboard.SetText(clipboardTampers.ToString());
+			Clipboard.SetText(clipboardText.ToString());
 		}
 
 		/// <summary>
@@ -364,7 +364,7 @@ namespace CANopenCommander
 				allListViewItems = listviewMonitor.Items;
 			}
 
-			StringBuilder clipboardTampers = new StringBuilder();
+			StringBuilder clipboardText = new StringBuilder();
 			string header = string.Empty;
 			for (int i = 0; i < listviewMonitor.Columns.Count; i++)
 			{
@@ -373,7 +373,7 @@ namespace CANopenCommander
 				header += listviewMonitor.Columns[i].Text;
 			}
 
-			clipboardTampers.AppendLine(header);
+			clipboardText.AppendLine(header);
 
 			if (allListViewItems != null)
 			{
@@ -384,11 +384,11 @@ namespace CANopenCommander
 					{
 						textLine += ";" + item.SubItems[i].Text;
 					}
-					clipboardTampers.AppendLine(textLine);
+					clipboardText.AppendLine(textLine);
 				}
 			}
 
-			Clipboard.SetText(clipboardTampers.ToString());
+			Clipboard.SetText(clipboardText.ToString());
 		}
 
 		/// <summary>
