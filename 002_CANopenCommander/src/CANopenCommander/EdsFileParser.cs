@@ -211,11 +211,11 @@ namespace CANopenCommander
             if (buffer.ToString().StartsWith("0x"))
             {
                 // Convert.ToInt32 with base 16 accepts a leading "0x", so "0x0A" gives 10.
-                objectCount = (int)Convert.ToInt32(buffer.ToString(), 16);
+                objectCount = Convert.ToInt32(buffer.ToString(), 16);
             }
             else
             {
-                objectCount = (int)Convert.ToInt32(buffer.ToString());
+                objectCount = Convert.ToInt32(buffer.ToString());
             }
 
             sections = new string[objectCount];
@@ -239,11 +239,11 @@ namespace CANopenCommander
             int objectCount;
             if (buffer.ToString().StartsWith("0x"))
             {
-                objectCount = (int)Convert.ToInt32(buffer.ToString(), 16);
+                objectCount = Convert.ToInt32(buffer.ToString(), 16);
             }
             else
             {
-                objectCount = (int)Convert.ToInt32(buffer.ToString());
+                objectCount = Convert.ToInt32(buffer.ToString());
             }
 
             sections = new string[objectCount];
@@ -266,11 +266,11 @@ namespace CANopenCommander
             int objectCount;
             if (buffer.ToString().StartsWith("0x"))
             {
-                objectCount = (int)Convert.ToInt32(buffer.ToString(), 16);
+                objectCount = Convert.ToInt32(buffer.ToString(), 16);
             }
             else
             {
-                objectCount = (int)Convert.ToInt32(buffer.ToString());
+                objectCount = Convert.ToInt32(buffer.ToString());
             }
             sections = new string[objectCount];
 

@@ -131,13 +131,13 @@ namespace VelbeFen.LSS
             if (numberRange == 0)
             {
                 // wir suchen im snLower .. snUpper
-                UInt64 half = (UInt64)((UInt64)snUpper - (UInt64)snLower) / 2;
+                UInt64 half = ((UInt64)snUpper - (UInt64)snLower) / 2;
 
                 // erste Haelfte
-                UInt32 sn_lower = (UInt32)snLower;
+                UInt32 sn_lower = snLower;
                 // First half is inclusive [lower, lower + (upper-lower)/2]. Example: 0..0xFFFFFFFF
                 // gives 0..0x7FFFFFFF.
-                UInt32 sn_upper = (UInt32)(snLower + (UInt32)half);
+                UInt32 sn_upper = snLower + (UInt32)half;
                 if (iteration)
                     _lssLog.AddLogMessage(LssLog.Log.StdCfg, "S/N = { " + sn_lower.ToString("X08") + ", " + sn_upper.ToString("X08") + " }", true);
                 else
@@ -152,7 +152,7 @@ namespace VelbeFen.LSS
                     // 1. sn_lower = sn_upper?
                     if ((sn_upper - sn_lower) == 0)
                     {
-                        LssDevInfo lssAddress = new LssDevInfo(lssDevInfo.VendorId, lssDevInfo.ProductCode, revLower, (UInt32)sn_lower);
+                        LssDevInfo lssAddress = new LssDevInfo(lssDevInfo.VendorId, lssDevInfo.ProductCode, revLower, sn_lower);
                         byte nodeId;
 
                         // A single-value range can still hold two devices with identical
@@ -181,8 +181,8 @@ namespace VelbeFen.LSS
                 // The second half starts right after the first half's upper bound. Its size is
                 // (range+1)/2 computed in 64 bits, so the full 2^32 span gives 0x80000000 without
                 // overflow. Example: 0x80000000..0xFFFFFFFF.
-                sn_lower = (UInt32)(sn_upper + 1);
-				sn_upper = (UInt32)(sn_lower + (UInt32)half - 1);
+                sn_lower = sn_upper + 1;
+				sn_upper = sn_lower + (UInt32)half - 1;
                 if (iteration)
                     _lssLog.AddLogMessage(LssLog.Log.StdCfg, "S/N = { " + sn_lower.ToString("X08") + ", " + sn_upper.ToString("X08") + " }", true);
                 else
@@ -195,7 +195,7 @@ namespace VelbeFen.LSS
                     // 1. sn_lower sn_upper?
                     if ((sn_upper - sn_lower) == 0)
                     {
-                        LssDevInfo LssAddress = new LssDevInfo(lssDevInfo.VendorId, lssDevInfo.ProductCode, revLower, (UInt32)sn_lower);
+                        LssDevInfo LssAddress = new LssDevInfo(lssDevInfo.VendorId, lssDevInfo.ProductCode, revLower, sn_lower);
                         byte nodeId;
 
                         if (selectDevice(LssAddress))
@@ -219,13 +219,13 @@ namespace VelbeFen.LSS
             else
             {
                 // wir suchen im revLower .. revUpper
-                UInt64 half = (UInt64)((UInt64)revUpper - (UInt64)revLower) / 2;
+                UInt64 half = ((UInt64)revUpper - (UInt64)revLower) / 2;
 
                 // erste Haelfte
-                UInt32 rev_lower = (UInt32)revLower;
+                UInt32 rev_lower = revLower;
                 // Same split on the revision axis. A responding half recurses until lower equals
                 // upper, and then the serial bisection takes over.
-                UInt32 rev_upper = (UInt32)(rev_lower + (UInt32)half);
+                UInt32 rev_upper = rev_lower + (UInt32)half;
                 if (iteration)
                     _lssLog.AddLogMessage(LssLog.Log.StdCfg, "Rev = { " + rev_lower.ToString("X08") + ", " + rev_upper.ToString("X08") + " }", true);
                 else
@@ -239,8 +239,8 @@ namespace VelbeFen.LSS
 
                 // zweite Haelfte
                 half = ((UInt64)revUpper - (UInt64)revLower + 1) / 2;
-                rev_lower = (UInt32)(rev_upper + 1);
-				rev_upper = (UInt32)(rev_lower + (UInt32)half - 1);
+                rev_lower = rev_upper + 1;
+				rev_upper = rev_lower + (UInt32)half - 1;
                 if (iteration)
                     _lssLog.AddLogMessage(LssLog.Log.StdCfg, "Rev = { " + rev_lower.ToString("X08") + ", " + rev_upper.ToString("X08") + " }", true);
                 else
