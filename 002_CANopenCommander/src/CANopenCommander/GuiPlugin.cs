@@ -69,8 +69,7 @@ namespace CANopenCommander
                         // deriving through an intermediate class is skipped.
                         if (type.BaseType != null && type.BaseType.Name == typeof(CanPluginBase).Name)
                         {
-                            GuiPlugin copConfigGui = new GuiPlugin(type);
-                            plugins.Add(copConfigGui);
+                            plugins.Add(new GuiPlugin(type));
                         }
                     }
                 }

@@ -408,13 +408,12 @@ namespace VelbeFen.LSS
             // configure all devices to new baudrate
             foreach (LssDevInfo foundDevice in foundDevices)
             {
-                LssDevInfo lssAddress = foundDevice;
                 _lssLog.AddLogMessage(LssLog.Log.StdCfg,
                     "Configure new baudrate for node ID " + foundDevice.NodeId.ToString(),
                     true);
 
                 _lssLog.AddLogMessage(LssLog.Log.StdCfg, "LSS: select device", true);
-                if (!selectDevice(lssAddress))
+                if (!selectDevice(foundDevice))
                 {
                     _lssLog.AddLogMessage(LssLog.Log.StdCfg, "[Error] Couldn't select device!", true);
                     devicesWithError.Add(foundDevice);
