@@ -119,10 +119,9 @@ namespace CANopenCommander.ExtendedCanTransmission
             if (viewPacketlist.CurrentCell.ColumnIndex == 1 &&
                 !e.Control)
             {
-                // 48 to 57 are the key codes of the top-row digit keys. Letters A to F pass with
-                // or without Shift, and the editing and caret keys pass so the text can still be
-                // corrected.
-                if ((e.KeyValue < 48 || e.KeyValue > 57) &&
+                // Letters A to F pass with or without Shift, and the editing and caret keys pass so
+                // the text can still be corrected.
+                if ((e.KeyValue < (int)Keys.D0 || e.KeyValue > (int)Keys.D9) &&
                     !(e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9) &&
                     !(e.KeyCode >= Keys.A && e.KeyCode <= Keys.F) &&
                     e.KeyCode != Keys.Back && e.KeyCode != Keys.Delete &&
@@ -142,7 +141,7 @@ namespace CANopenCommander.ExtendedCanTransmission
             if (viewPacketlist.CurrentCell.ColumnIndex == 2 &&
                 !e.Control)
             {
-                if ((e.KeyValue >= 48 && e.KeyValue <= 57) ||
+                if ((e.KeyValue >= (int)Keys.D0 && e.KeyValue <= (int)Keys.D9) ||
                     (e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9) ||
                     (e.KeyCode >= Keys.A && e.KeyCode <= Keys.F) ||
                     e.KeyCode == Keys.Space ||
