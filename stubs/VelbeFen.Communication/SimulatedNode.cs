@@ -204,19 +204,19 @@ namespace VelbeFen.Communication
 
         private IEnumerable<CanPacketLog> Nmt(byte command)
         {
-            switch (command)
+            switch ((NmtCommands)command)
             {
-                case 1:
+                case NmtCommands.StartRemoteNode:
                     nmtState = 0x05;
                     break;
-                case 2:
+                case NmtCommands.StopRemoteNode:
                     nmtState = 0x04;
                     break;
-                case 128:
+                case NmtCommands.EnterPreOperational:
                     nmtState = 0x7F;
                     break;
-                case 129:
-                case 130:
+                case NmtCommands.ResetNode:
+                case NmtCommands.ResetCommunication:
                     NodeId = pendingNodeId;
                     nmtState = 0x7F;
                     lssConfiguration = false;
