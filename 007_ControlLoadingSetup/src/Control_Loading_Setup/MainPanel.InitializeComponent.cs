@@ -542,7 +542,7 @@ namespace Control_Loading_Setup
             
             this.panErrorField.Location = new System.Drawing.Point(578, 9);
             this.panErrorField.Name = "panErrorField";
-            this.panErrorField.Size = new System.Drawing.Size(DIGITAL_INPUT_11_BIT, 27);
+            this.panErrorField.Size = new System.Drawing.Size(26, 27);
             this.panErrorField.TabIndex = 1;
             this.tabForceFeedbackControl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.tabForceFeedbackControl.Controls.Add(this.tabGeneralSettings);
@@ -552,7 +552,7 @@ namespace Control_Loading_Setup
             this.tabForceFeedbackControl.Controls.Add(this.tabClsAxisTest);
             this.tabForceFeedbackControl.Controls.Add(this.tabclsService);
             this.tabForceFeedbackControl.HotTrack = true;
-            this.tabForceFeedbackControl.Location = new System.Drawing.Point(TURBULENCE_TIME_FACTOR, DIGITAL_INPUT_2_BIT);
+            this.tabForceFeedbackControl.Location = new System.Drawing.Point(10, 17);
             this.tabForceFeedbackControl.Name = "tabForceFeedbackControl";
             this.tabForceFeedbackControl.SelectedIndex = 0;
             this.tabForceFeedbackControl.Size = new System.Drawing.Size(784, 547);
@@ -568,7 +568,7 @@ namespace Control_Loading_Setup
             this.tabGeneralSettings.Controls.Add(this.grpLimits);
             this.tabGeneralSettings.Controls.Add(this.btnReadGeneralSettings);
             this.tabGeneralSettings.Controls.Add(this.btnWriteGeneralSettings);
-            this.tabGeneralSettings.Location = new System.Drawing.Point(4, DIGITAL_INPUT_7_BIT);
+            this.tabGeneralSettings.Location = new System.Drawing.Point(4, 22);
             this.tabGeneralSettings.Name = "tabGeneralSettings";
             this.tabGeneralSettings.Padding = new System.Windows.Forms.Padding(3);
             this.tabGeneralSettings.Size = new System.Drawing.Size(776, 521);
@@ -607,7 +607,7 @@ namespace Control_Loading_Setup
             this.labAutopilotPosition.Location = new System.Drawing.Point(6, 72);
             this.labAutopilotPosition.Name = "labAutopilotPosition";
             this.labAutopilotPosition.Size = new System.Drawing.Size(132, 13);
-            this.labAutopilotPosition.TabIndex = DIGITAL_INPUT_7_BIT;
+            this.labAutopilotPosition.TabIndex = 22;
             this.labAutopilotPosition.Text = "Autopilot Position (0x2117)";
             
             this.numAutopilotPositionForce.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
@@ -630,7 +630,7 @@ namespace Control_Loading_Setup
             this.labAutopilotPositionForce.Location = new System.Drawing.Point(6, 46);
             this.labAutopilotPositionForce.Name = "labAutopilotPositionForce";
             this.labAutopilotPositionForce.Size = new System.Drawing.Size(162, 13);
-            this.labAutopilotPositionForce.TabIndex = DIGITAL_INPUT_3_BIT;
+            this.labAutopilotPositionForce.TabIndex = 18;
             this.labAutopilotPositionForce.Text = "Autopilot Position Force (0x2118)";
             
             this.cbAutopilotMode.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
@@ -639,7 +639,7 @@ namespace Control_Loading_Setup
             this.cbAutopilotMode.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.cbAutopilotMode.Location = new System.Drawing.Point(5, 19);
             this.cbAutopilotMode.Name = "cbAutopilotMode";
-            this.cbAutopilotMode.Size = new System.Drawing.Size(255, DIGITAL_INPUT_2_BIT);
+            this.cbAutopilotMode.Size = new System.Drawing.Size(255, 17);
             this.cbAutopilotMode.TabIndex = 280;
             this.cbAutopilotMode.Text = "Autopilot Mode (0x2101.4)";
             this.cbAutopilotMode.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
@@ -719,14 +719,14 @@ namespace Control_Loading_Setup
             this.panel3.BackgroundImage = global::Control_Loading_Setup.ResourcesData.CREALET1;
             this.panel3.Location = new System.Drawing.Point(36, 20);
             this.panel3.Name = "panel3";
-            this.panel3.Size = new System.Drawing.Size(115, DIGITAL_INPUT_10_BIT);
+            this.panel3.Size = new System.Drawing.Size(115, 25);
             this.panel3.TabIndex = 493;
             this.panel3.Paint += new System.Windows.Forms.PaintEventHandler(this.panel3_Paint);
             this.btnLoadDefaultsCrealet.Image = global::Control_Loading_Setup.ResourcesData.FormRunHS;
             this.btnLoadDefaultsCrealet.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnLoadDefaultsCrealet.Location = new System.Drawing.Point(34, 302);
             this.btnLoadDefaultsCrealet.Name = "btnLoadDefaultsCrealet";
-            this.btnLoadDefaultsCrealet.Size = new System.Drawing.Size(117, DIGITAL_INPUT_8_BIT);
+            this.btnLoadDefaultsCrealet.Size = new System.Drawing.Size(117, 23);
             this.btnLoadDefaultsCrealet.TabIndex = 492;
             this.btnLoadDefaultsCrealet.Text = "Load Defaults";
             this.btnLoadDefaultsCrealet.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -850,7 +850,7 @@ namespace Control_Loading_Setup
             this.chkChannelEnable.Location = new System.Drawing.Point(6, 254);
             this.chkChannelEnable.Name = "chkChannelEnable";
             this.chkChannelEnable.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.chkChannelEnable.Size = new System.Drawing.Size(191, DIGITAL_INPUT_2_BIT);
+            this.chkChannelEnable.Size = new System.Drawing.Size(191, 17);
             this.chkChannelEnable.TabIndex = 244;
             this.chkChannelEnable.Text = "Channel 2 ENABLED (0x2804.0)";
             this.chkChannelEnable.UseVisualStyleBackColor = true;
@@ -861,14 +861,14 @@ namespace Control_Loading_Setup
             this.chkMachineSignal.Location = new System.Drawing.Point(6, 236);
             this.chkMachineSignal.Name = "chkMachineSignal";
             this.chkMachineSignal.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.chkMachineSignal.Size = new System.Drawing.Size(191, DIGITAL_INPUT_2_BIT);
+            this.chkMachineSignal.Size = new System.Drawing.Size(191, 17);
             this.chkMachineSignal.TabIndex = 242;
             this.chkMachineSignal.Tag = "8";
             this.chkMachineSignal.Text = "Machine Signal ON (0x2805.0)";
             this.chkMachineSignal.UseVisualStyleBackColor = true;
             this.chkMachineSignal.CheckedChanged += new System.EventHandler(this.chkMachineSignal_CheckedChanged);
             this.numErrorTollercance.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.numErrorTollercance.Location = new System.Drawing.Point(151, AUTOUPDATE_INTERVAL);
+            this.numErrorTollercance.Location = new System.Drawing.Point(151, 60);
             this.numErrorTollercance.Minimum = new decimal(new int[] {
             1,
             0,
@@ -905,7 +905,7 @@ namespace Control_Loading_Setup
             this.grpTurbulence.Controls.Add(this.numTurbulenceForce);
             this.grpTurbulence.Controls.Add(this.labTurbulenceTime);
             this.grpTurbulence.Controls.Add(this.labTurbulenceForce);
-            this.grpTurbulence.Location = new System.Drawing.Point(TURBULENCE_TIME_FACTOR, 316);
+            this.grpTurbulence.Location = new System.Drawing.Point(10, 316);
             this.grpTurbulence.Name = "grpTurbulence";
             this.grpTurbulence.Size = new System.Drawing.Size(246, 160);
             this.grpTurbulence.TabIndex = 49;
@@ -915,14 +915,14 @@ namespace Control_Loading_Setup
             this.labRampCalc1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Underline, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.labRampCalc1.Location = new System.Drawing.Point(110, 144);
             this.labRampCalc1.Name = "labRampCalc1";
-            this.labRampCalc1.Size = new System.Drawing.Size(DIGITAL_INPUT_6_BIT, 13);
+            this.labRampCalc1.Size = new System.Drawing.Size(21, 13);
             this.labRampCalc1.TabIndex = 182;
             this.labRampCalc1.Text = "R1";
             this.labRampCalc1.Visible = false;
             this.labRampCalc2.AutoSize = true;
             this.labRampCalc2.Location = new System.Drawing.Point(142, 144);
             this.labRampCalc2.Name = "labRampCalc2";
-            this.labRampCalc2.Size = new System.Drawing.Size(DIGITAL_INPUT_6_BIT, 13);
+            this.labRampCalc2.Size = new System.Drawing.Size(21, 13);
             this.labRampCalc2.TabIndex = 181;
             this.labRampCalc2.Text = "R1";
             this.labRampCalc2.Visible = false;
@@ -930,7 +930,7 @@ namespace Control_Loading_Setup
             this.labRampCalc.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.labRampCalc.Location = new System.Drawing.Point(127, 144);
             this.labRampCalc.Name = "labRampCalc";
-            this.labRampCalc.Size = new System.Drawing.Size(DIGITAL_INPUT_6_BIT, 13);
+            this.labRampCalc.Size = new System.Drawing.Size(21, 13);
             this.labRampCalc.TabIndex = 180;
             this.labRampCalc.Text = "R1";
             this.labRampCalc.Visible = false;
@@ -938,21 +938,21 @@ namespace Control_Loading_Setup
             this.labCurrentButt.ForeColor = System.Drawing.Color.Red;
             this.labCurrentButt.Location = new System.Drawing.Point(6, 144);
             this.labCurrentButt.Name = "labCurrentButt";
-            this.labCurrentButt.Size = new System.Drawing.Size(DIGITAL_INPUT_8_BIT, 13);
+            this.labCurrentButt.Size = new System.Drawing.Size(23, 13);
             this.labCurrentButt.TabIndex = 179;
             this.labCurrentButt.Text = "Cur";
             this.labCurrentButt.Visible = false;
             this.labRampT2.AutoSize = true;
             this.labRampT2.Location = new System.Drawing.Point(127, 124);
             this.labRampT2.Name = "labRampT2";
-            this.labRampT2.Size = new System.Drawing.Size(DIGITAL_INPUT_6_BIT, 13);
+            this.labRampT2.Size = new System.Drawing.Size(21, 13);
             this.labRampT2.TabIndex = 178;
             this.labRampT2.Text = "R2";
             this.labRampT2.Visible = false;
             this.labRampT.AutoSize = true;
             this.labRampT.Location = new System.Drawing.Point(7, 124);
             this.labRampT.Name = "labRampT";
-            this.labRampT.Size = new System.Drawing.Size(DIGITAL_INPUT_6_BIT, 13);
+            this.labRampT.Size = new System.Drawing.Size(21, 13);
             this.labRampT.TabIndex = 177;
             this.labRampT.Text = "R1";
             this.labRampT.Visible = false;
@@ -1070,7 +1070,7 @@ namespace Control_Loading_Setup
             0,
             0});
             this.numTurbulenceTime.ValueChanged += new System.EventHandler(this.numericSettingField_ValueChanged);
-            this.numTurbulenceForce.Location = new System.Drawing.Point(154, DIGITAL_INPUT_3_BIT);
+            this.numTurbulenceForce.Location = new System.Drawing.Point(154, 18);
             this.numTurbulenceForce.Maximum = new decimal(new int[] {
             32767,
             0,

@@ -59,7 +59,7 @@ namespace Control_Loading_Setup
       this.grpFFMode.Controls.Add(this.cbModeSettingsBit10);
       this.grpFFMode.Controls.Add(this.cbModeSettingsBit8);
       this.grpFFMode.Controls.Add(this.cbModeSettingsBit9);
-      this.grpFFMode.Location = new Point(TURBULENCE_TIME_FACTOR, 4);
+      this.grpFFMode.Location = new Point(10, 4);
       this.grpFFMode.Name = "grpFFMode";
       this.grpFFMode.Size = new Size(246, 304);
       this.grpFFMode.TabIndex = 43;
@@ -74,7 +74,7 @@ namespace Control_Loading_Setup
       this.cbModeSettingsBit15.ImeMode = ImeMode.NoControl;
       this.cbModeSettingsBit15.Location = new Point(5, 276);
       this.cbModeSettingsBit15.Name = "cbModeSettingsBit15";
-      this.cbModeSettingsBit15.Size = new Size(231, DIGITAL_INPUT_2_BIT);
+      this.cbModeSettingsBit15.Size = new Size(231, 17);
       this.cbModeSettingsBit15.TabIndex = 151;
       this.cbModeSettingsBit15.Tag = "16";
       this.cbModeSettingsBit15.Text = "[Bit 15] Inverted Position";
@@ -87,8 +87,8 @@ namespace Control_Loading_Setup
       this.cbModeSettingsBit0.CheckAlign = ContentAlignment.MiddleRight;
       this.cbModeSettingsBit0.Location = new Point(5, 19);
       this.cbModeSettingsBit0.Name = "cbModeSettingsBit0";
-      this.cbModeSettingsBit0.Size = new Size(231, DIGITAL_INPUT_2_BIT);
-      this.cbModeSettingsBit0.TabIndex = TURBULENCE_TIME_FACTOR;
+      this.cbModeSettingsBit0.Size = new Size(231, 17);
+      this.cbModeSettingsBit0.TabIndex = 10;
       this.cbModeSettingsBit0.Tag = "1";
       this.cbModeSettingsBit0.Text = "[Bit 00] Move Back Enable";
       this.cbModeSettingsBit0.UseVisualStyleBackColor = true;
@@ -101,7 +101,7 @@ namespace Control_Loading_Setup
       this.cbModeSettingsBit1.ImeMode = ImeMode.NoControl;
       this.cbModeSettingsBit1.Location = new Point(5, 36);
       this.cbModeSettingsBit1.Name = "cbModeSettingsBit1";
-      this.cbModeSettingsBit1.Size = new Size(231, DIGITAL_INPUT_2_BIT);
+      this.cbModeSettingsBit1.Size = new Size(231, 17);
       this.cbModeSettingsBit1.TabIndex = 20;
       this.cbModeSettingsBit1.Tag = "2";
       this.cbModeSettingsBit1.Text = "[Bit 01] Constant Force";
@@ -115,7 +115,7 @@ namespace Control_Loading_Setup
       this.cbModeSettingsBit2.ImeMode = ImeMode.NoControl;
       this.cbModeSettingsBit2.Location = new Point(5, 53);
       this.cbModeSettingsBit2.Name = "cbModeSettingsBit2";
-      this.cbModeSettingsBit2.Size = new Size(231, DIGITAL_INPUT_2_BIT);
+      this.cbModeSettingsBit2.Size = new Size(231, 17);
       this.cbModeSettingsBit2.TabIndex = 30;
       this.cbModeSettingsBit2.Tag = "3";
       this.cbModeSettingsBit2.Text = "[Bit 02] Run Profile Mode";
@@ -129,7 +129,7 @@ namespace Control_Loading_Setup
       this.cbModeSettingsBit3.ImeMode = ImeMode.NoControl;
       this.cbModeSettingsBit3.Location = new Point(5, 70);
       this.cbModeSettingsBit3.Name = "cbModeSettingsBit3";
-      this.cbModeSettingsBit3.Size = new Size(231, DIGITAL_INPUT_2_BIT);
+      this.cbModeSettingsBit3.Size = new Size(231, 17);
       this.cbModeSettingsBit3.TabIndex = 40;
       this.cbModeSettingsBit3.Tag = "4";
       this.cbModeSettingsBit3.Text = "[Bit 03] Turbulence 1";
@@ -143,7 +143,7 @@ namespace Control_Loading_Setup
       this.cbModeSettingsBit14.ImeMode = ImeMode.NoControl;
       this.cbModeSettingsBit14.Location = new Point(5, 259);
       this.cbModeSettingsBit14.Name = "cbModeSettingsBit14";
-      this.cbModeSettingsBit14.Size = new Size(231, DIGITAL_INPUT_2_BIT);
+      this.cbModeSettingsBit14.Size = new Size(231, 17);
       this.cbModeSettingsBit14.TabIndex = 150;
       this.cbModeSettingsBit14.Tag = "15";
       this.cbModeSettingsBit14.Text = "[Bit 14] No Init";
@@ -157,7 +157,7 @@ namespace Control_Loading_Setup
       this.cbModeSettingsBit4.ImeMode = ImeMode.NoControl;
       this.cbModeSettingsBit4.Location = new Point(5, 87);
       this.cbModeSettingsBit4.Name = "cbModeSettingsBit4";
-      this.cbModeSettingsBit4.Size = new Size(231, DIGITAL_INPUT_2_BIT);
+      this.cbModeSettingsBit4.Size = new Size(231, 17);
       this.cbModeSettingsBit4.TabIndex = 50;
       this.cbModeSettingsBit4.Tag = "5";
       this.cbModeSettingsBit4.Text = "[Bit 04] Turbulence 2";
@@ -171,7 +171,7 @@ namespace Control_Loading_Setup
       this.cbModeSettingsBit13.ImeMode = ImeMode.NoControl;
       this.cbModeSettingsBit13.Location = new Point(5, 242);
       this.cbModeSettingsBit13.Name = "cbModeSettingsBit13";
-      this.cbModeSettingsBit13.Size = new Size(231, DIGITAL_INPUT_2_BIT);
+      this.cbModeSettingsBit13.Size = new Size(231, 17);
       this.cbModeSettingsBit13.TabIndex = 140;
       this.cbModeSettingsBit13.Tag = "14";
       this.cbModeSettingsBit13.Text = "[Bit 13] Init";
@@ -185,8 +185,8 @@ namespace Control_Loading_Setup
       this.cbModeSettingsBit5.ImeMode = ImeMode.NoControl;
       this.cbModeSettingsBit5.Location = new Point(5, 105);
       this.cbModeSettingsBit5.Name = "cbModeSettingsBit5";
-      this.cbModeSettingsBit5.Size = new Size(231, DIGITAL_INPUT_2_BIT);
-      this.cbModeSettingsBit5.TabIndex = AUTOUPDATE_INTERVAL;
+      this.cbModeSettingsBit5.Size = new Size(231, 17);
+      this.cbModeSettingsBit5.TabIndex = 60;
       this.cbModeSettingsBit5.Tag = "6";
       this.cbModeSettingsBit5.Text = "[Bit 05] Move Positive Limit";
       this.cbModeSettingsBit5.UseVisualStyleBackColor = true;
@@ -199,7 +199,7 @@ namespace Control_Loading_Setup
       this.cbModeSettingsBit12.ImeMode = ImeMode.NoControl;
       this.cbModeSettingsBit12.Location = new Point(5, 225);
       this.cbModeSettingsBit12.Name = "cbModeSettingsBit12";
-      this.cbModeSettingsBit12.Size = new Size(231, DIGITAL_INPUT_2_BIT);
+      this.cbModeSettingsBit12.Size = new Size(231, 17);
       this.cbModeSettingsBit12.TabIndex = 130;
       this.cbModeSettingsBit12.Tag = "13";
       this.cbModeSettingsBit12.Text = "[Bit 12] Invert Sensor";
@@ -213,7 +213,7 @@ namespace Control_Loading_Setup
       this.cbModeSettingsBit6.ImeMode = ImeMode.NoControl;
       this.cbModeSettingsBit6.Location = new Point(5, 122);
       this.cbModeSettingsBit6.Name = "cbModeSettingsBit6";
-      this.cbModeSettingsBit6.Size = new Size(231, DIGITAL_INPUT_2_BIT);
+      this.cbModeSettingsBit6.Size = new Size(231, 17);
       this.cbModeSettingsBit6.TabIndex = 70;
       this.cbModeSettingsBit6.Tag = "7";
       this.cbModeSettingsBit6.Text = "[Bit 06] Move Negative Limit";
@@ -227,7 +227,7 @@ namespace Control_Loading_Setup
       this.cbModeSettingsBit11.ImeMode = ImeMode.NoControl;
       this.cbModeSettingsBit11.Location = new Point(5, 208);
       this.cbModeSettingsBit11.Name = "cbModeSettingsBit11";
-      this.cbModeSettingsBit11.Size = new Size(231, DIGITAL_INPUT_2_BIT);
+      this.cbModeSettingsBit11.Size = new Size(231, 17);
       this.cbModeSettingsBit11.TabIndex = 120;
       this.cbModeSettingsBit11.Tag = "12";
       this.cbModeSettingsBit11.Text = "[Bit 11] Set Offset Sensor";
@@ -241,7 +241,7 @@ namespace Control_Loading_Setup
       this.cbModeSettingsBit7.ImeMode = ImeMode.NoControl;
       this.cbModeSettingsBit7.Location = new Point(5, 139);
       this.cbModeSettingsBit7.Name = "cbModeSettingsBit7";
-      this.cbModeSettingsBit7.Size = new Size(231, DIGITAL_INPUT_2_BIT);
+      this.cbModeSettingsBit7.Size = new Size(231, 17);
       this.cbModeSettingsBit7.TabIndex = 80;
       this.cbModeSettingsBit7.Tag = "8";
       this.cbModeSettingsBit7.Text = "[Bit 07] Sync Mode 1";
@@ -255,7 +255,7 @@ namespace Control_Loading_Setup
       this.cbModeSettingsBit10.ImeMode = ImeMode.NoControl;
       this.cbModeSettingsBit10.Location = new Point(5, 191);
       this.cbModeSettingsBit10.Name = "cbModeSettingsBit10";
-      this.cbModeSettingsBit10.Size = new Size(231, DIGITAL_INPUT_2_BIT);
+      this.cbModeSettingsBit10.Size = new Size(231, 17);
       this.cbModeSettingsBit10.TabIndex = 110;
       this.cbModeSettingsBit10.Tag = "11";
       this.cbModeSettingsBit10.Text = "[Bit 10] Auto State";
@@ -269,7 +269,7 @@ namespace Control_Loading_Setup
       this.cbModeSettingsBit8.ImeMode = ImeMode.NoControl;
       this.cbModeSettingsBit8.Location = new Point(5, 156);
       this.cbModeSettingsBit8.Name = "cbModeSettingsBit8";
-      this.cbModeSettingsBit8.Size = new Size(231, DIGITAL_INPUT_2_BIT);
+      this.cbModeSettingsBit8.Size = new Size(231, 17);
       this.cbModeSettingsBit8.TabIndex = 90;
       this.cbModeSettingsBit8.Tag = "9";
       this.cbModeSettingsBit8.Text = "[Bit 08] Sync Mode 2";
@@ -283,7 +283,7 @@ namespace Control_Loading_Setup
       this.cbModeSettingsBit9.ImeMode = ImeMode.NoControl;
       this.cbModeSettingsBit9.Location = new Point(5, 174);
       this.cbModeSettingsBit9.Name = "cbModeSettingsBit9";
-      this.cbModeSettingsBit9.Size = new Size(231, DIGITAL_INPUT_2_BIT);
+      this.cbModeSettingsBit9.Size = new Size(231, 17);
       this.cbModeSettingsBit9.TabIndex = 100;
       this.cbModeSettingsBit9.Tag = "10";
       this.cbModeSettingsBit9.Text = "[Bit 09] PDO Auto Init";
@@ -362,7 +362,7 @@ namespace Control_Loading_Setup
       // NumPForceNumerator
       // 
       this.numPForceNumerator.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-      this.numPForceNumerator.Location = new Point(178, DIGITAL_INPUT_3_BIT);
+      this.numPForceNumerator.Location = new Point(178, 18);
       this.numPForceNumerator.Maximum = new decimal(new[] { int.MaxValue, 0, 0, 0 });
       this.numPForceNumerator.Minimum = new decimal(new[] { int.MinValue, 0, 0, int.MinValue });
       this.numPForceNumerator.Name = "numPForceNumerator";
@@ -435,7 +435,7 @@ namespace Control_Loading_Setup
       // NumDestinationNodeID
       // 
       this.numDestinationNodeID.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-      this.numDestinationNodeID.Location = new Point(151, DIGITAL_INPUT_3_BIT);
+      this.numDestinationNodeID.Location = new Point(151, 18);
       this.numDestinationNodeID.Maximum = new decimal(new[] { 125, 0, 0, 0 });
       this.numDestinationNodeID.Minimum = new decimal(new[] { 1, 0, 0, 0 });
       this.numDestinationNodeID.Name = "numDestinationNodeID";
@@ -513,7 +513,7 @@ namespace Control_Loading_Setup
       // NumTrimPosition
       // 
       this.numTrimPosition.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-      this.numTrimPosition.Location = new Point(178, DIGITAL_INPUT_3_BIT);
+      this.numTrimPosition.Location = new Point(178, 18);
       this.numTrimPosition.Maximum = new decimal(new[] { int.MaxValue, 0, 0, 0 });
       this.numTrimPosition.Minimum = new decimal(new[] { int.MinValue, 0, 0, int.MinValue });
       this.numTrimPosition.Name = "numTrimPosition";
@@ -565,7 +565,7 @@ namespace Control_Loading_Setup
 
       // NumHomeOffset
       this.numHomeOffset.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-      this.numHomeOffset.Location = new Point(178, DIGITAL_INPUT_3_BIT);
+      this.numHomeOffset.Location = new Point(178, 18);
       this.numHomeOffset.Maximum = new decimal(new[] { int.MaxValue, 0, 0, 0 });
       this.numHomeOffset.Minimum = new decimal(new[] { int.MinValue, 0, 0, int.MinValue });
       this.numHomeOffset.Name = "numHomeOffset";
@@ -610,9 +610,9 @@ namespace Control_Loading_Setup
       this.errorProvider.SetIconAlignment(this.btnReadGeneralSettings, ErrorIconAlignment.TopRight);
       this.btnReadGeneralSettings.Image = ResourcesData.ObjUl;
       this.btnReadGeneralSettings.ImageAlign = ContentAlignment.MiddleLeft;
-      this.btnReadGeneralSettings.Location = new Point(TURBULENCE_TIME_FACTOR, 488);
+      this.btnReadGeneralSettings.Location = new Point(10, 488);
       this.btnReadGeneralSettings.Name = "btnReadGeneralSettings";
-      this.btnReadGeneralSettings.Size = new Size(66, DIGITAL_INPUT_9_BIT);
+      this.btnReadGeneralSettings.Size = new Size(66, 24);
       this.btnReadGeneralSettings.TabIndex = 310;
       this.btnReadGeneralSettings.Text = "Read";
       this.btnReadGeneralSettings.TextAlign = ContentAlignment.MiddleRight;
@@ -625,7 +625,7 @@ namespace Control_Loading_Setup
       this.btnWriteGeneralSettings.ImageAlign = ContentAlignment.MiddleLeft;
       this.btnWriteGeneralSettings.Location = new Point(107, 488);
       this.btnWriteGeneralSettings.Name = "btnWriteGeneralSettings";
-      this.btnWriteGeneralSettings.Size = new Size(66, DIGITAL_INPUT_9_BIT);
+      this.btnWriteGeneralSettings.Size = new Size(66, 24);
       this.btnWriteGeneralSettings.TabIndex = 320;
       this.btnWriteGeneralSettings.Text = "Write";
       this.btnWriteGeneralSettings.TextAlign = ContentAlignment.MiddleRight;
@@ -653,7 +653,7 @@ namespace Control_Loading_Setup
       this.tabForceProfile.Controls.Add(this.lineDiagram);
       this.tabForceProfile.Controls.Add(this.btnWriteForceProfile);
       this.tabForceProfile.Controls.Add(this.btnReadForceProfile);
-      this.tabForceProfile.Location = new Point(4, DIGITAL_INPUT_7_BIT);
+      this.tabForceProfile.Location = new Point(4, 22);
       this.tabForceProfile.Name = "tabForceProfile";
       this.tabForceProfile.Padding = new Padding(3);
       this.tabForceProfile.Size = new Size(776, 521);
@@ -678,7 +678,7 @@ namespace Control_Loading_Setup
       // 
       this.labActualPosition.AutoSize = true;
       this.labActualPosition.ForeColor = Color.ForestGreen;
-      this.labActualPosition.Location = new Point(DIGITAL_INPUT_1_BIT, 324);
+      this.labActualPosition.Location = new Point(16, 324);
       this.labActualPosition.Name = "labActualPosition";
       this.labActualPosition.Size = new Size(53, 13);
       this.labActualPosition.TabIndex = 478;
@@ -712,7 +712,7 @@ namespace Control_Loading_Setup
       this.labForceD.AutoSize = true;
       this.labForceD.Font = new Font("Microsoft Sans Serif", 8.25F);
       this.labForceD.ForeColor = Color.Blue;
-      this.labForceD.Location = new Point(DIGITAL_INPUT_1_BIT, 9);
+      this.labForceD.Location = new Point(16, 9);
       this.labForceD.Name = "labForceD";
       this.labForceD.Size = new Size(43, 13);
       this.labForceD.TabIndex = 475;
@@ -782,7 +782,7 @@ namespace Control_Loading_Setup
       this.grbMiscSettings.Controls.Add(this.chkPositionFromAnalog);
       this.grbMiscSettings.Controls.Add(this.chkDoInitAlways);
       this.grbMiscSettings.Controls.Add(this.chkDisableSoftwareLimits);
-      this.grbMiscSettings.Location = new Point(DIGITAL_INPUT_9_BIT, 440);
+      this.grbMiscSettings.Location = new Point(24, 440);
       this.grbMiscSettings.Name = "grbMiscSettings";
       this.grbMiscSettings.Size = new Size(336, 68);
       this.grbMiscSettings.TabIndex = 464;
@@ -794,17 +794,17 @@ namespace Control_Loading_Setup
       this.chkAutoInitDelayActive.Location = new Point(164, 33);
       this.chkAutoInitDelayActive.Name = "chkAutoInitDelayActive";
       this.chkAutoInitDelayActive.RightToLeft = RightToLeft.No;
-      this.chkAutoInitDelayActive.Size = new Size(128, DIGITAL_INPUT_2_BIT);
+      this.chkAutoInitDelayActive.Size = new Size(128, 17);
       this.chkAutoInitDelayActive.TabIndex = 242;
       this.chkAutoInitDelayActive.Text = "Auto Init Delay Active";
       this.chkAutoInitDelayActive.UseVisualStyleBackColor = true;
 
       this.chkPositionFromAnalog.AutoSize = true;
       this.chkPositionFromAnalog.Enabled = false;
-      this.chkPositionFromAnalog.Location = new Point(9, DIGITAL_INPUT_3_BIT);
+      this.chkPositionFromAnalog.Location = new Point(9, 18);
       this.chkPositionFromAnalog.Name = "chkPositionFromAnalog";
       this.chkPositionFromAnalog.RightToLeft = RightToLeft.No;
-      this.chkPositionFromAnalog.Size = new Size(149, DIGITAL_INPUT_2_BIT);
+      this.chkPositionFromAnalog.Size = new Size(149, 17);
       this.chkPositionFromAnalog.TabIndex = 241;
       this.chkPositionFromAnalog.Text = "Position from Analog Input";
       this.chkPositionFromAnalog.UseVisualStyleBackColor = true;
@@ -814,7 +814,7 @@ namespace Control_Loading_Setup
       this.chkDoInitAlways.Location = new Point(164, 15);
       this.chkDoInitAlways.Name = "chkDoInitAlways";
       this.chkDoInitAlways.RightToLeft = RightToLeft.No;
-      this.chkDoInitAlways.Size = new Size(93, DIGITAL_INPUT_2_BIT);
+      this.chkDoInitAlways.Size = new Size(93, 17);
       this.chkDoInitAlways.TabIndex = 240;
       this.chkDoInitAlways.Text = "Do Init Always";
       this.chkDoInitAlways.UseVisualStyleBackColor = true;
@@ -824,7 +824,7 @@ namespace Control_Loading_Setup
       this.chkDisableSoftwareLimits.Location = new Point(9, 36);
       this.chkDisableSoftwareLimits.Name = "chkDisableSoftwareLimits";
       this.chkDisableSoftwareLimits.RightToLeft = RightToLeft.No;
-      this.chkDisableSoftwareLimits.Size = new Size(135, DIGITAL_INPUT_2_BIT);
+      this.chkDisableSoftwareLimits.Size = new Size(135, 17);
       this.chkDisableSoftwareLimits.TabIndex = 239;
       this.chkDisableSoftwareLimits.Text = "Disable Software Limits";
       this.chkDisableSoftwareLimits.UseVisualStyleBackColor = true;
@@ -855,7 +855,7 @@ namespace Control_Loading_Setup
       // LabExtendedForceProfile
       this.labExtendedForceProfile.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.labExtendedForceProfile.AutoSize = true;
-      this.labExtendedForceProfile.Location = new Point(DIGITAL_INPUT_10_BIT, 327);
+      this.labExtendedForceProfile.Location = new Point(25, 327);
       this.labExtendedForceProfile.Name = "labExtendedForceProfile";
       this.labExtendedForceProfile.Size = new Size(158, 13);
       this.labExtendedForceProfile.TabIndex = 448;
@@ -876,7 +876,7 @@ namespace Control_Loading_Setup
       this.chkDetentMode.Location = new Point(9, 443);
       this.chkDetentMode.Name = "chkDetentMode";
       this.chkDetentMode.RightToLeft = RightToLeft.No;
-      this.chkDetentMode.Size = new Size(88, DIGITAL_INPUT_2_BIT);
+      this.chkDetentMode.Size = new Size(88, 17);
       this.chkDetentMode.TabIndex = 446;
       this.chkDetentMode.Text = "Detent Mode";
       this.chkDetentMode.UseVisualStyleBackColor = true;
@@ -1091,7 +1091,7 @@ namespace Control_Loading_Setup
       // 
       this.numForceProfile18.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.numForceProfile18.Enabled = false;
-      this.numForceProfile18.Location = new Point(DIGITAL_INPUT_8_BIT, 250);
+      this.numForceProfile18.Location = new Point(23, 250);
       this.numForceProfile18.Maximum = new decimal(new[] { 65535, 0, 0, 0 });
       this.numForceProfile18.Name = "numForceProfile18";
       this.numForceProfile18.Size = new Size(59, 20);
@@ -1103,7 +1103,7 @@ namespace Control_Loading_Setup
       // 
       this.numForceProfile14.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.numForceProfile14.Enabled = false;
-      this.numForceProfile14.Location = new Point(DIGITAL_INPUT_8_BIT, 144);
+      this.numForceProfile14.Location = new Point(23, 144);
       this.numForceProfile14.Maximum = new decimal(new[] { 65535, 0, 0, 0 });
       this.numForceProfile14.Name = "numForceProfile14";
       this.numForceProfile14.Size = new Size(59, 20);
@@ -1115,7 +1115,7 @@ namespace Control_Loading_Setup
       // 
       this.numForceProfile10.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.numForceProfile10.Enabled = false;
-      this.numForceProfile10.Location = new Point(DIGITAL_INPUT_8_BIT, 40);
+      this.numForceProfile10.Location = new Point(23, 40);
       this.numForceProfile10.Maximum = new decimal(new[] { 65535, 0, 0, 0 });
       this.numForceProfile10.Name = "numForceProfile10";
       this.numForceProfile10.Size = new Size(59, 20);
@@ -1127,7 +1127,7 @@ namespace Control_Loading_Setup
       // 
       this.numForceProfile13.Anchor = AnchorStyles.Top | AnchorStyles.Right;
       this.numForceProfile13.Enabled = false;
-      this.numForceProfile13.Location = new Point(DIGITAL_INPUT_8_BIT, 118);
+      this.numForceProfile13.Location = new Point(23, 118);
       this.numForceProfile13.Maximum = new decimal(new[] { 65535, 0, 0, 0 });
       this.numForceProfile13.Name = "numForceProfile13";
       this.numForceProfile13.Size = new Size(59, 20);
@@ -1152,7 +1152,7 @@ namespace Control_Loading_Setup
       this.label12.Location = new Point(3, 252);
       this.label12.Name = "label12";
       this.label12.Size = new Size(19, 13);
-      this.label12.TabIndex = DIGITAL_INPUT_2_BIT;
+      this.label12.TabIndex = 17;
       this.label12.Text = "18";
       // 
       // label13
@@ -1163,7 +1163,7 @@ namespace Control_Loading_Setup
       this.label13.Location = new Point(3, 68);
       this.label13.Name = "label13";
       this.label13.Size = new Size(19, 13);
-      this.label13.TabIndex = TURBULENCE_TIME_FACTOR;
+      this.label13.TabIndex = 10;
       this.label13.Text = "11";
     }
   }
