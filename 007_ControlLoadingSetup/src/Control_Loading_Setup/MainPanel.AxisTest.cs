@@ -88,7 +88,7 @@ namespace Control_Loading_Setup
                 {
 					// These hardware types skip the node reset and start sequence. All others are
 					// reset and re-identified before parameters are chosen.
-					if ((iHardwareType != 20) && (iHardwareType != 12) && (iHardwareType != 2) && (iHardwareType != 20) && (iHardwareType != 13) && (iHardwareType != 31) && (iHardwareType != 37) && (iHardwareType != 38) && (iHardwareType != DIGITAL_INPUT_6_BIT) && (iHardwareType != DIGITAL_INPUT_7_BIT) && (iHardwareType != 39))
+					if ((iHardwareType != 20) && (iHardwareType != 12) && (iHardwareType != 2) && (iHardwareType != 20) && (iHardwareType != 13) && (iHardwareType != 31) && (iHardwareType != 37) && (iHardwareType != 38) && (iHardwareType != 21) && (iHardwareType != 22) && (iHardwareType != 39))
 					{				
 						// The button is disabled during the wait so that a click handled by
 						// DoEvents cannot re-enter this handler.
@@ -645,9 +645,9 @@ namespace Control_Loading_Setup
 					}
 					else // Friction Test
 					{
-						// The wait is TURBULENCE_TIME_FACTOR × 300 ms, with repaints between the
+						// The wait is 10 × 300 ms, with repaints between the
 						// sleeps.
-						for (int i = 0; i < TURBULENCE_TIME_FACTOR; i++)
+						for (int i = 0; i < 10; i++)
 						{
 							Thread.Sleep(300); // Wait until Display is steady
 							Application.DoEvents();

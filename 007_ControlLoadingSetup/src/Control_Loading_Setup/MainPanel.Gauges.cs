@@ -39,11 +39,11 @@ namespace Control_Loading_Setup
             int iMinVelocityLimit = deviceSettings.GetValue(EliteDeviceSettingProperty.SoftwareMinPosLimit);
             int iMaxVelocityLimit = deviceSettings.GetValue(EliteDeviceSettingProperty.SoftwareMaxPosLimit);
 
-            // Widens the gauge past the software limits by TURBULENCE_TIME_FACTOR percent so the
-            // red zones have room; with a factor of 10, a limit of -10000 gives -11000. Integer
+            // Widens the gauge past the software limits by 10 percent so the
+            // red zones have room; a limit of -10000 gives -11000. Integer
             // division truncates toward zero.
-            int intLoc_GaugeMin = iMinVelocityLimit + (TURBULENCE_TIME_FACTOR * iMinVelocityLimit / 100);
-            int intLoc_GaugeMax = iMaxVelocityLimit + (TURBULENCE_TIME_FACTOR * iMaxVelocityLimit / 100);
+            int intLoc_GaugeMin = iMinVelocityLimit + (10 * iMinVelocityLimit / 100);
+            int intLoc_GaugeMax = iMaxVelocityLimit + (10 * iMaxVelocityLimit / 100);
 
             // Rounding step for the gauge ends; with ScaleFactor 2 and ScaleAccuracy 1 it is 100 *
             // 10 = 1000.
@@ -136,8 +136,8 @@ namespace Control_Loading_Setup
             }
 
             // Only rounds up, which holds while the speed limits are not negative; e.g. 3000 with
-            // a factor of 10 gives 3300, then 4000 with an accuracyFactor of 1000.
-            int intLoc_CalibratedMax = intLoc_MaxSpeed + (TURBULENCE_TIME_FACTOR * intLoc_MaxSpeed / 100);
+            // 10 percent gives 3300, then 4000 with an accuracyFactor of 1000.
+            int intLoc_CalibratedMax = intLoc_MaxSpeed + (10 * intLoc_MaxSpeed / 100);
             intLoc_CalibratedMax = (int)Math.Ceiling((double)intLoc_CalibratedMax / accuracyFactor);
             intLoc_CalibratedMax *= accuracyFactor;
 

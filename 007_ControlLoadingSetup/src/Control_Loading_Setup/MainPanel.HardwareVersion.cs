@@ -260,9 +260,7 @@ namespace Control_Loading_Setup
                                 labCALRENORDevice.Text = "GER.1146 CLSP Yoke Elite Standard";
                                 break;
                             case 6:
-                            // This case label uses a constant, so its value must not equal any
-                            // other case label in this switch or the code will not compile.
-                            case DIGITAL_INPUT_1_BIT:
+                            case 16:
                                 labCALRENORDevice.Text = "GER.1146 CLSP Yoke DORVIVIO Standard";
                                 break;
                             default:

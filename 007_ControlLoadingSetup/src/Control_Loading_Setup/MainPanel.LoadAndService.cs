@@ -51,7 +51,7 @@ namespace Control_Loading_Setup
                     i32DisplayFind = canOpen.SdoUl(canNode.NodeId, 0x2500, 0x1, sdoTimeout); // Does Display exist?
                     // Any of these conditions hides the panel and resets i32DisplayFind to 0, so
                     // the next call repeats the detection.
-                    if ((i32DisplayFind == 0) || (coolie == 1) || (iHardwareType == DIGITAL_INPUT_6_BIT) || (iHardwareType == DIGITAL_INPUT_6_BIT) || (iHardwareType == 2) || (iHardwareType == 20))  //  H2 and H3 has no coolie hat
+                    if ((i32DisplayFind == 0) || (coolie == 1) || (iHardwareType == 21) || (iHardwareType == 21) || (iHardwareType == 2) || (iHardwareType == 20))  //  H2 and H3 has no coolie hat
                     {
                         grbTumb.Visible = false;
                         i32DisplayFind = 0;
@@ -68,7 +68,7 @@ namespace Control_Loading_Setup
 
                     // Per the read comment, only 1 and 3 mean a thumb hat is present. Any other
                     // value hides the hat indicators.
-                    coolieBut = canOpen.SdoUl(canNode.NodeId, 0x2500, TURBULENCE_TIME_FACTOR, sdoTimeout); // 1 = display but no buttons, 3 = display and buttons
+                    coolieBut = canOpen.SdoUl(canNode.NodeId, 0x2500, 10, sdoTimeout); // 1 = display but no buttons, 3 = display and buttons
                     if (coolieBut == 1 || coolieBut == 3)
                     {
                         labCollieHat.Visible = true;
@@ -205,7 +205,7 @@ namespace Control_Loading_Setup
                 {
                     txtUserFactorForce.Text = "0.1";
                 }
-                else if ((iHardwareType >= 14) && (iHardwareType < DIGITAL_INPUT_2_BIT))     // note: NAV460; 14=normal; 15=torsion, 16=primary, 17=secundary; 9=G7 type of force
+                else if ((iHardwareType >= 14) && (iHardwareType < 17))     // note: NAV460; 14=normal; 15=torsion, 16=primary, 17=secundary; 9=G7 type of force
                 {
                     txtUserFactorForce.Text = "0.0004382";
                 }
@@ -233,7 +233,7 @@ namespace Control_Loading_Setup
                 {
                     txtUserFactorPosition.Text = "0.001";
                 }
-                else if ((iHardwareType >= 14) && (iHardwareType < DIGITAL_INPUT_2_BIT))     // NAV460
+                else if ((iHardwareType >= 14) && (iHardwareType < 17))     // NAV460
                 {
                     txtUserFactorPosition.Text = "0.036";
                 }
@@ -325,9 +325,9 @@ namespace Control_Loading_Setup
                 opTimeS = canOpen.SdoUl(canNode.NodeId, 0x3000, 0x0, sdoTimeout);
 
                 // Operating seconds are split into days (86400 s), hours (3600 s), then minutes
-                // and seconds using AUTOUPDATE_INTERVAL as the divisor. Example: 90061 s gives "1d
+                // and seconds using 60 as the divisor. Example: 90061 s gives "1d
                 // 1h ..." with 61 s left for the last two fields.
-                labOperationTime.Text = (opTimeS / 86400).ToString() + "d " + ((opTimeS % 86400) / 3600).ToString() + "h " + (((opTimeS % 86400) % 3600) / AUTOUPDATE_INTERVAL).ToString() + "m " + (((opTimeS % 86400) % 3600) % AUTOUPDATE_INTERVAL).ToString() + "s ";
+                labOperationTime.Text = (opTimeS / 86400).ToString() + "d " + ((opTimeS % 86400) / 3600).ToString() + "h " + (((opTimeS % 86400) % 3600) / 60).ToString() + "m " + (((opTimeS % 86400) % 3600) % 60).ToString() + "s ";
 
                 errorProvider.SetError(btnReadOperationTime, "");
 
@@ -537,7 +537,7 @@ namespace Control_Loading_Setup
 
                             // This assignment is overwritten by both branches below.
                             posSum = posSteps;                            
-                            if (iHardwareType == DIGITAL_INPUT_9_BIT)
+                            if (iHardwareType == 24)
                             {
                                 posSum = (double)posSteps / 0.45; 
                             }
@@ -809,8 +809,8 @@ namespace Control_Loading_Setup
             }
             #endregion first commuincation init.
             iGER1197SettingsVar = canOpen.SdoUl(canNode.NodeId, 0x2107, 0x0, sdoTimeout);
-            // A setting of 0x02 or TURBULENCE_TIME_FACTOR is handled as 0.
-            if (iGER1197SettingsVar == 0x02 || iGER1197SettingsVar == TURBULENCE_TIME_FACTOR)
+            // A setting of 0x02 or 10 is handled as 0.
+            if (iGER1197SettingsVar == 0x02 || iGER1197SettingsVar == 10)
             {
                 iGER1197SettingsVar = 0;
             }
@@ -918,7 +918,7 @@ namespace Control_Loading_Setup
             // types. Any non-zero value in 0x300B shows as checked.
             if (i32SoftwareVersion > 0x1F8) 
             {
-                if (iHardwareType == 13 || iHardwareType == 20 || iHardwareType == DIGITAL_INPUT_9_BIT || iHardwareType == 28 || iHardwareType == 27 || iHardwareType == 33 || iHardwareType == 36 || iHardwareType == DIGITAL_INPUT_10_BIT)
+                if (iHardwareType == 13 || iHardwareType == 20 || iHardwareType == 24 || iHardwareType == 28 || iHardwareType == 27 || iHardwareType == 33 || iHardwareType == 36 || iHardwareType == 25)
                 {
                     chkExtendedStroke.Visible = true;
                     chkExtendedStroke.Text = "Swap axis";
@@ -1049,9 +1049,9 @@ namespace Control_Loading_Setup
                     var ffSensorError = (ushort)deviceSettings.GetValue(EliteDeviceSettingProperty.FFSensorError);
 
                     // calc. maximum for aileversicherung via soft-therm.:
-                    ushort forceMax = (ushort)(ffSensorError + ((TURBULENCE_TIME_FACTOR * ffSensorError) / 100));
+                    ushort forceMax = (ushort)(ffSensorError + ((10 * ffSensorError) / 100));
 
-                    // forceMax is the sensor error limit plus TURBULENCE_TIME_FACTOR percent of
+                    // forceMax is the sensor error limit plus 10 percent of
                     // it. This step is ScaleFactor and ScaleAccuracy combined as powers of ten.
                     int decimalFactor = (int)Math.Pow(10, gaugeForceSensor.ScaleFactor) * (int)Math.Pow(10, gaugeForceSensor.ScaleAccuracy);
                     // The limit is rounded up to whole steps, then multiplied by 100. Example:

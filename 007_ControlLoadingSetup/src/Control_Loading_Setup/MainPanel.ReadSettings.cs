@@ -339,9 +339,8 @@ namespace Control_Loading_Setup
             updateCheckboxCheckedThreadsafe(cbModeSettingsBit7, BitOperations.CheckBit(value, (int)FFModeSettings.POS_SENSOR_ERROR));
             updateCheckboxCheckedThreadsafe(cbModeSettingsBit8, BitOperations.CheckBit(value, (int)FFModeSettings.NEG_FORCE_SWITCH_OFF));
             updateCheckboxCheckedThreadsafe(cbModeSettingsBit9, BitOperations.CheckBit(value, (int)FFModeSettings.POS_FORCE_SWITCH_OFF));
-            // Bit 10 is tested by the TURBULENCE_TIME_FACTOR constant rather than an
-            // FFModeSettings member, so changing that constant also moves the bit shown here.
-            updateCheckboxCheckedThreadsafe(cbModeSettingsBit10, BitOperations.CheckBit(value, TURBULENCE_TIME_FACTOR));
+            // Bit 10 has no FFModeSettings member.
+            updateCheckboxCheckedThreadsafe(cbModeSettingsBit10, BitOperations.CheckBit(value, 10));
             updateCheckboxCheckedThreadsafe(cbModeSettingsBit11, BitOperations.CheckBit(value, (int)FFModeSettings.AUTOPILOT_MODE));
             updateCheckboxEnabledThreadsafe(cbModeSettingsBit12, !BitOperations.CheckBit(permissions, (int)Permissions.READ_ONLY_ACCESS));
             updateCheckboxCheckedThreadsafe(cbModeSettingsBit12, BitOperations.CheckBit(value, (int)FFModeSettings.FF_HOMING));
@@ -640,9 +639,9 @@ namespace Control_Loading_Setup
         {
             int value = 0;
 
-            // Samples accumulate until CountBut reaches TURBULENCE_TIME_FACTOR; the next call only
-            // publishes and resets, so one cycle spans that factor plus one calls.
-            if(CountBut < TURBULENCE_TIME_FACTOR){
+            // Samples accumulate until CountBut reaches 10; the next call only
+            // publishes and resets, so one cycle spans eleven calls.
+            if(CountBut < 10){
                 // Read Value
                 value = ((short)canOpen.SdoUl(
                     canNode.NodeId,
