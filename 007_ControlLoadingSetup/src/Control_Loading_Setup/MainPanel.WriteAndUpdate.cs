@@ -46,7 +46,7 @@ namespace Control_Loading_Setup
             // The 18 position points are written only for product 0xCA6 with software above 371,
             // or for any other product except 0xD9F with software above 354. Product 0xD9F never
             // gets them.
-            if (this.i32SoftwareVersion > 371 && eepromOperations.ui32ProductCode == 0xCA6)
+            if (this.i32SoftwareVersion > 371 && eepromOperations.ui32ProductCode == (uint)ProductCode.MC2000Excellence)
             {
                 this.canOpen.SdoDl(this.canNode.NodeId, 0x20A1, 1, 4, Convert.ToInt32(this.numPosForce1.Value),
                                    this.sdoTimeout);
@@ -86,7 +86,7 @@ namespace Control_Loading_Setup
                     this.sdoTimeout);
 
             }
-            else if (this.i32SoftwareVersion > 354 && eepromOperations.ui32ProductCode != 0xD9F && eepromOperations.ui32ProductCode != 0xCA6)
+            else if (this.i32SoftwareVersion > 354 && eepromOperations.ui32ProductCode != (uint)ProductCode.MC800Professional && eepromOperations.ui32ProductCode != (uint)ProductCode.MC2000Excellence)
             {
                 this.canOpen.SdoDl(this.canNode.NodeId, 0x20A1, 1, 4, Convert.ToInt32(this.numPosForce1.Value),
                                    this.sdoTimeout);
@@ -1336,8 +1336,8 @@ namespace Control_Loading_Setup
                 // Detent mode exists for product 0xCA6 above version 460, or for any product other
                 // than 0xD9F above version 398. Elsewhere the checkbox is hidden. Subindex 16 of
                 // 0x2100 counts as set when it is non-zero.
-                if ((this.i32SoftwareVersion > 460 && eepromOperations.ui32ProductCode == 0xCA6) ||
-                   (this.i32SoftwareVersion > 398 && eepromOperations.ui32ProductCode != 0xD9F && eepromOperations.ui32ProductCode != 0xCA6))
+                if ((this.i32SoftwareVersion > 460 && eepromOperations.ui32ProductCode == (uint)ProductCode.MC2000Excellence) ||
+                   (this.i32SoftwareVersion > 398 && eepromOperations.ui32ProductCode != (uint)ProductCode.MC800Professional && eepromOperations.ui32ProductCode != (uint)ProductCode.MC2000Excellence))
                 {
                     iNonUserChanges = this.canOpen.SdoUl(this.canNode.NodeId, Convert.ToInt32("0x2100", 16), 16, this.sdoTimeout);               
                     if (iNonUserChanges == 0)
