@@ -328,7 +328,7 @@ namespace Control_Loading_Setup
                   if (i32SoftwareVersion > 445)
                     {
                         // this is not for HWType = 4 (MCRP750-2) and dualLoader found 
-                        if ((short)(uint)this.canOpen.SdoUl((byte)this.canNode.NodeId, (ushort)MCRP750_IDX.Dual, 0, this.sdoTimeout) == 1 && iCustomDeviceType != 4)
+                        if ((short)this.canOpen.SdoUl((byte)this.canNode.NodeId, (ushort)MCRP750_IDX.Dual, 0, this.sdoTimeout) == 1 && iCustomDeviceType != 4)
                             {
                                 // The unit reporting the dual flag is shown as the first motor and
                                 // keeps the channel enable and machine signal controls.

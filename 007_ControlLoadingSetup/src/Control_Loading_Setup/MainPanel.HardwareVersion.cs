@@ -67,14 +67,14 @@ namespace Control_Loading_Setup
                 switch (iHardwareType)
                 {
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_0:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1030 CLSP Yoke Version 1";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1030 CLSP Yoke Version 1";
                         grbUnlock.Visible = true;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1:
                         // Some cases read the custom type again so the value used for the label is
                         // taken fresh from the device.
                         iCustomDeviceType = (short)canOpen.SdoUl(canNode.NodeId, 12342, 0, sdoTimeout);
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1128 CLSP Yoke 2015";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1128 CLSP Yoke 2015";
                         switch (iCustomDeviceType)
                         {
                             case 1:
@@ -97,46 +97,46 @@ namespace Control_Loading_Setup
                         }
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_2:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1031 CLSP Rudder  Version 1";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1031 CLSP Rudder  Version 1";
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_3:
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1024:
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1226:
                         if (iHardwareType == (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1024)
-                            labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1032 CLSP Cyclic  MK2";
+                            labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1032 CLSP Cyclic  MK2";
                         else if (iHardwareType == (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1226)
-                            labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1224 CLSP Cyclic  MK2";
+                            labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1224 CLSP Cyclic  MK2";
                         else
-                            labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1032 CLSP Cyclic  Version 1";
+                            labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1032 CLSP Cyclic  Version 1";
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_4:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1079 CLSB Yoke Version 1";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1079 CLSB Yoke Version 1";
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_5:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1032 CLSP Cyclic  Version 2";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1032 CLSP Cyclic  Version 2";
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1080:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1081 CLSP Collective Version 1";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1081 CLSP Collective Version 1";
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1083:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1084 CLSB Rudder";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1084 CLSB Rudder";
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1088:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1089 CLSP L-Motion Unit";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1089 CLSP L-Motion Unit";
                         grbUnlock.Visible = true;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_6:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1081 CLSP Collective Version 2";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1081 CLSP Collective Version 2";
                         grbUnlock.Visible = true;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1096:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1097/1162 CLSP Rudder";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1097/1162 CLSP Rudder";
                         grbUnlock.Visible = true;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1103:
                         grpRestoration.Visible = false;
                         grpConfigFile.Visible = false;
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1104 CLSE Yoke Version 1";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1104 CLSE Yoke Version 1";
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1127:
                         grpRestoration.Visible = false;
@@ -144,102 +144,102 @@ namespace Control_Loading_Setup
                         labDriveTemperatureText.Visible = false;
                         labDriveTemperature.Visible = false;
                         labHallMaxDiff.Visible = true;
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1137 CLSH Yoke";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1137 CLSH Yoke";
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_7:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "Single Axis Motor 200W";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "Single Axis Motor 200W";
                         grbUnlock.Visible = true;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_8:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "Single Axis  Motor 500W";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "Single Axis  Motor 500W";
                         grbUnlock.Visible = true;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_9:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "Single Axis  Motor 1000W";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "Single Axis  Motor 1000W";
                         grbUnlock.Visible = true;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_10:
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1155:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1180 Motion Platform 1000W";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1180 Motion Platform 1000W";
                         grbUnlock.Visible = true;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_11:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "Single Axis  Motor 750W";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "Single Axis  Motor 750W";
                         grbUnlock.Visible = true;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_12:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "Single Axis  Motor 1000W";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "Single Axis  Motor 1000W";
                         grbUnlock.Visible = true;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_13:
                         iCustomDeviceType = (short)canOpen.SdoUl(canNode.NodeId, 12342, 0, sdoTimeout);
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1141 CLSP Sidestick A320";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1141 CLSP Sidestick A320";
                         // Custom types with no case here, such as 19 or 20, keep the Sidestick
                         // A320 label set just above.
                         switch (iCustomDeviceType)
                         {
                             case 0:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1141 CLSP Joystick AIRBUS";
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1141 CLSP Joystick AIRBUS";
                                 break;
                             case 1:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1141 CLSP Joystick HOTAS";
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1141 CLSP Joystick HOTAS";
                                 break;
                             case 2:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1141 CLSP Sidestick A320";
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1141 CLSP Sidestick A320";
                                 break;
                             case 3:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1141 CLSP Joystick HOTAS 50Nm";
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1141 CLSP Joystick HOTAS 50Nm";
                                 break;
                             case 4:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1141 CLSP Joystick ";
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1141 CLSP Joystick ";
                                 break;
                             case 5:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1141 CLSP Joystick HOTAS 50Nm 25°";
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1141 CLSP Joystick HOTAS 50Nm 25°";
                                 break;
                             case 6:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1141 CLSP Joystick 25°";
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1141 CLSP Joystick 25°";
                                 break;
                             case 7:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1141 CLSP Cyclic Infinity";
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1141 CLSP Cyclic Infinity";
                                 break;
                             case 8:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1141 CLSP Joystick Infinity";
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1141 CLSP Joystick Infinity";
                                 break;
                             case 9:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1141 CLSP Joystick CALVINO WARBRD";
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1141 CLSP Joystick CALVINO WARBRD";
                                 break;
                             case 10:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1141 CLSP Joystick CALVINO WARBRD";
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1141 CLSP Joystick CALVINO WARBRD";
                                 break;
                             case 11:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1141 CLSP Joystick CONST Delta";
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1141 CLSP Joystick CONST Delta";
                                 break;
                             case 12:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1141 CLSP Joystick CONST Delta";
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1141 CLSP Joystick CONST Delta";
                                 break;
                             case 13:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1141 CLSP Joystick CALVINO MT50";
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1141 CLSP Joystick CALVINO MT50";
                                 break;
                             case 14:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1141 CLSP Joystick CALVINO MT50";
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1141 CLSP Joystick CALVINO MT50";
                                 break;
                             case 15:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1141 CLSP Joystick CALVINO MT50 CM2";
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1141 CLSP Joystick CALVINO MT50 CM2";
                                 break;
                             case 16:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1141 CLSP Joystick CALVINO MT50 CM2";
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1141 CLSP Joystick CALVINO MT50 CM2";
                                 break;
                             case 17:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1141 CLSP Joystick CALVINO VFX F14";
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1141 CLSP Joystick CALVINO VFX F14";
                                 break;
                             case 18:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1141 CLSP Joystick CALVINO VFX F14";
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1141 CLSP Joystick CALVINO VFX F14";
                                 break;
                             case 21:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1141 CLSP Joystick CONST ALPHA";
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1141 CLSP Joystick CONST ALPHA";
                                 break;
                             case 22:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1141 CLSP Joystick CONST ALPHA";
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1141 CLSP Joystick CONST ALPHA";
                                 break;
                             default:
                                 break;
@@ -270,12 +270,12 @@ namespace Control_Loading_Setup
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1162:
                         grpRestoration.Visible = false;
                         grpConfigFile.Visible = false;
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1164 CLSB Yoke 2017";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1164 CLSB Yoke 2017";
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1166:
                         grpRestoration.Visible = false;
                         grpConfigFile.Visible = false;
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1167 CLSP B737";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1167 CLSP B737";
                         grbUnlock.Visible = true;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1159:
@@ -289,67 +289,67 @@ namespace Control_Loading_Setup
                         switch (iCustomDeviceType)
                         {
                             case 0:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1160 CLSE Joystick HOTAS" + Rev3Text;
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1160 CLSE Joystick HOTAS" + Rev3Text;
                                 break;
                             case 1:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1160 CLSE Joystick CUSTOM" + Rev3Text;
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1160 CLSE Joystick CUSTOM" + Rev3Text;
                                 break;
                             case 2:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1160 CLSE Joystick JET" + Rev3Text;
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1160 CLSE Joystick JET" + Rev3Text;
                                 break;
                             case 3:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1160 CLSE Sidestick AIRBUS" + Rev3Text;
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1160 CLSE Sidestick AIRBUS" + Rev3Text;
                                 break;
                             case 4:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1160 CLSE Joystick HOTAS" + Rev3Text;
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1160 CLSE Joystick HOTAS" + Rev3Text;
                                 break;
                             case 5:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1160 CLSE Joystick CUSTOM" + Rev3Text;
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1160 CLSE Joystick CUSTOM" + Rev3Text;
                                 break;
                             case 6:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1160 CLSE Joystick JET" + Rev3Text;
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1160 CLSE Joystick JET" + Rev3Text;
                                 break;
                             case 7:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1160 CLSE Joystick CALVINO MT50" + Rev3Text;
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1160 CLSE Joystick CALVINO MT50" + Rev3Text;
                                 break;
                             case 8:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1160 CLSE Joystick CALVINO MT50" + Rev3Text;
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1160 CLSE Joystick CALVINO MT50" + Rev3Text;
                                 break;
                             case 9:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1160 CLSE Joystick CALVINO MT50 CM2" + Rev3Text;
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1160 CLSE Joystick CALVINO MT50 CM2" + Rev3Text;
                                 break;
                             case 10:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1160 CLSE Joystick CALVINO MT50 CM2" + Rev3Text;
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1160 CLSE Joystick CALVINO MT50 CM2" + Rev3Text;
                                 break;
                             case 11:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1160 CLSE Joystick CALVINO CONST DELTA" + Rev3Text;
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1160 CLSE Joystick CALVINO CONST DELTA" + Rev3Text;
                                 break;
                             case 12:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1160 CLSE Joystick CALVINO CONST DELTA" + Rev3Text;
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1160 CLSE Joystick CALVINO CONST DELTA" + Rev3Text;
                                 break;
                             case 13:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1160 CLSE Joystick CALVINO WARBRD" + Rev3Text;
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1160 CLSE Joystick CALVINO WARBRD" + Rev3Text;
                                 break;
                             case 14:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1160 CLSE Joystick CALVINO WARBRD" + Rev3Text;
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1160 CLSE Joystick CALVINO WARBRD" + Rev3Text;
                                 break;
                             case 15:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1160 CLSE Joystick CALVINO VFX F14" + Rev3Text;
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1160 CLSE Joystick CALVINO VFX F14" + Rev3Text;
                                 break;
                             case 16:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1160 CLSE Joystick CALVINO VFX F14" + Rev3Text;
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1160 CLSE Joystick CALVINO VFX F14" + Rev3Text;
                                 break;
                             case 19:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1160 CLSE Joystick CALVINO VFX F14" + Rev3Text;
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1160 CLSE Joystick CALVINO VFX F14" + Rev3Text;
                                 break;
                             case 20:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1160 CLSE Joystick CONST ALPHA" + Rev3Text;
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1160 CLSE Joystick CONST ALPHA" + Rev3Text;
                                 break;
                             case 21:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1160 CLSE Joystick CONST ALPHA" + Rev3Text;
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1160 CLSE Joystick CONST ALPHA" + Rev3Text;
                                 break;
                             case 22:
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1160 CLSE Joystick CONST ALPHA Prime" + Rev3Text;
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1160 CLSE Joystick CONST ALPHA Prime" + Rev3Text;
                                 break;
                             default:
                                 break;
@@ -360,7 +360,7 @@ namespace Control_Loading_Setup
                         grpConfigFile.Visible = false;
                         // Rev3Text is only set in the 1159/1225 case, so here it is always empty
                         // and adds nothing to the label.
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1219 CLSB Collective " + Rev3Text;
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1219 CLSB Collective " + Rev3Text;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1229:
                         grpRestoration.Visible = false;
@@ -373,16 +373,16 @@ namespace Control_Loading_Setup
                         }
                         else
                         {
-                            labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1147 Generic BLDC Drive ";
+                            labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1147 Generic BLDC Drive ";
                         }
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1097:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1158 CLSE Rudder ";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1158 CLSE Rudder ";
                         grpRestoration.Visible = false;
                         grpConfigFile.Visible = false;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1166_1:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1147 ";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1147 ";
                         grpRestoration.Visible = false;
                         grpConfigFile.Visible = false;
                         grbUnlock.Visible = true;
@@ -393,7 +393,7 @@ namespace Control_Loading_Setup
                         labDriveTemperatureText.Visible = false;
                         labDriveTemperature.Visible = false;
                         labHallMaxDiff.Visible = true;
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1179 CLSE NG Yoke";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1179 CLSE NG Yoke";
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_CRE:
                         {
@@ -510,7 +510,7 @@ namespace Control_Loading_Setup
                             switch (iCustomDeviceType)
                             {
                                 case 1:
-                                    labCALRENORDevice.Text = "EVMEVIO 300W " + getCLSAxisLabel((int)canNode.NodeId);
+                                    labCALRENORDevice.Text = "EVMEVIO 300W " + getCLSAxisLabel(canNode.NodeId);
                                     break;
                                 case 2:
                                     labCALRENORDevice.Text = "EVMEVIO Servo 1000W (MOT.1033) ";
@@ -526,7 +526,7 @@ namespace Control_Loading_Setup
                                     chkMachineSignal.Visible = false;
                                     break;
                                 default:
-                                    labCALRENORDevice.Text = "EVMEVIO 150W " + getCLSAxisLabel((int)canNode.NodeId);
+                                    labCALRENORDevice.Text = "EVMEVIO 150W " + getCLSAxisLabel(canNode.NodeId);
                                     break;
                             }
                             break;
@@ -534,18 +534,18 @@ namespace Control_Loading_Setup
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1252:
                         grpRestoration.Visible = false;
                         grpConfigFile.Visible = false;
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1104 CLSE MK 2 Yoke Version";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1104 CLSE MK 2 Yoke Version";
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1158:
                         {
                             iCustomDeviceType = (short)canOpen.SdoUl(canNode.NodeId, 12342, 0, sdoTimeout);
                             if (iCustomDeviceType == 0)
                             {
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1158 CLSE MK2 Rudder ";
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1158 CLSE MK2 Rudder ";
                             }
                             else
                             {
-                                labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1158 CLSE MK2 Rudder Heli";
+                                labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1158 CLSE MK2 Rudder Heli";
                             }
                             grpRestoration.Visible = false;
                             grpConfigFile.Visible = false;
@@ -554,14 +554,14 @@ namespace Control_Loading_Setup
                             break;
                         }
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1170:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1170 CLSB Rudder ";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1170 CLSB Rudder ";
                         grpRestoration.Visible = false;
                         grpConfigFile.Visible = false;
                         labDriveTemperatureText.Visible = false;
                         labDriveTemperature.Visible = false;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1131:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1147 BLDC Buttckicker ";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1147 BLDC Buttckicker ";
 
                         // remove not Buttcicker supportet setup TabPages
                         if (tabForceFeedbackControl.TabPages.Contains(tabForceProfile)) tabForceFeedbackControl.TabPages.Remove(tabForceProfile);
@@ -628,52 +628,52 @@ namespace Control_Loading_Setup
                         labDriveTemperature.Visible = false;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1176:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1132 / V001 i=5:1 100W 1.4A = 1.6Nm";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1132 / V001 i=5:1 100W 1.4A = 1.6Nm";
                         grbUnlock.Visible = true;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1177:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1132  / V002 i=10:1 100W 1.4A = 3.2Nm";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1132  / V002 i=10:1 100W 1.4A = 3.2Nm";
                         grbUnlock.Visible = true;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1178:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1133  / V001 i=25:1 200W 4.2A = 16Nm";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1133  / V001 i=25:1 200W 4.2A = 16Nm";
                         grbUnlock.Visible = true;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1180:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1135  / V001 i=15:1 200W 4.2A = 9.6Nm";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1135  / V001 i=15:1 200W 4.2A = 9.6Nm";
                         grbUnlock.Visible = true;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1182:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1138  / V00X i=15:1 400W 8.6A = 19Nm ";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1138  / V00X i=15:1 400W 8.6A = 19Nm ";
                         grbUnlock.Visible = true;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1175:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1139  / V001 i=10:1 400W 8.6A = 12.7Nm";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1139  / V001 i=10:1 400W 8.6A = 12.7Nm";
                         grbUnlock.Visible = true;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1185:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1145 L-Motion V002";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1145 L-Motion V002";
                         grbUnlock.Visible = true;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1224:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1168 Direct Drive 27";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1168 Direct Drive 27";
                         grbUnlock.Visible = true;
                         grbUnlock.Visible = true;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1187:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1168 Direct Drive 54";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1168 Direct Drive 54";
                         grbUnlock.Visible = true;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1194:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1168 Direct Drive 180";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1168 Direct Drive 180";
                         grbUnlock.Visible = true;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1262:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1202 Rotative Motion 11Nm";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1202 Rotative Motion 11Nm";
                         grbUnlock.Visible = true;
                         break;
                     case (short)DEVICE_HARDWARE_TYPE.DEVICE_TYPE_1197:
-                        labCALRENORDevice.Text = getCLSAxisLabel((int)canNode.NodeId) + "GER.1192 Mivirio";
+                        labCALRENORDevice.Text = getCLSAxisLabel(canNode.NodeId) + "GER.1192 Mivirio";
                         grbUnlock.Visible = true;
                         break;
                     default:
