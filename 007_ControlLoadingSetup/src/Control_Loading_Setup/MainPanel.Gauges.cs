@@ -73,37 +73,37 @@ namespace Control_Loading_Setup
             gaugePosition.MaxValue = intLoc_GaugeMax;
             gaugePosition.MinValue = intLoc_GaugeMin;
 
-            GaugeControl.SpecialScaleArea arcendangeraea = new GaugeControl.SpecialScaleArea();
-            arcendangeraea.StartValue = iFailsafeNegativeLimit;
-            arcendangeraea.EndValue = iFailsafePositiveLimit;
-            arcendangeraea.Color = System.Drawing.Color.LawnGreen;
-            gaugePosition.SpecialScaleAreas.Add(arcendangeraea);
+            GaugeControl.SpecialScaleArea specialScaleArea = new GaugeControl.SpecialScaleArea();
+            specialScaleArea.StartValue = iFailsafeNegativeLimit;
+            specialScaleArea.EndValue = iFailsafePositiveLimit;
+            specialScaleArea.Color = System.Drawing.Color.LawnGreen;
+            gaugePosition.SpecialScaleAreas.Add(specialScaleArea);
 
-            arcendangeraea = new GaugeControl.SpecialScaleArea();
-            arcendangeraea.StartValue = iMinVelocityLimit;
-            arcendangeraea.EndValue = iFailsafeNegativeLimit;
-            arcendangeraea.Color = System.Drawing.Color.Orange;
-            gaugePosition.SpecialScaleAreas.Add(arcendangeraea);
+            specialScaleArea = new GaugeControl.SpecialScaleArea();
+            specialScaleArea.StartValue = iMinVelocityLimit;
+            specialScaleArea.EndValue = iFailsafeNegativeLimit;
+            specialScaleArea.Color = System.Drawing.Color.Orange;
+            gaugePosition.SpecialScaleAreas.Add(specialScaleArea);
 
-            arcendangeraea = new GaugeControl.SpecialScaleArea();
-            arcendangeraea.StartValue = iFailsafePositiveLimit;
-            arcendangeraea.EndValue = iMaxVelocityLimit;
-            arcendangeraea.Color = System.Drawing.Color.Orange;
-            gaugePosition.SpecialScaleAreas.Add(arcendangeraea);
+            specialScaleArea = new GaugeControl.SpecialScaleArea();
+            specialScaleArea.StartValue = iFailsafePositiveLimit;
+            specialScaleArea.EndValue = iMaxVelocityLimit;
+            specialScaleArea.Color = System.Drawing.Color.Orange;
+            gaugePosition.SpecialScaleAreas.Add(specialScaleArea);
 
-            arcendangeraea = new GaugeControl.SpecialScaleArea();
+            specialScaleArea = new GaugeControl.SpecialScaleArea();
             // Reads MinValue back after it is set above, so this red zone runs from the rounded
             // gauge end to the software limit.
-            arcendangeraea.StartValue = gaugePosition.MinValue;
-            arcendangeraea.EndValue = iMinVelocityLimit;
-            arcendangeraea.Color = System.Drawing.Color.Red;
-            gaugePosition.SpecialScaleAreas.Add(arcendangeraea);
+            specialScaleArea.StartValue = gaugePosition.MinValue;
+            specialScaleArea.EndValue = iMinVelocityLimit;
+            specialScaleArea.Color = System.Drawing.Color.Red;
+            gaugePosition.SpecialScaleAreas.Add(specialScaleArea);
 
-            arcendangeraea = new GaugeControl.SpecialScaleArea();
-            arcendangeraea.StartValue = iMaxVelocityLimit;
-            arcendangeraea.EndValue = gaugePosition.MaxValue;
-            arcendangeraea.Color = System.Drawing.Color.Red;
-            gaugePosition.SpecialScaleAreas.Add(arcendangeraea);
+            specialScaleArea = new GaugeControl.SpecialScaleArea();
+            specialScaleArea.StartValue = iMaxVelocityLimit;
+            specialScaleArea.EndValue = gaugePosition.MaxValue;
+            specialScaleArea.Color = System.Drawing.Color.Red;
+            gaugePosition.SpecialScaleAreas.Add(specialScaleArea);
         }
         /// <summary>
         /// Scales the velocity gauge symmetrically around zero from the larger of the motor and
@@ -145,36 +145,36 @@ namespace Control_Loading_Setup
             gaugeVelocity.MinValue = intLoc_CalibratedMax * -1;
             gaugeVelocity.MaxValue = intLoc_CalibratedMax;
 
-            GaugeControl.SpecialScaleArea arcendangeraea;
-            arcendangeraea = new GaugeControl.SpecialScaleArea();
-            arcendangeraea.StartValue = intLoc_Min * -1;
-            arcendangeraea.EndValue = intLoc_Min;
-            arcendangeraea.Color = System.Drawing.Color.LawnGreen;
-            gaugeVelocity.SpecialScaleAreas.Add(arcendangeraea);
+            GaugeControl.SpecialScaleArea specialScaleArea;
+            specialScaleArea = new GaugeControl.SpecialScaleArea();
+            specialScaleArea.StartValue = intLoc_Min * -1;
+            specialScaleArea.EndValue = intLoc_Min;
+            specialScaleArea.Color = System.Drawing.Color.LawnGreen;
+            gaugeVelocity.SpecialScaleAreas.Add(specialScaleArea);
 
-            arcendangeraea = new GaugeControl.SpecialScaleArea();
-            arcendangeraea.StartValue = intLoc_MaxSpeed * -1;
-            arcendangeraea.EndValue = intLoc_Min * -1;
-            arcendangeraea.Color = System.Drawing.Color.Orange;
-            gaugeVelocity.SpecialScaleAreas.Add(arcendangeraea);
+            specialScaleArea = new GaugeControl.SpecialScaleArea();
+            specialScaleArea.StartValue = intLoc_MaxSpeed * -1;
+            specialScaleArea.EndValue = intLoc_Min * -1;
+            specialScaleArea.Color = System.Drawing.Color.Orange;
+            gaugeVelocity.SpecialScaleAreas.Add(specialScaleArea);
 
-            arcendangeraea = new GaugeControl.SpecialScaleArea();
-            arcendangeraea.StartValue = intLoc_Min;
-            arcendangeraea.EndValue = intLoc_MaxSpeed;
-            arcendangeraea.Color = System.Drawing.Color.Orange;
-            gaugeVelocity.SpecialScaleAreas.Add(arcendangeraea);
+            specialScaleArea = new GaugeControl.SpecialScaleArea();
+            specialScaleArea.StartValue = intLoc_Min;
+            specialScaleArea.EndValue = intLoc_MaxSpeed;
+            specialScaleArea.Color = System.Drawing.Color.Orange;
+            gaugeVelocity.SpecialScaleAreas.Add(specialScaleArea);
 
-            arcendangeraea = new GaugeControl.SpecialScaleArea();
-            arcendangeraea.StartValue = intLoc_CalibratedMax * -1;
-            arcendangeraea.EndValue = intLoc_MaxSpeed * -1;
-            arcendangeraea.Color = System.Drawing.Color.Red;
-            gaugeVelocity.SpecialScaleAreas.Add(arcendangeraea);
+            specialScaleArea = new GaugeControl.SpecialScaleArea();
+            specialScaleArea.StartValue = intLoc_CalibratedMax * -1;
+            specialScaleArea.EndValue = intLoc_MaxSpeed * -1;
+            specialScaleArea.Color = System.Drawing.Color.Red;
+            gaugeVelocity.SpecialScaleAreas.Add(specialScaleArea);
 
-            arcendangeraea = new GaugeControl.SpecialScaleArea();
-            arcendangeraea.StartValue = intLoc_MaxSpeed;
-            arcendangeraea.EndValue = intLoc_CalibratedMax;
-            arcendangeraea.Color = System.Drawing.Color.Red;
-            gaugeVelocity.SpecialScaleAreas.Add(arcendangeraea);
+            specialScaleArea = new GaugeControl.SpecialScaleArea();
+            specialScaleArea.StartValue = intLoc_MaxSpeed;
+            specialScaleArea.EndValue = intLoc_CalibratedMax;
+            specialScaleArea.Color = System.Drawing.Color.Red;
+            gaugeVelocity.SpecialScaleAreas.Add(specialScaleArea);
         }
 
         /// <summary>
