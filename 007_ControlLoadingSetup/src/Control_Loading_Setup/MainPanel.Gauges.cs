@@ -36,14 +36,14 @@ namespace Control_Loading_Setup
                 iFailsafeNegativeLimit = deviceSettings.GetValue(EliteDeviceSettingProperty.NegSoftLimit);
             }
 
-            int iMinVelocityLimit = deviceSettings.GetValue(EliteDeviceSettingProperty.SoftwareMinPosLimit);
-            int iMaxVelocityLimit = deviceSettings.GetValue(EliteDeviceSettingProperty.SoftwareMaxPosLimit);
+            int iMinPositionLimit = deviceSettings.GetValue(EliteDeviceSettingProperty.SoftwareMinPosLimit);
+            int iMaxPositionLimit = deviceSettings.GetValue(EliteDeviceSettingProperty.SoftwareMaxPosLimit);
 
             // Widens the gauge past the software limits by 10 percent so the
             // red zones have room; a limit of -10000 gives -11000. Integer
             // division truncates toward zero.
-            int intLoc_GaugeMin = iMinVelocityLimit + (10 * iMinVelocityLimit / 100);
-            int intLoc_GaugeMax = iMaxVelocityLimit + (10 * iMaxVelocityLimit / 100);
+            int intLoc_GaugeMin = iMinPositionLimit + (10 * iMinPositionLimit / 100);
+            int intLoc_GaugeMax = iMaxPositionLimit + (10 * iMaxPositionLimit / 100);
 
             // Rounding step for the gauge ends; with ScaleFactor 2 and ScaleAccuracy 1 it is 100 *
             // 10 = 1000.
@@ -80,14 +80,14 @@ namespace Control_Loading_Setup
             gaugePosition.SpecialScaleAreas.Add(specialScaleArea);
 
             specialScaleArea = new GaugeControl.SpecialScaleArea();
-            specialScaleArea.StartValue = iMinVelocityLimit;
+            specialScaleArea.StartValue = iMinPositionLimit;
             specialScaleArea.EndValue = iFailsafeNegativeLimit;
             specialScaleArea.Color = System.Drawing.Color.Orange;
             gaugePosition.SpecialScaleAreas.Add(specialScaleArea);
 
             specialScaleArea = new GaugeControl.SpecialScaleArea();
             specialScaleArea.StartValue = iFailsafePositiveLimit;
-            specialScaleArea.EndValue = iMaxVelocityLimit;
+            specialScaleArea.EndValue = iMaxPositionLimit;
             specialScaleArea.Color = System.Drawing.Color.Orange;
             gaugePosition.SpecialScaleAreas.Add(specialScaleArea);
 
@@ -95,12 +95,12 @@ namespace Control_Loading_Setup
             // Reads MinValue back after it is set above, so this red zone runs from the rounded
             // gauge end to the software limit.
             specialScaleArea.StartValue = gaugePosition.MinValue;
-            specialScaleArea.EndValue = iMinVelocityLimit;
+            specialScaleArea.EndValue = iMinPositionLimit;
             specialScaleArea.Color = System.Drawing.Color.Red;
             gaugePosition.SpecialScaleAreas.Add(specialScaleArea);
 
             specialScaleArea = new GaugeControl.SpecialScaleArea();
-            specialScaleArea.StartValue = iMaxVelocityLimit;
+            specialScaleArea.StartValue = iMaxPositionLimit;
             specialScaleArea.EndValue = gaugePosition.MaxValue;
             specialScaleArea.Color = System.Drawing.Color.Red;
             gaugePosition.SpecialScaleAreas.Add(specialScaleArea);
