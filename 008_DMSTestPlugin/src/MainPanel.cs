@@ -94,7 +94,7 @@ namespace DMSTestPlugin
             // The start value 50 overrides the designer value of 1. Setting the control also
             // raises ValueChanged, which sets the diagram timer interval.
             updateInputsInterval = UPDATE_INPUTS_INTERVAL;
-            numUpdateInputsInterval.Value = (Decimal)updateInputsInterval;
+            numUpdateInputsInterval.Value = updateInputsInterval;
 
             // The state is reset before reading so a failed read leaves the generation unknown,
             // and polling then uses the 0x6401 object.
@@ -373,7 +373,7 @@ namespace DMSTestPlugin
                 // The offset is signed, so the raw Int32 is used without a cast, unlike the
                 // unsigned delta limit.
                 Int32 value = canOpen.SdoUl(nodeId, OFFSET_INTEGER_INDEX, nr, sdoTimeout);
-                control.Value = (Decimal)value;
+                control.Value = value;
             }
         }
 
@@ -436,25 +436,25 @@ namespace DMSTestPlugin
         private void writeGlobalAnalogInterruptEnable()
         {
             canOpen.SdoDl(nodeId, GLOBAL_ANALOG_INTERRUPT_ENABLE_INDEX, GLOBAL_ANALOG_INTERRUPT_ENABLE_SUBINDEX,
-                (int)GLOBAL_ANALOG_INTERRUPT_ENABLE_SIZE, Convert.ToInt32(cbGlobalAnalogInterruptEnable.Checked), sdoTimeout);
+                GLOBAL_ANALOG_INTERRUPT_ENABLE_SIZE, Convert.ToInt32(cbGlobalAnalogInterruptEnable.Checked), sdoTimeout);
         }
 
         private void writeCalibrateDms()
         {
             canOpen.SdoDl(nodeId, CALIBRATE_DMS_INDEX, CALIBRATE_DMS_SUBINDEX,
-                (int)CALIBRATE_DMS_SIZE, Convert.ToInt32(cbCalibrateDms.Checked), sdoTimeout);
+                CALIBRATE_DMS_SIZE, Convert.ToInt32(cbCalibrateDms.Checked), sdoTimeout);
         }
 
         private void writeAutoCalibrateDms()
         {
             canOpen.SdoDl(nodeId, AUTO_CALIBRATE_DMS_INDEX, AUTO_CALIBRATE_DMS_SUBINDEX,
-                (int)AUTO_CALIBRATE_DMS_SIZE, Convert.ToInt32(cbAutoCalibrateDms.Checked), sdoTimeout);
+                AUTO_CALIBRATE_DMS_SIZE, Convert.ToInt32(cbAutoCalibrateDms.Checked), sdoTimeout);
         }
 
         private void writeAutoPreopToOp()
         {
             canOpen.SdoDl(nodeId, AUTO_PREOP_TO_OP_INDEX, AUTO_PREOP_TO_OP_SUBINDEX,
-                (int)AUTO_PREOP_TO_OP_SIZE, Convert.ToInt32(cbAutoPreopToOp.Checked), sdoTimeout);
+                AUTO_PREOP_TO_OP_SIZE, Convert.ToInt32(cbAutoPreopToOp.Checked), sdoTimeout);
         }
 
         private void writeSystemValues()
@@ -480,7 +480,7 @@ namespace DMSTestPlugin
                 // The control value is cast to int, so delta limits above Int32.MaxValue are sent
                 // as their 32-bit two's-complement pattern.
                 canOpen.SdoDl(nodeId, ANALOG_INPUT_INTERRUPT_DELTA_INDEX, nr,
-                    (int)ANALOG_INPUT_INTERRUPT_DELTA_SIZE, (int)(uint)control.Value, sdoTimeout);
+                    ANALOG_INPUT_INTERRUPT_DELTA_SIZE, (int)(uint)control.Value, sdoTimeout);
             }
         }
 
@@ -489,7 +489,7 @@ namespace DMSTestPlugin
             if ((nr >= 1) && (nr <= 2))
             {
                 canOpen.SdoDl(nodeId, OFFSET_INTEGER_INDEX, nr,
-                    (int)OFFSET_INTEGER_SIZE, (int)control.Value, sdoTimeout);
+                    OFFSET_INTEGER_SIZE, (int)control.Value, sdoTimeout);
             }
         }
 
