@@ -395,7 +395,7 @@ namespace DMSTestPlugin
 
         private void readGlobalAnalogInterruptEnable()
         {
-            Boolean globalAnalogInterruptEnable = Convert.ToBoolean(canOpen.SdoUl(nodeId, GLOBAL_ANALOG_INTERRUPT_ENABLE_INDEX, 0, sdoTimeout));
+            Boolean globalAnalogInterruptEnable = Convert.ToBoolean(canOpen.SdoUl(nodeId, GLOBAL_ANALOG_INTERRUPT_ENABLE_INDEX, GLOBAL_ANALOG_INTERRUPT_ENABLE_SUBINDEX, sdoTimeout));
             cbGlobalAnalogInterruptEnable.Checked = globalAnalogInterruptEnable;
         }
 
