@@ -74,7 +74,7 @@ namespace DMSTestPlugin
         private Queue<UInt32> input1Buffer;
         private Queue<UInt32> input2Buffer;
 
-        private Converter<UInt32, Double> ushortDoubleConv;
+        private Converter<UInt32, Double> uintDoubleConv;
         private HwGen hwGen;
 
         public MainPanel()
@@ -114,7 +114,7 @@ namespace DMSTestPlugin
             input1Buffer = new Queue<UInt32>();
             input2Buffer = new Queue<UInt32>();
 
-            ushortDoubleConv = ushortToDouble;
+            uintDoubleConv = uintToDouble;
 
             canOpen.ConnectionLost += canOpen_ConnectionLost;
         }
@@ -227,7 +227,7 @@ namespace DMSTestPlugin
         /// Samples are plotted unchanged; this converter only widens UInt32 to Double for
         /// Array.ConvertAll.
         /// </summary>
-        private Double ushortToDouble(UInt32 value)
+        private Double uintToDouble(UInt32 value)
         {
             return value;
         }
@@ -593,7 +593,7 @@ namespace DMSTestPlugin
             // copies it.
             lock (inputBufferLock)
             {
-                Double[] input1 = Array.ConvertAll(input1Buffer.ToArray(), ushortDoubleConv);
+                Double[] input1 = Array.ConvertAll(input1Buffer.ToArray(), uintDoubleConv);
                 // An empty buffer leaves the channel and the last-value box as they were.
                 if (input1.Length > 0)
                 {
@@ -601,7 +601,7 @@ namespace DMSTestPlugin
                     tbLastInput1Value.Text = input1[input1.Length - 1].ToString();
                 }
 
-                Double[] input2 = Array.ConvertAll(input2Buffer.ToArray(), ushortDoubleConv);
+                Double[] input2 = Array.ConvertAll(input2Buffer.ToArray(), uintDoubleConv);
                 if (input2.Length > 0)
                 {
                     lineDiagram.Channels[CHANNEL_INPUT_2].SetYData(input2);
