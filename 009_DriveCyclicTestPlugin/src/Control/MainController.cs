@@ -350,7 +350,7 @@ namespace DriveCyclicTestPlugin.Control
 
             // The low five bits pick the node's bit within that word. Node 37 gives 37 & 0x1F = 5,
             // so the mask is 0x20.
-            int filterSubIndex = (Int32) commCtrl.NodeId & 0x1F;
+            int filterSubIndex = commCtrl.NodeId & 0x1F;
             uint filterBit = ((uint) 1) << filterSubIndex;
 
             // True only when the node's bit is set. A cleared bit means the gateway filters out

@@ -212,7 +212,7 @@ namespace DriveCyclicTestPlugin.Model
 		{
 			// Example: positions at -655360 and 655360 with ratio 3 give (1310720)/3 = 436906
 			// increments per ramp.
-			RampDist = (int)((HighPos - LowPos) / _rampRatio);
+			RampDist = (HighPos - LowPos) / _rampRatio;
 		}
 
 		private void CalcMinMaxIncrPerCycle()
