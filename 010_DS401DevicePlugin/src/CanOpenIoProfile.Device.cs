@@ -193,7 +193,7 @@ namespace DS401DevicePlugin
                 }
                 if (deviceErrors != null)
                 {
-                    deviceErrors.setHeartbeat(1000);
+                    deviceErrors.setHeartbeat(HEARTBEAT);
                 }
             }
         }
@@ -466,7 +466,7 @@ namespace DS401DevicePlugin
 
             List<int> configObjects = new List<int>();
 
-            sdoHandler = new SdoHandler(canOpen, canNode, 1000);
+            sdoHandler = new SdoHandler(canOpen, canNode, OPERATION_TIMEOUT);
             deviceErrors = new ErrorHandler(canNode, canOpen);
             profileObjects = new ObjectProfileHandler(canObjects);
             inputBitsFirstRow = new List<PictureBox>();
@@ -667,7 +667,7 @@ namespace DS401DevicePlugin
 
             // The handler is only subscribed when the heartbeat write succeeded, so without a
             // heartbeat the NMT state field keeps showing NOT_AVAILABLE.
-            deviceErrors.setHeartbeat(1000);
+            deviceErrors.setHeartbeat(HEARTBEAT);
             if(deviceErrors.RequestSuccessful)
             {
                 subscribeAsyncCanRx();
@@ -931,7 +931,7 @@ namespace DS401DevicePlugin
                 if (toPresent.Equals("BOOTUP"))
                 {
                     // A node that has just booted gets its heartbeat set again.
-                    deviceErrors.setHeartbeat(1000);
+                    deviceErrors.setHeartbeat(HEARTBEAT);
                 }
 
                 // Leaving STOPPED raises the change flag and sets the heartbeat again. Any later
@@ -942,7 +942,7 @@ namespace DS401DevicePlugin
                     {
                         deviceNmtStateStopped = false;
                         deviceNmtStateChanged = true;
-                        deviceErrors.setHeartbeat(1000);
+                        deviceErrors.setHeartbeat(HEARTBEAT);
                     }
                     else
                     {
