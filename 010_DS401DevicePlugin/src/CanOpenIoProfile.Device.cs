@@ -368,7 +368,7 @@ namespace DS401DevicePlugin
                 infoUpdate++;
 
                 //IO Polling
-                if (updateIoData && ioUpdate >= (decimal)(numTimerInterval.Value / timerRead.Interval))
+                if (updateIoData && ioUpdate >= numTimerInterval.Value / timerRead.Interval)
                 {
                     ioUpdate = 0;
 
@@ -549,7 +549,7 @@ namespace DS401DevicePlugin
                 {
                     configObjects.Add(0x6000 + i);
                 }
-                createConfigurationTabPage("Digital Input Config", "Digital Input Group", (Image)Resource.DigitalInputs, profileObjects, 0x6000, configObjects);
+                createConfigurationTabPage("Digital Input Config", "Digital Input Group", Resource.DigitalInputs, profileObjects, 0x6000, configObjects);
             }
             else
             {
@@ -585,7 +585,7 @@ namespace DS401DevicePlugin
                 configObjects.Add(0x6431);
                 configObjects.Add(0x6432);
 
-                createConfigurationTabPage("Analog Input Config", "Analog Input", (Image)Resource.AnalogInputs, profileObjects, 0x6401, configObjects);
+                createConfigurationTabPage("Analog Input Config", "Analog Input", Resource.AnalogInputs, profileObjects, 0x6401, configObjects);
             }
             else
             {
@@ -613,7 +613,7 @@ namespace DS401DevicePlugin
                 {
                     configObjects.Add(0x6200 + i);
                 }
-                createConfigurationTabPage("Digital Output Config", "Digital Output Group", (Image)Resource.DigitalOutputs, profileObjects, 0x6200, configObjects);
+                createConfigurationTabPage("Digital Output Config", "Digital Output Group", Resource.DigitalOutputs, profileObjects, 0x6200, configObjects);
             }
             else
             {
@@ -640,7 +640,7 @@ namespace DS401DevicePlugin
 
                 configObjects = new List<int>() { 0x6411, 0x6443, 0x6444, 0x6446, 0x6447, 0x6450 };
 
-                createConfigurationTabPage("Analog Output Config", "Analog Output", (Image)Resource.AnalogOutputs, profileObjects, 0x6411, configObjects);
+                createConfigurationTabPage("Analog Output Config", "Analog Output", Resource.AnalogOutputs, profileObjects, 0x6411, configObjects);
             }
             else
             {
@@ -652,14 +652,14 @@ namespace DS401DevicePlugin
             timerRead.Enabled = true;
             if (timerRead.Enabled)
             {
-                btnTimerSwitch.Image = (Image)Resource.StopHS;
+                btnTimerSwitch.Image = Resource.StopHS;
                 btnTimerSwitch.Text = "Stop";
                 btnTimerSwitch.ForeColor = timerRed;
                 numTimerInterval.Enabled = false;
             }
             else
             {
-                btnTimerSwitch.Image = (Image)Resource.PlayHS;
+                btnTimerSwitch.Image = Resource.PlayHS;
                 btnTimerSwitch.Text = "Start";
                 btnTimerSwitch.ForeColor = timerGreen;
                 numTimerInterval.Enabled = true;
