@@ -35,9 +35,9 @@ namespace EthercatDebugInfo
             {
                 // ctrl is created here rather than in the constructor, and it uses canOpen,
                 // canNode and sdoTimeout from the base class. The list views and status box are
-                // passed by ref so that Control fills them directly. Any failure, such as a node
-                // id that does not fit Int32, ends in the catch below.
-                ctrl = new Control(new CommManager.Params(canOpen, (Int32)canNode.NodeId, sdoTimeout), 
+                // passed by ref so that Control fills them directly. Any failure ends in the catch
+                // below.
+                ctrl = new Control(new CommManager.Params(canOpen, canNode.NodeId, sdoTimeout), 
                     ref listviewEcatRegs, ref tbxStatus, ref listviewEcatDebugInfo);
             }
             catch (Exception ex)
