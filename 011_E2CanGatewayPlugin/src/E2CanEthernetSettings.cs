@@ -739,7 +739,7 @@ namespace E2CanGatewayPlugin
         {
             // The byte order follows the machine's endianness; the getters and writers assume
             // index 0 is the low byte.
-            return BitConverter.GetBytes((uint)value);
+            return BitConverter.GetBytes(value);
         }
 
         /// <summary>
