@@ -906,9 +906,9 @@ namespace E2CanGatewayPlugin
 					writeLogMessage("Changed MAC address from " + ethSettings.GetMacAddressAsString() + " to " + newMacAddress + ".", Color.Green);
 					// Only for these product codes is the user told to disconnect instead of
 					// re-reading the MAC data from the device.
-					if (productCode == 47
-						|| productCode == 53
-						|| productCode == 59)
+					if (productCode == (int)ProductCode.E2CAN_GATEWAY_LC
+						|| productCode == (int)ProductCode.E2CAN_GATEWAY_MK2
+						|| productCode == (int)ProductCode.SMART_IO)
 					{
 						MessageBox.Show("Write MAC Adress ok, Disconnect the gateway!");
 					}
