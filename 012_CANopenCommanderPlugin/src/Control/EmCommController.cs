@@ -703,22 +703,22 @@ namespace CANopenCommanderPlugin.Control
         public void ReadVelPidOutMin()
         {
             // These Temp fields hold raw 32-bit device values, read without narrowing.
-            _emModel.TempVelPidOutMin = (Int32)_commController.Read(OBJ_VEL_PID, 5);
+            _emModel.TempVelPidOutMin = _commController.Read(OBJ_VEL_PID, 5);
         }
 
         public void ReadVelPidOutMax()
         {
-            _emModel.TempVelPidOutMax = (Int32)_commController.Read(OBJ_VEL_PID, 6);
+            _emModel.TempVelPidOutMax = _commController.Read(OBJ_VEL_PID, 6);
         }
 
         public void ReadTargetVelocity()
         {
-            _emModel.TempTargetVelocity = (Int32)_commController.Read(OBJ_TARGET_VELOCITY, 0);
+            _emModel.TempTargetVelocity = _commController.Read(OBJ_TARGET_VELOCITY, 0);
         }
 
         public void ReadModeOfOperation()
         {
-            _emModel.TempModeOfOperation = (Int32)_commController.Read(OBJ_MODE_OF_OPERATION, 0);
+            _emModel.TempModeOfOperation = _commController.Read(OBJ_MODE_OF_OPERATION, 0);
         }
 
         public void ReadEncoderRawXMin()

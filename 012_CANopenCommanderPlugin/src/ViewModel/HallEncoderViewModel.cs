@@ -629,8 +629,8 @@ namespace CANopenCommanderPlugin.ViewModel
             // comes back in place of a protocol.
             if (!_hallEncTestProtocolMgr.GetHallEncResult(_listviewHallEncRegs, _registerDataCopy, _emModel.EncoderStatus, out testProtocol))
             {
-                _errorProvider.SetIconPadding((Control)sender, -10);
-                _errorProvider.SetError((Control)sender, "Invalid Test Protocol Data!");
+                _errorProvider.SetIconPadding(sender, -10);
+                _errorProvider.SetError(sender, "Invalid Test Protocol Data!");
                 return string.Empty;
             }
 

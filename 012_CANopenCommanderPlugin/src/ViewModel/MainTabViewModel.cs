@@ -197,17 +197,17 @@ namespace CANopenCommanderPlugin.ViewModel
                 if (System.Enum.IsDefined(typeof(CanOpenErrorCode), _emModel.Ds402ErrorCode))
                 {
                     string desc = EnumHelper.GetDescription((CanOpenErrorCode)_emModel.Ds402ErrorCode);
-                    _textBoxErrorCode.Text = "0x" + ((int)_emModel.Ds402ErrorCode).ToString("X4") + ": " + desc;
+                    _textBoxErrorCode.Text = "0x" + _emModel.Ds402ErrorCode.ToString("X4") + ": " + desc;
                 }
                 else
                 {
-                    _textBoxErrorCode.Text = "0x" + ((int)_emModel.Ds402ErrorCode).ToString("X4") + ": no description";
+                    _textBoxErrorCode.Text = "0x" + _emModel.Ds402ErrorCode.ToString("X4") + ": no description";
                 }
             }
             else
             {
                 string desc = EnumHelper.GetDescription((CanOpenErrorCode)_emModel.Ds402ErrorCode);               
-                _textBoxErrorCode.Text = "0x" + ((int)_emModel.Ds402ErrorCode).ToString("X4") + ": " + desc;
+                _textBoxErrorCode.Text = "0x" + _emModel.Ds402ErrorCode.ToString("X4") + ": " + desc;
             }
         }
         /// <summary>

@@ -325,7 +325,7 @@ namespace CANopenCommanderPlugin.ViewModel
                 // raw register panel is not left pointing past the last register. If an exception
                 // is thrown in the loop these restore writes are skipped and the controller keeps
                 // auto-increment on and whatever address it reached.
-                _emCommController.WriteSafetyRegAddrAutoIncr((byte)autoIncrOriginal);
+                _emCommController.WriteSafetyRegAddrAutoIncr(autoIncrOriginal);
                 _emCommController.WriteSafetyRegAddr(regAddressOriginal);
             }
             catch (Exception e)
