@@ -208,15 +208,15 @@ namespace CANopenCommanderPlugin.ViewModel
         /// </summary>
         private void UpdateTeachInStatus()
         {
-            _checkBoxBusy.Checked = ((_emModel.TeachInStatus & 0x01) != 0) ? true : false;
-            _checkBoxMode.Checked = ((_emModel.TeachInStatus & 0x02) != 0) ? true : false;
-            _checkBoxConfirmLS1.Checked = ((_emModel.TeachInStatus & 0x10) != 0) ? true : false;
-            _checkBoxConfirmLS2.Checked = ((_emModel.TeachInStatus & 0x20) != 0) ? true : false;
-            _checkBoxFmonDataError.Checked = ((_emModel.TeachInStatus & 0x100) != 0) ? true : false;
-            _checkBoxFmonForceError.Checked = ((_emModel.TeachInStatus & 0x200) != 0) ? true : false;
-            _checkBoxTimeoutAbortError.Checked = ((_emModel.TeachInStatus & 0x400) != 0) ? true : false;
-            _checkBoxLS1ConfirmationTimeout.Checked = ((_emModel.TeachInStatus & 0x1000) != 0) ? true : false;
-            _checkBoxLS2ConfirmationTimeout.Checked = ((_emModel.TeachInStatus & 0x2000) != 0) ? true : false;
+            _checkBoxBusy.Checked = ((_emModel.TeachInStatus & (int)TeachInStatus.Busy) != 0) ? true : false;
+            _checkBoxMode.Checked = ((_emModel.TeachInStatus & (int)TeachInStatus.Mode) != 0) ? true : false;
+            _checkBoxConfirmLS1.Checked = ((_emModel.TeachInStatus & (int)TeachInStatus.Confirm_LS1) != 0) ? true : false;
+            _checkBoxConfirmLS2.Checked = ((_emModel.TeachInStatus & (int)TeachInStatus.Confirm_LS2) != 0) ? true : false;
+            _checkBoxFmonDataError.Checked = ((_emModel.TeachInStatus & (int)TeachInStatus.Fmon_Data_Error) != 0) ? true : false;
+            _checkBoxFmonForceError.Checked = ((_emModel.TeachInStatus & (int)TeachInStatus.Fmon_Force_Error) != 0) ? true : false;
+            _checkBoxTimeoutAbortError.Checked = ((_emModel.TeachInStatus & (int)TeachInStatus.Abort_Timeout) != 0) ? true : false;
+            _checkBoxLS1ConfirmationTimeout.Checked = ((_emModel.TeachInStatus & (int)TeachInStatus.LS1_Confirmation_Timeout) != 0) ? true : false;
+            _checkBoxLS2ConfirmationTimeout.Checked = ((_emModel.TeachInStatus & (int)TeachInStatus.LS2_Confirmation_Timeout) != 0) ? true : false;
         }
 
         /// <summary>
