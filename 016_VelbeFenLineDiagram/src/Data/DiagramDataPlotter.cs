@@ -227,10 +227,10 @@ namespace VelbeFen.LineDiagram.Data
 						}
 						// Size is divided by the zoom so markers keep the same pixel size at every
 						// zoom level.
-						rectangle.X = currentMarker.Coordinates.X - (float)currentMarker.Size / 2f / (float)zoom.X;
-						rectangle.Y = currentMarker.Coordinates.Y - (float)currentMarker.Size / 2f / (float)zoom.Y;
-						rectangle.Width = (float)currentMarker.Size / (float)zoom.X;
-						rectangle.Height = (float)currentMarker.Size / (float)zoom.Y;
+						rectangle.X = currentMarker.Coordinates.X - (float)currentMarker.Size / 2f / zoom.X;
+						rectangle.Y = currentMarker.Coordinates.Y - (float)currentMarker.Size / 2f / zoom.Y;
+						rectangle.Width = (float)currentMarker.Size / zoom.X;
+						rectangle.Height = (float)currentMarker.Size / zoom.Y;
 
 						targetScreen.FillEllipse(new SolidBrush(System.Drawing.Color.FromArgb((int)currentMarker.GetRawAlpha(), currentMarker.Color)), rectangle);
 					}
