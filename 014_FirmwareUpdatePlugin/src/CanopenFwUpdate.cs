@@ -22,9 +22,6 @@ namespace FirmwareUpdatePlugin
             FIRMWARE
         }
 
-        // device type reported by a node running the update agent
-        private const int UAGENT_DEV_TYPE = 0x00700000;
-
         private CanOpenController coCtrl;
         private StatusController statusCtrl;
 
@@ -111,7 +108,7 @@ namespace FirmwareUpdatePlugin
             this.statusCtrl.SetProgressBar(5);
 
             this.statusCtrl.ShowProgressInfo(ProgressInfoStrings.SwitchNodeToUagent);
-            if (this.coCtrl.Comm.SdoUl(nodeId, 0x1000, 0) != UAGENT_DEV_TYPE)
+            if (this.coCtrl.Comm.SdoUl(nodeId, CoOdIndex.DEVICE_TYPE, 0) != CanNodeInfo.DEVICE_TYPE_UAGENT)
             {
                 if (!this.FirmwareCmd.SwitchToUpdateAgentFb())
                 {
