@@ -157,7 +157,7 @@ namespace FirmwareUpdatePlugin
                     // Device type 0x700000 is the one this class treats as "already in update
                     // agent", so the identity comes from the agent commands and the firmware
                     // strings are not available.
-                    if (tmpNodeDetails.DeviceType == 0x700000)
+                    if (tmpNodeDetails.DeviceType == CanNodeInfo.DEVICE_TYPE_UAGENT)
                     {
                         tmpNodeDetails.FirmwareVersion = "n.a.";
                         tmpNodeDetails.HardwareVersion = "n.a.";
@@ -256,7 +256,7 @@ namespace FirmwareUpdatePlugin
         {
             // Change to update agent if the device is not already in update agent.
             // Because only update agent has EEPROM iterator functionality.
-            if (this.coCtrl.Comm.SdoUl(nodeId, CoOdIndex.DEVICE_TYPE, 0) != 0x700000)
+            if (this.coCtrl.Comm.SdoUl(nodeId, CoOdIndex.DEVICE_TYPE, 0) != CanNodeInfo.DEVICE_TYPE_UAGENT)
             {
                 this.firmwareCmd.SwitchToUpdateAgent(nodeId);
                 System.Threading.Thread.Sleep(3500);
@@ -327,7 +327,7 @@ namespace FirmwareUpdatePlugin
             // Change to update agent if the device is not already in update agent.
             // Because only update agent has EEPROM iterator functionality.
             UpdateAgentStatus uaState = UpdateAgentStatus.Ok;
-            if (this.coCtrl.Comm.SdoUl(nodeId, CoOdIndex.DEVICE_TYPE, 0) != 0x700000)
+            if (this.coCtrl.Comm.SdoUl(nodeId, CoOdIndex.DEVICE_TYPE, 0) != CanNodeInfo.DEVICE_TYPE_UAGENT)
             {
                 this.firmwareCmd.SwitchToUpdateAgent(nodeId);
                 System.Threading.Thread.Sleep(3500);
@@ -689,7 +689,7 @@ namespace FirmwareUpdatePlugin
             }
 
             // Firmware-state
-            if (canNode.DeviceType == 0x700000)
+            if (canNode.DeviceType == CanNodeInfo.DEVICE_TYPE_UAGENT)
             {
                 // A flash CRC of 0xFFFFFFFF is read as no signed firmware. This check comes before
                 // the CRC-error flag, so it is reported first.
