@@ -37,18 +37,18 @@ namespace TivaCFirmwareUpdatePlugin.Utils
 
         public static string BytesAsSpaceSeparatedString(List<byte> data, int offset, int length)
         {
-            string sss = string.Empty;
+            string hexString = string.Empty;
             // A range that runs past the end yields an empty string instead of throwing. Each byte
             // is followed by a space, for example "0A FF ".
             if (offset + length > data.Count)
             {
-                return sss;
+                return hexString;
             }
             for (int idx = 0; idx < length; idx++)
             {
-                sss = sss + data[offset + idx].ToString("X2") + " ";
+                hexString = hexString + data[offset + idx].ToString("X2") + " ";
             }
-            return sss;
+            return hexString;
         }
 
         /// <summary>
