@@ -1159,13 +1159,13 @@ namespace Temperatursensor
         {
             // Clamps to the range 0..10000. For example, 12000 becomes 10000, -5 becomes 0, and
             // 250 stays 250.
-            if (value > 10000)
+            if (value > UPPER_LIMIT_DS401_DELTA)
             {
-                return 10000;
+                return UPPER_LIMIT_DS401_DELTA;
             }
-            if (value < 0)
+            if (value < LOWER_LIMIT_DS401_DELTA)
             {
-                return 0;
+                return LOWER_LIMIT_DS401_DELTA;
             }
             return value;
         }
@@ -1200,7 +1200,7 @@ namespace Temperatursensor
                 key == '8' ||
                 key == '9' ||
                 key == '0' ||
-                key == 8 ||
+                key == BACKSPACE ||
                 key == '.')
             {
 
@@ -1235,7 +1235,7 @@ namespace Temperatursensor
                 key == '8' ||
                 key == '9' ||
                 key == '0' ||
-                key == 8 ||
+                key == BACKSPACE ||
                 key == '-' ||
                 key == '.')
             {

@@ -111,7 +111,7 @@ namespace Temperatursensor
         private double convertCelciusToCentiKelvin(double celcius)
         {
             // Example: 25 °C gives 2500 + 27315 = 29815 centi-kelvin.
-            return celcius * 100.0 + 27315.0;
+            return celcius * 100.0 + KELVIN_TO_CELCIUS;
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace Temperatursensor
         {
             // The argument is in hundredths of a kelvin, not kelvin, so the offset is 27315 rather
             // than 273.15. Example: 29815 gives (29815 - 27315) / 100 = 25 °C.
-            double tempKelvin = kelvin - 27315.0;
+            double tempKelvin = kelvin - KELVIN_TO_CELCIUS;
 
             tempKelvin /= 100.0;
 
@@ -151,7 +151,7 @@ namespace Temperatursensor
         {
             // Allowed keys are 0-9, A-F, a-f, 'x' (for a typed "0x" prefix) and backspace (char
             // 8). Any other key maps to char 0, which the caller uses as the rejection marker.
-            if ((key < '0' || key > '9') && (key < 'A' || key > 'F') && (key < 'a' || key > 'f') && key != 'x' && key != (char)8)
+            if ((key < '0' || key > '9') && (key < 'A' || key > 'F') && (key < 'a' || key > 'f') && key != 'x' && key != BACKSPACE)
                 return (char)0;
             return key;
         }
