@@ -294,7 +294,7 @@ namespace DortaLix.Control
             var lines = File.ReadAllLines(dlg.FileName);
             // The check happens before any device write, so a file with the wrong line count
             // changes nothing.
-            if (lines.Length != 32)
+            if (lines.Length != SegmentCount)
             {
                 throw new ApplicationException("Invalid Number of Lines (actual: " + lines.Length.ToString() + ", expected: " + SegmentCount + ")");
             }
@@ -305,7 +305,7 @@ namespace DortaLix.Control
             // outside Int32, Int16 or UInt16.
             Regex reg = new Regex(@"^(-?[0-9]*);(-?[0-9]*);([0-9A-Fa-f]*)$");
 
-            for (byte i = 0; i < 32; i++)
+            for (byte i = 0; i < SegmentCount; i++)
             {
                 var line = lines[i];
                 Match m = reg.Match(line);
@@ -345,7 +345,7 @@ namespace DortaLix.Control
             _commController.Write_HabaneroProfileSegmentCfg_ProfileIndex(prfIndex);
             StringBuilder segmentsOut = new StringBuilder();
 
-            for (byte i = 0; i < 32; i++)
+            for (byte i = 0; i < SegmentCount; i++)
             {
                 _commController.Write_HabaneroProfileSegmentCfg_SegmentIndex(i);
                 Int32 data0 = _commController.Read_HabaneroProfileSegmentCfg_SegmentData0();
