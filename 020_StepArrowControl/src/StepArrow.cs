@@ -309,7 +309,7 @@ namespace StepArrowControl {
             ballLighting.shineRectangle.X = (circleCenter.X - (float)68 * ballRad / 100);
             ballLighting.shineRectangle.Y = (circleCenter.Y - (float)87 * ballRad / 100);
             ballLighting.shineRectangle.Width = (float)136 * ballRad / 100;
-            ballLighting.shineRectangle.Height = (float)70 * (float)ballLighting.shineRectangle.Width / 100;
+            ballLighting.shineRectangle.Height = (float)70 * ballLighting.shineRectangle.Width / 100;
 
             ballLighting.shine.brush = new LinearGradientBrush(ballLighting.shineRectangle, ballLighting.shine.darkColor, ballLighting.shine.lightColor, LinearGradientMode.Vertical);
 
