@@ -41,7 +41,7 @@ namespace DS401DevicePlugin
                 {
                     // The match is on the full 32-bit value, so a type that differs in any bit
                     // gets the fallback.
-                    if ((UInt32)devType == dev.Type)
+                    if (devType == dev.Type)
                     {
                         this.device = dev;
                         return;
