@@ -175,7 +175,7 @@ namespace DS401DevicePlugin
                                     profileObjects.getObjectName(objectConfigIndex),
                                     "0x" + valueRead.ToString("X" + charLength)
                                 );
-                                // Any access type other than "Rw" makes the value cell grey and
+                                // Any access type other than "ReadWrite" makes the value cell grey and
                                 // read-only.
                                 if (profileObjects.getSubobject(objectConfigIndex, subindexToUse).AccessType.ToString() != READWRITE) {
                                     row.Cells[row.Cells.Count - 1].ReadOnly = true;
