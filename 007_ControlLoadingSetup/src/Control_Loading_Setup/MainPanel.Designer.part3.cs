@@ -14,7 +14,7 @@ namespace Control_Loading_Setup
         {
             this.numForceProfile11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.numForceProfile11.Enabled = false;
-            this.numForceProfile11.Location = new System.Drawing.Point(DIGITAL_INPUT_8_BIT, 66);
+            this.numForceProfile11.Location = new System.Drawing.Point(23, 66);
             this.numForceProfile11.Maximum = new decimal(new int[] {
             65535,
             0,
@@ -30,7 +30,7 @@ namespace Control_Loading_Setup
             // 
             this.numForceProfile15.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.numForceProfile15.Enabled = false;
-            this.numForceProfile15.Location = new System.Drawing.Point(DIGITAL_INPUT_8_BIT, 170);
+            this.numForceProfile15.Location = new System.Drawing.Point(23, 170);
             this.numForceProfile15.Maximum = new decimal(new int[] {
             65535,
             0,
@@ -57,7 +57,7 @@ namespace Control_Loading_Setup
             // 
             this.numForceProfile12.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.numForceProfile12.Enabled = false;
-            this.numForceProfile12.Location = new System.Drawing.Point(DIGITAL_INPUT_8_BIT, 92);
+            this.numForceProfile12.Location = new System.Drawing.Point(23, 92);
             this.numForceProfile12.Maximum = new decimal(new int[] {
             65535,
             0,
@@ -77,7 +77,7 @@ namespace Control_Loading_Setup
             this.label15.Location = new System.Drawing.Point(3, 226);
             this.label15.Name = "label15";
             this.label15.Size = new System.Drawing.Size(19, 13);
-            this.label15.TabIndex = DIGITAL_INPUT_1_BIT;
+            this.label15.TabIndex = 16;
             this.label15.Text = "17";
             // 
             // label16
@@ -95,7 +95,7 @@ namespace Control_Loading_Setup
             // 
             this.numForceProfile16.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.numForceProfile16.Enabled = false;
-            this.numForceProfile16.Location = new System.Drawing.Point(DIGITAL_INPUT_8_BIT, 196);
+            this.numForceProfile16.Location = new System.Drawing.Point(23, 196);
             this.numForceProfile16.Maximum = new decimal(new int[] {
             65535,
             0,
@@ -133,7 +133,7 @@ namespace Control_Loading_Setup
             // 
             this.numForceProfile17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.numForceProfile17.Enabled = false;
-            this.numForceProfile17.Location = new System.Drawing.Point(DIGITAL_INPUT_8_BIT, 224);
+            this.numForceProfile17.Location = new System.Drawing.Point(23, 224);
             this.numForceProfile17.Maximum = new decimal(new int[] {
             65535,
             0,
@@ -360,7 +360,7 @@ namespace Control_Loading_Setup
             // numForceProfile9
             // 
             this.numForceProfile9.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.numForceProfile9.Location = new System.Drawing.Point(DIGITAL_INPUT_8_BIT, 250);
+            this.numForceProfile9.Location = new System.Drawing.Point(23, 250);
             this.numForceProfile9.Maximum = new decimal(new int[] {
             65535,
             0,
@@ -375,7 +375,7 @@ namespace Control_Loading_Setup
             // numForceProfile5
             // 
             this.numForceProfile5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.numForceProfile5.Location = new System.Drawing.Point(DIGITAL_INPUT_8_BIT, 144);
+            this.numForceProfile5.Location = new System.Drawing.Point(23, 144);
             this.numForceProfile5.Maximum = new decimal(new int[] {
             65535,
             0,
@@ -390,7 +390,7 @@ namespace Control_Loading_Setup
             // numForceProfile1
             // 
             this.numForceProfile1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.numForceProfile1.Location = new System.Drawing.Point(DIGITAL_INPUT_8_BIT, 40);
+            this.numForceProfile1.Location = new System.Drawing.Point(23, 40);
             this.numForceProfile1.Maximum = new decimal(new int[] {
             65535,
             0,
@@ -405,7 +405,7 @@ namespace Control_Loading_Setup
             // numForceProfile4
             // 
             this.numForceProfile4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.numForceProfile4.Location = new System.Drawing.Point(DIGITAL_INPUT_8_BIT, 118);
+            this.numForceProfile4.Location = new System.Drawing.Point(23, 118);
             this.numForceProfile4.Maximum = new decimal(new int[] {
             65535,
             0,
@@ -435,7 +435,7 @@ namespace Control_Loading_Setup
             this.labForceProfile9.Location = new System.Drawing.Point(7, 252);
             this.labForceProfile9.Name = "labForceProfile9";
             this.labForceProfile9.Size = new System.Drawing.Size(13, 13);
-            this.labForceProfile9.TabIndex = DIGITAL_INPUT_2_BIT;
+            this.labForceProfile9.TabIndex = 17;
             this.labForceProfile9.Text = "9";
             // 
             // labForceProfile2
@@ -446,13 +446,13 @@ namespace Control_Loading_Setup
             this.labForceProfile2.Location = new System.Drawing.Point(7, 68);
             this.labForceProfile2.Name = "labForceProfile2";
             this.labForceProfile2.Size = new System.Drawing.Size(13, 13);
-            this.labForceProfile2.TabIndex = TURBULENCE_TIME_FACTOR;
+            this.labForceProfile2.TabIndex = 10;
             this.labForceProfile2.Text = "2";
             // 
             // numForceProfile2
             // 
             this.numForceProfile2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.numForceProfile2.Location = new System.Drawing.Point(DIGITAL_INPUT_8_BIT, 66);
+            this.numForceProfile2.Location = new System.Drawing.Point(23, 66);
             this.numForceProfile2.Maximum = new decimal(new int[] {
             65535,
             0,
@@ -467,7 +467,7 @@ namespace Control_Loading_Setup
             // numForceProfile6
             // 
             this.numForceProfile6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.numForceProfile6.Location = new System.Drawing.Point(DIGITAL_INPUT_8_BIT, 170);
+            this.numForceProfile6.Location = new System.Drawing.Point(23, 170);
             this.numForceProfile6.Maximum = new decimal(new int[] {
             65535,
             0,
@@ -493,7 +493,7 @@ namespace Control_Loading_Setup
             // numForceProfile3
             // 
             this.numForceProfile3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.numForceProfile3.Location = new System.Drawing.Point(DIGITAL_INPUT_8_BIT, 92);
+            this.numForceProfile3.Location = new System.Drawing.Point(23, 92);
             this.numForceProfile3.Maximum = new decimal(new int[] {
             65535,
             0,
@@ -513,7 +513,7 @@ namespace Control_Loading_Setup
             this.labForceProfile8.Location = new System.Drawing.Point(7, 226);
             this.labForceProfile8.Name = "labForceProfile8";
             this.labForceProfile8.Size = new System.Drawing.Size(13, 13);
-            this.labForceProfile8.TabIndex = DIGITAL_INPUT_1_BIT;
+            this.labForceProfile8.TabIndex = 16;
             this.labForceProfile8.Text = "8";
             // 
             // labForceProfile4
@@ -530,7 +530,7 @@ namespace Control_Loading_Setup
             // numForceProfile7
             // 
             this.numForceProfile7.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.numForceProfile7.Location = new System.Drawing.Point(DIGITAL_INPUT_8_BIT, 196);
+            this.numForceProfile7.Location = new System.Drawing.Point(23, 196);
             this.numForceProfile7.Maximum = new decimal(new int[] {
             65535,
             0,
@@ -567,7 +567,7 @@ namespace Control_Loading_Setup
             // numForceProfile8
             // 
             this.numForceProfile8.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.numForceProfile8.Location = new System.Drawing.Point(DIGITAL_INPUT_8_BIT, 224);
+            this.numForceProfile8.Location = new System.Drawing.Point(23, 224);
             this.numForceProfile8.Maximum = new decimal(new int[] {
             65535,
             0,
@@ -597,7 +597,7 @@ namespace Control_Loading_Setup
             this.labScaleFactor.Location = new System.Drawing.Point(5, 353);
             this.labScaleFactor.Name = "labScaleFactor";
             this.labScaleFactor.Size = new System.Drawing.Size(111, 13);
-            this.labScaleFactor.TabIndex = DIGITAL_INPUT_6_BIT;
+            this.labScaleFactor.TabIndex = 21;
             this.labScaleFactor.Text = "Scale Factor (0x2114)";
             // 
             // numScaleFactor
@@ -690,7 +690,7 @@ namespace Control_Loading_Setup
             this.grpSoftwareLimits.Controls.Add(this.labNegSoftLimit);
             this.grpSoftwareLimits.Controls.Add(this.numSoftwarePositionLimit);
             this.grpSoftwareLimits.Controls.Add(this.labSoftwarePositionLimit);
-            this.grpSoftwareLimits.Location = new System.Drawing.Point(DIGITAL_INPUT_7_BIT, 345);
+            this.grpSoftwareLimits.Location = new System.Drawing.Point(22, 345);
             this.grpSoftwareLimits.Name = "grpSoftwareLimits";
             this.grpSoftwareLimits.Size = new System.Drawing.Size(336, 94);
             this.grpSoftwareLimits.TabIndex = 462;
@@ -757,7 +757,7 @@ namespace Control_Loading_Setup
             // numSoftwarePositionLimit
             // 
             this.numSoftwarePositionLimit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.numSoftwarePositionLimit.Location = new System.Drawing.Point(243, DIGITAL_INPUT_3_BIT);
+            this.numSoftwarePositionLimit.Location = new System.Drawing.Point(243, 18);
             this.numSoftwarePositionLimit.Maximum = new decimal(new int[] {
             2147483647,
             0,
@@ -829,7 +829,7 @@ namespace Control_Loading_Setup
             this.btnWriteForceProfile.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnWriteForceProfile.Location = new System.Drawing.Point(527, 480);
             this.btnWriteForceProfile.Name = "btnWriteForceProfile";
-            this.btnWriteForceProfile.Size = new System.Drawing.Size(66, DIGITAL_INPUT_9_BIT);
+            this.btnWriteForceProfile.Size = new System.Drawing.Size(66, 24);
             this.btnWriteForceProfile.TabIndex = 460;
             this.btnWriteForceProfile.Text = "Write";
             this.btnWriteForceProfile.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -843,7 +843,7 @@ namespace Control_Loading_Setup
             this.btnReadForceProfile.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnReadForceProfile.Location = new System.Drawing.Point(415, 480);
             this.btnReadForceProfile.Name = "btnReadForceProfile";
-            this.btnReadForceProfile.Size = new System.Drawing.Size(66, DIGITAL_INPUT_9_BIT);
+            this.btnReadForceProfile.Size = new System.Drawing.Size(66, 24);
             this.btnReadForceProfile.TabIndex = 450;
             this.btnReadForceProfile.Text = "Read";
             this.btnReadForceProfile.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -858,7 +858,7 @@ namespace Control_Loading_Setup
             this.tabExpert.Controls.Add(this.grpAdjustSoftwareLimit);
             this.tabExpert.Controls.Add(this.grpRestoration);
             this.tabExpert.Controls.Add(this.grpConfigFile);
-            this.tabExpert.Location = new System.Drawing.Point(4, DIGITAL_INPUT_7_BIT);
+            this.tabExpert.Location = new System.Drawing.Point(4, 22);
             this.tabExpert.Name = "tabExpert";
             this.tabExpert.Padding = new System.Windows.Forms.Padding(3);
             this.tabExpert.Size = new System.Drawing.Size(776, 521);
@@ -884,7 +884,7 @@ namespace Control_Loading_Setup
             this.btnLock.Enabled = false;
             this.btnLock.Location = new System.Drawing.Point(12, 129);
             this.btnLock.Name = "btnLock";
-            this.btnLock.Size = new System.Drawing.Size(68, DIGITAL_INPUT_8_BIT);
+            this.btnLock.Size = new System.Drawing.Size(68, 23);
             this.btnLock.TabIndex = 3;
             this.btnLock.Text = "Lock";
             this.btnLock.UseVisualStyleBackColor = true;
@@ -896,7 +896,7 @@ namespace Control_Loading_Setup
             this.btnUnlock.Enabled = false;
             this.btnUnlock.Location = new System.Drawing.Point(12, 29);
             this.btnUnlock.Name = "btnUnlock";
-            this.btnUnlock.Size = new System.Drawing.Size(68, DIGITAL_INPUT_8_BIT);
+            this.btnUnlock.Size = new System.Drawing.Size(68, 23);
             this.btnUnlock.TabIndex = 2;
             this.btnUnlock.Text = "Unlock";
             this.btnUnlock.UseVisualStyleBackColor = true;
@@ -942,7 +942,7 @@ namespace Control_Loading_Setup
             this.chkDB16.Location = new System.Drawing.Point(50, 151);
             this.chkDB16.Name = "chkDB16";
             this.chkDB16.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.chkDB16.Size = new System.Drawing.Size(38, DIGITAL_INPUT_2_BIT);
+            this.chkDB16.Size = new System.Drawing.Size(38, 17);
             this.chkDB16.TabIndex = 330;
             this.chkDB16.Text = "16";
             this.chkDB16.UseVisualStyleBackColor = true;
@@ -954,7 +954,7 @@ namespace Control_Loading_Setup
             this.chkDB15.Location = new System.Drawing.Point(50, 135);
             this.chkDB15.Name = "chkDB15";
             this.chkDB15.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.chkDB15.Size = new System.Drawing.Size(38, DIGITAL_INPUT_2_BIT);
+            this.chkDB15.Size = new System.Drawing.Size(38, 17);
             this.chkDB15.TabIndex = 329;
             this.chkDB15.Text = "15";
             this.chkDB15.UseVisualStyleBackColor = true;
@@ -966,7 +966,7 @@ namespace Control_Loading_Setup
             this.chkDB14.Location = new System.Drawing.Point(50, 119);
             this.chkDB14.Name = "chkDB14";
             this.chkDB14.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.chkDB14.Size = new System.Drawing.Size(38, DIGITAL_INPUT_2_BIT);
+            this.chkDB14.Size = new System.Drawing.Size(38, 17);
             this.chkDB14.TabIndex = 328;
             this.chkDB14.Text = "14";
             this.chkDB14.UseVisualStyleBackColor = true;
@@ -978,7 +978,7 @@ namespace Control_Loading_Setup
             this.chkDB13.Location = new System.Drawing.Point(50, 103);
             this.chkDB13.Name = "chkDB13";
             this.chkDB13.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.chkDB13.Size = new System.Drawing.Size(38, DIGITAL_INPUT_2_BIT);
+            this.chkDB13.Size = new System.Drawing.Size(38, 17);
             this.chkDB13.TabIndex = 327;
             this.chkDB13.Text = "13";
             this.chkDB13.UseVisualStyleBackColor = true;
@@ -1008,7 +1008,7 @@ namespace Control_Loading_Setup
             this.chkDB12.Location = new System.Drawing.Point(50, 87);
             this.chkDB12.Name = "chkDB12";
             this.chkDB12.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.chkDB12.Size = new System.Drawing.Size(38, DIGITAL_INPUT_2_BIT);
+            this.chkDB12.Size = new System.Drawing.Size(38, 17);
             this.chkDB12.TabIndex = 324;
             this.chkDB12.Text = "12";
             this.chkDB12.UseVisualStyleBackColor = true;
@@ -1017,10 +1017,10 @@ namespace Control_Loading_Setup
             // 
             this.chkDB6.AutoSize = true;
             this.chkDB6.Enabled = false;
-            this.chkDB6.Location = new System.Drawing.Point(DIGITAL_INPUT_1_BIT, 118);
+            this.chkDB6.Location = new System.Drawing.Point(16, 118);
             this.chkDB6.Name = "chkDB6";
             this.chkDB6.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.chkDB6.Size = new System.Drawing.Size(32, DIGITAL_INPUT_2_BIT);
+            this.chkDB6.Size = new System.Drawing.Size(32, 17);
             this.chkDB6.TabIndex = 323;
             this.chkDB6.Text = "6";
             this.chkDB6.UseVisualStyleBackColor = true;
@@ -1029,10 +1029,10 @@ namespace Control_Loading_Setup
             // 
             this.chkDB7.AutoSize = true;
             this.chkDB7.Enabled = false;
-            this.chkDB7.Location = new System.Drawing.Point(DIGITAL_INPUT_1_BIT, 134);
+            this.chkDB7.Location = new System.Drawing.Point(16, 134);
             this.chkDB7.Name = "chkDB7";
             this.chkDB7.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.chkDB7.Size = new System.Drawing.Size(32, DIGITAL_INPUT_2_BIT);
+            this.chkDB7.Size = new System.Drawing.Size(32, 17);
             this.chkDB7.TabIndex = 322;
             this.chkDB7.Text = "7";
             this.chkDB7.UseVisualStyleBackColor = true;
@@ -1041,10 +1041,10 @@ namespace Control_Loading_Setup
             // 
             this.chkDB1.AutoSize = true;
             this.chkDB1.Enabled = false;
-            this.chkDB1.Location = new System.Drawing.Point(DIGITAL_INPUT_1_BIT, 38);
+            this.chkDB1.Location = new System.Drawing.Point(16, 38);
             this.chkDB1.Name = "chkDB1";
             this.chkDB1.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.chkDB1.Size = new System.Drawing.Size(32, DIGITAL_INPUT_2_BIT);
+            this.chkDB1.Size = new System.Drawing.Size(32, 17);
             this.chkDB1.TabIndex = 321;
             this.chkDB1.Text = "1";
             this.chkDB1.UseVisualStyleBackColor = true;
@@ -1056,7 +1056,7 @@ namespace Control_Loading_Setup
             this.chkDB11.Location = new System.Drawing.Point(50, 71);
             this.chkDB11.Name = "chkDB11";
             this.chkDB11.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.chkDB11.Size = new System.Drawing.Size(38, DIGITAL_INPUT_2_BIT);
+            this.chkDB11.Size = new System.Drawing.Size(38, 17);
             this.chkDB11.TabIndex = 320;
             this.chkDB11.Text = "11";
             this.chkDB11.UseVisualStyleBackColor = true;
@@ -1065,10 +1065,10 @@ namespace Control_Loading_Setup
             // 
             this.chkDB5.AutoSize = true;
             this.chkDB5.Enabled = false;
-            this.chkDB5.Location = new System.Drawing.Point(DIGITAL_INPUT_1_BIT, 102);
+            this.chkDB5.Location = new System.Drawing.Point(16, 102);
             this.chkDB5.Name = "chkDB5";
             this.chkDB5.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.chkDB5.Size = new System.Drawing.Size(32, DIGITAL_INPUT_2_BIT);
+            this.chkDB5.Size = new System.Drawing.Size(32, 17);
             this.chkDB5.TabIndex = 319;
             this.chkDB5.Text = "5";
             this.chkDB5.UseVisualStyleBackColor = true;
@@ -1080,7 +1080,7 @@ namespace Control_Loading_Setup
             this.chkDB10.Location = new System.Drawing.Point(50, 55);
             this.chkDB10.Name = "chkDB10";
             this.chkDB10.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.chkDB10.Size = new System.Drawing.Size(38, DIGITAL_INPUT_2_BIT);
+            this.chkDB10.Size = new System.Drawing.Size(38, 17);
             this.chkDB10.TabIndex = 318;
             this.chkDB10.Text = "10";
             this.chkDB10.UseVisualStyleBackColor = true;
@@ -1092,7 +1092,7 @@ namespace Control_Loading_Setup
             this.chkDB9.Location = new System.Drawing.Point(50, 39);
             this.chkDB9.Name = "chkDB9";
             this.chkDB9.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.chkDB9.Size = new System.Drawing.Size(32, DIGITAL_INPUT_2_BIT);
+            this.chkDB9.Size = new System.Drawing.Size(32, 17);
             this.chkDB9.TabIndex = 317;
             this.chkDB9.Text = "9";
             this.chkDB9.UseVisualStyleBackColor = true;
@@ -1101,10 +1101,10 @@ namespace Control_Loading_Setup
             // 
             this.chkDB8.AutoSize = true;
             this.chkDB8.Enabled = false;
-            this.chkDB8.Location = new System.Drawing.Point(DIGITAL_INPUT_1_BIT, 150);
+            this.chkDB8.Location = new System.Drawing.Point(16, 150);
             this.chkDB8.Name = "chkDB8";
             this.chkDB8.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.chkDB8.Size = new System.Drawing.Size(32, DIGITAL_INPUT_2_BIT);
+            this.chkDB8.Size = new System.Drawing.Size(32, 17);
             this.chkDB8.TabIndex = 316;
             this.chkDB8.Text = "8";
             this.chkDB8.UseVisualStyleBackColor = true;
@@ -1113,10 +1113,10 @@ namespace Control_Loading_Setup
             // 
             this.chkDB4.AutoSize = true;
             this.chkDB4.Enabled = false;
-            this.chkDB4.Location = new System.Drawing.Point(DIGITAL_INPUT_1_BIT, 86);
+            this.chkDB4.Location = new System.Drawing.Point(16, 86);
             this.chkDB4.Name = "chkDB4";
             this.chkDB4.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.chkDB4.Size = new System.Drawing.Size(32, DIGITAL_INPUT_2_BIT);
+            this.chkDB4.Size = new System.Drawing.Size(32, 17);
             this.chkDB4.TabIndex = 315;
             this.chkDB4.Text = "4";
             this.chkDB4.UseVisualStyleBackColor = true;
@@ -1125,10 +1125,10 @@ namespace Control_Loading_Setup
             // 
             this.chkDB3.AutoSize = true;
             this.chkDB3.Enabled = false;
-            this.chkDB3.Location = new System.Drawing.Point(DIGITAL_INPUT_1_BIT, 70);
+            this.chkDB3.Location = new System.Drawing.Point(16, 70);
             this.chkDB3.Name = "chkDB3";
             this.chkDB3.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.chkDB3.Size = new System.Drawing.Size(32, DIGITAL_INPUT_2_BIT);
+            this.chkDB3.Size = new System.Drawing.Size(32, 17);
             this.chkDB3.TabIndex = 314;
             this.chkDB3.Text = "3";
             this.chkDB3.UseVisualStyleBackColor = true;
@@ -1137,10 +1137,10 @@ namespace Control_Loading_Setup
             // 
             this.chkDB2.AutoSize = true;
             this.chkDB2.Enabled = false;
-            this.chkDB2.Location = new System.Drawing.Point(DIGITAL_INPUT_1_BIT, 54);
+            this.chkDB2.Location = new System.Drawing.Point(16, 54);
             this.chkDB2.Name = "chkDB2";
             this.chkDB2.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.chkDB2.Size = new System.Drawing.Size(32, DIGITAL_INPUT_2_BIT);
+            this.chkDB2.Size = new System.Drawing.Size(32, 17);
             this.chkDB2.TabIndex = 313;
             this.chkDB2.Text = "2";
             this.chkDB2.UseVisualStyleBackColor = true;
@@ -1153,7 +1153,7 @@ namespace Control_Loading_Setup
             this.btnReadDisplayIO.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnReadDisplayIO.Location = new System.Drawing.Point(101, 144);
             this.btnReadDisplayIO.Name = "btnReadDisplayIO";
-            this.btnReadDisplayIO.Size = new System.Drawing.Size(66, DIGITAL_INPUT_9_BIT);
+            this.btnReadDisplayIO.Size = new System.Drawing.Size(66, 24);
             this.btnReadDisplayIO.TabIndex = 311;
             this.btnReadDisplayIO.Text = "Read";
             this.btnReadDisplayIO.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1190,7 +1190,7 @@ namespace Control_Loading_Setup
             this.piBCD.Name = "piBCD";
             this.piBCD.Size = new System.Drawing.Size(20, 20);
             this.piBCD.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.piBCD.TabIndex = TURBULENCE_TIME_FACTOR;
+            this.piBCD.TabIndex = 10;
             this.piBCD.TabStop = false;
             // 
             // piBCL
@@ -1210,7 +1210,7 @@ namespace Control_Loading_Setup
             this.piBCU.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.piBCU.Location = new System.Drawing.Point(123, 67);
             this.piBCU.Name = "piBCU";
-            this.piBCU.Size = new System.Drawing.Size(20, DIGITAL_INPUT_6_BIT);
+            this.piBCU.Size = new System.Drawing.Size(20, 21);
             this.piBCU.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.piBCU.TabIndex = 8;
             this.piBCU.TabStop = false;
@@ -1224,7 +1224,7 @@ namespace Control_Loading_Setup
             this.grbLoadDefaults.Location = new System.Drawing.Point(36, 438);
             this.grbLoadDefaults.Name = "grbLoadDefaults";
             this.grbLoadDefaults.Size = new System.Drawing.Size(469, 67);
-            this.grbLoadDefaults.TabIndex = AUTOUPDATE_INTERVAL;
+            this.grbLoadDefaults.TabIndex = 60;
             this.grbLoadDefaults.TabStop = false;
             this.grbLoadDefaults.Text = "Load Defaults / Set Node IDs";
             this.grbLoadDefaults.Visible = false;
@@ -1234,10 +1234,10 @@ namespace Control_Loading_Setup
             this.chkExtendedStroke.AutoSize = true;
             this.chkExtendedStroke.Checked = true;
             this.chkExtendedStroke.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.chkExtendedStroke.Location = new System.Drawing.Point(DIGITAL_INPUT_7_BIT, 44);
+            this.chkExtendedStroke.Location = new System.Drawing.Point(22, 44);
             this.chkExtendedStroke.Name = "chkExtendedStroke";
             this.chkExtendedStroke.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.chkExtendedStroke.Size = new System.Drawing.Size(187, DIGITAL_INPUT_2_BIT);
+            this.chkExtendedStroke.Size = new System.Drawing.Size(187, 17);
             this.chkExtendedStroke.TabIndex = 494;
             this.chkExtendedStroke.Text = "Extended stroke (Contoso Aviation)";
             this.chkExtendedStroke.UseVisualStyleBackColor = true;
@@ -1249,7 +1249,7 @@ namespace Control_Loading_Setup
             this.btnSetCopilot.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnSetCopilot.Location = new System.Drawing.Point(325, 19);
             this.btnSetCopilot.Name = "btnSetCopilot";
-            this.btnSetCopilot.Size = new System.Drawing.Size(121, DIGITAL_INPUT_8_BIT);
+            this.btnSetCopilot.Size = new System.Drawing.Size(121, 23);
             this.btnSetCopilot.TabIndex = 493;
             this.btnSetCopilot.Text = "Set Copiltot Unit";
             this.btnSetCopilot.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1262,7 +1262,7 @@ namespace Control_Loading_Setup
             this.btnSetPilot.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnSetPilot.Location = new System.Drawing.Point(174, 19);
             this.btnSetPilot.Name = "btnSetPilot";
-            this.btnSetPilot.Size = new System.Drawing.Size(121, DIGITAL_INPUT_8_BIT);
+            this.btnSetPilot.Size = new System.Drawing.Size(121, 23);
             this.btnSetPilot.TabIndex = 492;
             this.btnSetPilot.Text = "Set Pilot Unit";
             this.btnSetPilot.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1273,9 +1273,9 @@ namespace Control_Loading_Setup
             // 
             this.btnloadDefaults.Image = ResourcesData.FormRunHS;
             this.btnloadDefaults.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.btnloadDefaults.Location = new System.Drawing.Point(DIGITAL_INPUT_7_BIT, 19);
+            this.btnloadDefaults.Location = new System.Drawing.Point(22, 19);
             this.btnloadDefaults.Name = "btnloadDefaults";
-            this.btnloadDefaults.Size = new System.Drawing.Size(121, DIGITAL_INPUT_8_BIT);
+            this.btnloadDefaults.Size = new System.Drawing.Size(121, 23);
             this.btnloadDefaults.TabIndex = 491;
             this.btnloadDefaults.Text = "Load Defaults";
             this.btnloadDefaults.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1312,14 +1312,14 @@ namespace Control_Loading_Setup
             // numDecreaseDetectedPosition
             // 
             this.numDecreaseDetectedPosition.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.numDecreaseDetectedPosition.Location = new System.Drawing.Point(DIGITAL_INPUT_7_BIT, 163);
+            this.numDecreaseDetectedPosition.Location = new System.Drawing.Point(22, 163);
             this.numDecreaseDetectedPosition.Maximum = new decimal(new int[] {
             2,
             0,
             0,
             0});
             this.numDecreaseDetectedPosition.Minimum = new decimal(new int[] {
-            TURBULENCE_TIME_FACTOR,
+            10,
             0,
             0,
             -2147483648});
@@ -1358,7 +1358,7 @@ namespace Control_Loading_Setup
             this.rtbTestSoftLimitAdjustment.Name = "rtbTestSoftLimitAdjustment";
             this.rtbTestSoftLimitAdjustment.ReadOnly = true;
             this.rtbTestSoftLimitAdjustment.Size = new System.Drawing.Size(97, 80);
-            this.rtbTestSoftLimitAdjustment.TabIndex = TURBULENCE_TIME_FACTOR;
+            this.rtbTestSoftLimitAdjustment.TabIndex = 10;
             this.rtbTestSoftLimitAdjustment.Text = "";
             // 
             // btnAdjustSoftwareLimitCancel
