@@ -98,8 +98,8 @@ namespace Control_Loading_Setup
             short power = (short)this.deviceSettings.GetValue(EliteDeviceSettingProperty.InputPower);
 
             // Hardware types whose supply reading is in hundredths of a volt.
-            if ((iHardwareType == DIGITAL_INPUT_10_BIT) ||
-                (iHardwareType == DIGITAL_INPUT_9_BIT) ||
+            if ((iHardwareType == 0x0019) ||
+                (iHardwareType == 0x0018) ||
                 (iHardwareType == 0x001C) || // 28
                 (iHardwareType == 0x000D) ||// 13
                 (iHardwareType == 0x0014) ||
@@ -121,9 +121,9 @@ namespace Control_Loading_Setup
             else
             {
                 // Outside the listed hardware types, the raw value is divided by
-                // TURBULENCE_TIME_FACTOR and truncated to whole volts. The listed types report
+                // 10 and truncated to whole volts. The listed types report
                 // hundredths of a volt. For example, 2415 shows as "24.15 V".
-                updateLabelTextThreadsafe(this.labInputPower, ((int)(power / TURBULENCE_TIME_FACTOR)).ToString() + " V");
+                updateLabelTextThreadsafe(this.labInputPower, ((int)(power / 10)).ToString() + " V");
             }
         } 
 
