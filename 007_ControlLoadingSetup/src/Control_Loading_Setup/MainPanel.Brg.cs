@@ -43,14 +43,12 @@ namespace Control_Loading_Setup
                 else
                     img3 = ResourcesData.led_circle_red;
                 Image img4;
-                // Inputs 4 and 5 use fixed bit positions instead of named constants. The LED is
-                // green when the bit is set and red otherwise.
-                if (BitOperations.CheckBit(digitalInput, 19))
+                if (BitOperations.CheckBit(digitalInput, DIGITAL_INPUT_4_BIT))
                     img4 = ResourcesData.led_circle_green;
                 else
                     img4 = ResourcesData.led_circle_red;
                 Image img5;
-                if (BitOperations.CheckBit(digitalInput, 20))
+                if (BitOperations.CheckBit(digitalInput, DIGITAL_INPUT_5_BIT))
                     img5 = ResourcesData.led_circle_green;
                 else
                     img5 = ResourcesData.led_circle_red;
