@@ -54,18 +54,18 @@ namespace Control_Loading_Setup
             if (pos.X > softPosLimit)
             {
                 pos.X = (float)softPosLimit;
-                updateLineDiagramMarkerColorThreadsafe(lineDiagram.Markers[0], Color.Red);
+                updateLineDiagramMarkerColorThreadsafe(lineDiagram.Markers[FORCE_MARKER], Color.Red);
             }
             else if (pos.X < softNegPosLimit)
             {
                 pos.X = (float)softNegPosLimit;
-                updateLineDiagramMarkerColorThreadsafe(lineDiagram.Markers[0], Color.Red);
+                updateLineDiagramMarkerColorThreadsafe(lineDiagram.Markers[FORCE_MARKER], Color.Red);
             }
-            else if (lineDiagram.Markers[0].Color != Color.LimeGreen)
+            else if (lineDiagram.Markers[FORCE_MARKER].Color != Color.LimeGreen)
             {
-                updateLineDiagramMarkerColorThreadsafe(lineDiagram.Markers[0], Color.LimeGreen);
+                updateLineDiagramMarkerColorThreadsafe(lineDiagram.Markers[FORCE_MARKER], Color.LimeGreen);
             }
-            updateLineDiagramMarkerPosThreadsafe(lineDiagram.Markers[0], pos);
+            updateLineDiagramMarkerPosThreadsafe(lineDiagram.Markers[FORCE_MARKER], pos);
         }
 
         /// <summary>
