@@ -46,31 +46,31 @@ namespace Control_Loading_Setup
                     readBackValue = canOpen.SdoUl(canNode.NodeId, 0x2100, 0x0E, sdoTimeout);
                     if (chkPositionFromAnalog.Checked)
                     {
-                        canOpen.SdoDl(canNode.NodeId, 0x2100, 0x0E, 0x02, (Int32)(readBackValue | 0x1), sdoTimeout);
+                        canOpen.SdoDl(canNode.NodeId, 0x2100, 0x0E, 0x02, (readBackValue | 0x1), sdoTimeout);
                     }
                     else
                     {
-                        canOpen.SdoDl(canNode.NodeId, 0x2100, 0x0E, 0x02, (Int32)(readBackValue & 0xFE), sdoTimeout);
+                        canOpen.SdoDl(canNode.NodeId, 0x2100, 0x0E, 0x02, (readBackValue & 0xFE), sdoTimeout);
                     }
                     readBackValue = canOpen.SdoUl(canNode.NodeId, 0x2100, 0x0E, sdoTimeout);
                     if (chkDisableSoftwareLimits.Checked)
                     {
-                        canOpen.SdoDl(canNode.NodeId, 0x2100, 0x0E, 0x02, (Int32)(readBackValue | 0x2), sdoTimeout);
+                        canOpen.SdoDl(canNode.NodeId, 0x2100, 0x0E, 0x02, (readBackValue | 0x2), sdoTimeout);
                     }
                     else
                     {
-                        canOpen.SdoDl(canNode.NodeId, 0x2100, 0x0E, 0x02, (Int32)(readBackValue & 0xFD), sdoTimeout);
+                        canOpen.SdoDl(canNode.NodeId, 0x2100, 0x0E, 0x02, (readBackValue & 0xFD), sdoTimeout);
                     }
                     //read back value from PositionLimitsSetting
                     readBackValue = canOpen.SdoUl(canNode.NodeId, 0x2100, 0x0E, sdoTimeout);
                     //set new value
                     if (chkDoInitAlways.Checked)
                     {
-                        canOpen.SdoDl(canNode.NodeId, 0x2100, 0x0E, 0x02, (Int32)(readBackValue | 0x04), sdoTimeout);
+                        canOpen.SdoDl(canNode.NodeId, 0x2100, 0x0E, 0x02, (readBackValue | 0x04), sdoTimeout);
                     }
                     else
                     {
-                        canOpen.SdoDl(canNode.NodeId, 0x2100, 0x0E, 0x02, (Int32)(readBackValue & 0xFB), sdoTimeout);
+                        canOpen.SdoDl(canNode.NodeId, 0x2100, 0x0E, 0x02, (readBackValue & 0xFB), sdoTimeout);
                     }
 
                     readBackValue = canOpen.SdoUl(canNode.NodeId, 0x2100, 0x0E, sdoTimeout);
@@ -215,7 +215,7 @@ namespace Control_Loading_Setup
             }
             catch (Exception ex)
             {
-                errorProvider.SetError((Control)panErrorField, ex.Message);
+                errorProvider.SetError(panErrorField, ex.Message);
             }
         }
 
@@ -240,7 +240,7 @@ namespace Control_Loading_Setup
                 }
                 catch (Exception ex)
                 {
-                    errorProvider.SetError((Control)panErrorField, ex.Message);
+                    errorProvider.SetError(panErrorField, ex.Message);
                 }
             }
         }
@@ -321,7 +321,7 @@ namespace Control_Loading_Setup
         {            
             if (sender is RadioButton)
             {
-                RadioButton radioButton = (RadioButton)sender as RadioButton;
+                RadioButton radioButton = (RadioButton)sender;
 
                 if (radioButton.Tag is AdjustmentValues.Device &&
                     radioButton.Checked == true)
@@ -782,7 +782,7 @@ namespace Control_Loading_Setup
             }
             catch (Exception ex)
             {
-                errorProvider.SetError((Control)panErrorField, ex.Message);
+                errorProvider.SetError(panErrorField, ex.Message);
             }
         }
 
@@ -797,7 +797,7 @@ namespace Control_Loading_Setup
             }
             catch (Exception ex)
             {
-                errorProvider.SetError((Control)panErrorField, ex.Message);
+                errorProvider.SetError(panErrorField, ex.Message);
             }
         }
 

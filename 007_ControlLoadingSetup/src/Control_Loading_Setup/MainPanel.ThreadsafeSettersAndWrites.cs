@@ -123,7 +123,7 @@ namespace Control_Loading_Setup
                 // Outside the listed hardware types, the raw value is divided by
                 // 10 and truncated to whole volts. The listed types report
                 // hundredths of a volt. For example, 2415 shows as "24.15 V".
-                updateLabelTextThreadsafe(this.labInputPower, ((int)(power / 10)).ToString() + " V");
+                updateLabelTextThreadsafe(this.labInputPower, (power / 10).ToString() + " V");
             }
         } 
 
@@ -156,7 +156,7 @@ namespace Control_Loading_Setup
                 this.labCurrentDmsOffset.Text = this.deviceSettings.GetValue(EliteDeviceSettingProperty.DMSOffset).ToString();
 
                 // Current force scale
-                float currentForceScale = (float)((float)deviceSettings.GetValue(EliteDeviceSettingProperty.ForceScaleNumerator) / (float)deviceSettings.GetValue(EliteDeviceSettingProperty.ForceScaleDenumerator));
+                float currentForceScale = (float)deviceSettings.GetValue(EliteDeviceSettingProperty.ForceScaleNumerator) / (float)deviceSettings.GetValue(EliteDeviceSettingProperty.ForceScaleDenumerator);
                 // The numerator/denominator ratio is shown rounded to three decimals. For example,
                 // 7/3 shows as 2.333.
                 currentForceScale = (float)Math.Round(currentForceScale, 3);
