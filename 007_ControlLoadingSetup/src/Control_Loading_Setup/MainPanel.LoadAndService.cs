@@ -130,8 +130,8 @@ namespace Control_Loading_Setup
                     CheckBitInput(chkDB1, DIGITAL_INPUT_1_BIT);
                     CheckBitInput(chkDB2, DIGITAL_INPUT_2_BIT);
                     CheckBitInput(chkDB3, DIGITAL_INPUT_3_BIT);
-                    CheckBitInput(chkDB4, 19);
-                    CheckBitInput(chkDB5, 20);
+                    CheckBitInput(chkDB4, DIGITAL_INPUT_4_BIT);
+                    CheckBitInput(chkDB5, DIGITAL_INPUT_5_BIT);
                     CheckBitInput(chkDB6, DIGITAL_INPUT_6_BIT);
                     CheckBitInput(chkDB7, DIGITAL_INPUT_7_BIT);
                     CheckBitInput(chkDB8, DIGITAL_INPUT_8_BIT);
