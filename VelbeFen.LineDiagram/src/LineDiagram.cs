@@ -326,12 +326,11 @@ namespace VelbeFen.LineDiagram
         // rebuild all plotting data from the channels
         private void resetData()
         {
-            this.dataPlotter.PlottingData.Clear();
+            this.removeData();
             for (int i = 0; i < this.channels.Count; i++)
             {
                 this.addData(i);
             }
-            this.Invalidate();
         }
 
         // update data method
@@ -466,12 +465,11 @@ namespace VelbeFen.LineDiagram
         // rebuild all marker blueprints from the markers
         private void resetMarkers()
         {
-            this.dataPlotter.Markers.Clear();
+            this.removeMarker();
             for (int i = 0; i < this.markers.Count; i++)
             {
                 this.addMarker(i);
             }
-            this.Invalidate();
         }
 
         // update marker method
