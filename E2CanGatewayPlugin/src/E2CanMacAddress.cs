@@ -203,17 +203,17 @@ namespace E2CanGatewayPlugin
                 {
                     // MAC address and date-time infos -- format: MAC\tdd.MM.yyyy\tHH:mm:ss\tusername
                     DateTime date = DateTime.Now;
-                    filteredDataFromkLogFile.Add("000977" + productNumber.ToString("X2") 
+                    List<string> logFileLines = new List<string>(File.ReadAllLines(currentFilepath, Encoding.Default));
+                    logFileLines.Add("000977" + productNumber.ToString("X2") 
                                                  + macAddress.Substring(macAddress.Length - 4) + "\t" 
                                                  + date.Day.ToString("D2")+ "."+ date.Month.ToString("D2")+ "."+ date.Year.ToString("D2") + "\t"
                                                  + date.Hour.ToString("D2") +  ":" + date.Minute.ToString("D2") + ":" + date.Second.ToString("D2")
                                                  + "\t" + username);
 
-                    filteredDataFromkLogFile.Sort();
-                    // The whole file is rewritten from the filtered lines plus the new entry.
-                    // Lines that did not pass the prefix filter in getRawLogFileData are not
-                    // written back.
-                    writeMacLogFile(filteredDataFromkLogFile);
+                    logFileLines.Sort();
+                    // The whole file is rewritten from all its lines plus the new entry, read in
+                    // the encoding it is written in.
+                    writeMacLogFile(logFileLines);
 
                     return true;
                 }
