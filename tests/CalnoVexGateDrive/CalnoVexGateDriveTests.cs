@@ -245,6 +245,23 @@ namespace CANopenCommander.Tests.CalnoVexGateDrive
         }
 
         [Fact]
+        public void TeachInStatusReadFailureIsMarkedOnBusyBox()
+        {
+            RenriRel plugin = Open();
+            UserControl teachIn = Page(plugin, "teachInUserControl");
+            Assert.True(PumpUntil(() => Text(teachIn, "textBoxManualOpeningSpeed") == "0"));
+            // After a clean cycle the node falls silent: the next read fails at the status entry.
+            object viewModel = Get<object>(teachIn, "_teachInViewModel");
+            object comm = Get<object>(Get<object>(viewModel, "_emCommController"), "_commController");
+            comm.GetType().GetField("_nodeId", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(comm, 99);
+            Click(teachIn, "buttonRead");
+            ErrorProvider errors = Get<ErrorProvider>(teachIn, "errorProvider");
+            Assert.True(PumpUntil(() => errors.GetError(Get<CheckBox>(teachIn, "checkBoxBusy")) != ""));
+            Assert.Equal("SDO timeout: node 99 does not answer", errors.GetError(Get<CheckBox>(teachIn, "checkBoxBusy")));
+            Close(plugin);
+        }
+
+        [Fact]
         public void HallEncoderRegistersCommandsDumpAndCounters()
         {
             canOpen.SdoDl(Node, 0x20A0, 1, 4, 777, 100);

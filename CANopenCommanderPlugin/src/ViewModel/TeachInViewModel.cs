@@ -110,14 +110,9 @@ namespace CANopenCommanderPlugin.ViewModel
         {
             try
             {
-                // The status read happens before any errorControl is set, so if it fails the hint
-                // goes to whatever control was left from an earlier failed cycle, or to none after
-                // a clean one.
-                _emCommController.ReadTeachInStatus();
-
-                // Immediately overwritten by the next line, so the busy check box is never the one
-                // marked.
+                // A failed status read is marked on the busy check box.
                 errorControl = _checkBoxBusy;
+                _emCommController.ReadTeachInStatus();
 
                 errorControl = _textBoxManualOpeningSpeed;
                 _emCommController.ReadTeachinManualOpeningSpeed();
