@@ -246,7 +246,7 @@ namespace TivaCFirmwareUpdatePlugin
             {
                 forceUaBaudrate = false;
             }
-            bool rebrandFwBuildVar = this.chbxRebrandFwBuildVar.CheckState == CheckState.Checked;
+            bool rebrandFwBuildVar = this.chbxRebrandFwBuildVar.Enabled && this.chbxRebrandFwBuildVar.CheckState == CheckState.Checked;
             
             ResetParams resetParams = new ResetParams(
                 stayInUpdateAgent,
@@ -289,7 +289,8 @@ namespace TivaCFirmwareUpdatePlugin
             {
                 forceUaBaudrate = false;
             }
-            bool rebrandFwBuildVar = this.chbxRebrandFwBuildVar.CheckState == CheckState.Checked;
+            bool rebrandFwBuildVar = this.chbxRebrandFwBuildVar.CheckState == CheckState.Checked
+                && this.chbxRebrandFwBuildVar.Enabled;
 
             ResetParams resetParams = new ResetParams(
                 stayInUpdateAgent,

@@ -290,7 +290,8 @@ namespace CANopenCommander.Tests.TivaCFirmwareUpdateTests
             Assert.Equal("OK", Status(plugin));
             Assert.Equal(5u, Read(0x5021, 3));
             Assert.Equal(250u, Read(0x5021, 4));
-            Assert.Equal(0x2007u, Read(0x50F0));
+            // the rebrand box was never enabled (no manufacturer access), so its check is not sent
+            Assert.Equal(0x0007u, Read(0x50F0));
             Close(plugin);
         }
 
@@ -325,6 +326,26 @@ namespace CANopenCommander.Tests.TivaCFirmwareUpdateTests
             AnswerDialog(() => tabs.SelectedIndex = 2, dialog => PluginHarness.Press(dialog, "Cancel"));
             Pump(50);
             Assert.Equal(0, tabs.SelectedIndex);
+            Close(plugin);
+        }
+
+        [Fact]
+        public void ARebrandBoxDisabledByARefusedPasswordIsNotSentWithTheUpdatesReset()
+        {
+            TivaCFirmwareUpdate plugin = Open();
+            Get<TextBox>(plugin, "txtbxFirmware").Text = Behx();
+            Get<CheckBox>(plugin, "chbxAutoResetAfterUpdate").Checked = true;
+            Get<CheckBox>(plugin, "chbxStayInUagent").Checked = true;
+            Get<CheckBox>(plugin, "chbxRebrandFwBuildVar").Checked = true;
+            AnswerDialog(() => Get<TabControl>(plugin, "tabctrlControl").SelectedIndex = 1, dialog =>
+            {
+                Find<TextBox>(dialog, t => true).Text = "wrong";
+                PluginHarness.Press(dialog, "OK");
+            });
+            Pump(50);
+            ClickAndWait(plugin, "btnUpdateDevice");
+            Assert.Equal("OK", Status(plugin));
+            Assert.Equal(1u, Read(0x50F0));
             Close(plugin);
         }
 
