@@ -459,7 +459,9 @@ namespace SybeLio
                         traScale.Maximum = 400;
                         // Restores the curve number last chosen in this view, which the change
                         // handler stores in Tag. The Value change reloads that curve through the
-                        // handler.
+                        // handler. The maximum is raised to 4 first (the debug view leaves 1), but
+                        // not lowered: that would cut a larger value to 4 and remember curve 4.
+                        numMSelectValue.Maximum = Math.Max(numMSelectValue.Maximum, 4);
                         numMSelectValue.Value = strToInt(numMSelectValue.Tag.ToString());
                         // Curve numbers are 0 to 4, and the handler writes them to the device as 1
                         // to 5.

@@ -447,6 +447,24 @@ namespace CANopenCommander.Tests.DriveSetup
         }
 
         [Fact]
+        public void CurveViewAfterTheDebugViewRestoresTheChosenCurve()
+        {
+            Panel panel = Open();
+            ComboBox views = Shown<ComboBox>(panel, "combSelectMonitor");
+            NumericUpDown select = Get<NumericUpDown>(panel, "numMSelectValue");
+            views.SelectedIndex = 8;
+            select.Value = 3;
+            // The debug view has two pages only.
+            views.SelectedIndex = 6;
+            writes.Clear();
+            views.SelectedIndex = 8;
+            Assert.Equal(3, select.Value);
+            Assert.Equal(4, select.Maximum);
+            Assert.Equal(new[] { 4 }, Written(0x2135, 0));
+            Close(panel);
+        }
+
+        [Fact]
         public void MotorParametersMotorTypeAndDriveSettings()
         {
             Panel panel = Open();
