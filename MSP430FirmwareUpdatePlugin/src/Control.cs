@@ -419,7 +419,6 @@ namespace MSP430FirmwareUpdatePlugin
                 }
                 catch (Exception)
                 {
-                    // the set-up write of the read-back throws instead of returning a code
                     return RetCode.COMM_ERR;
                 }
 

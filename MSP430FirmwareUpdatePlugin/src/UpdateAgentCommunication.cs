@@ -627,17 +627,15 @@ namespace MSP430FirmwareUpdatePlugin
         {
             RetCode retVal = RetCode.OK;
 
-            // The output list is assigned first, so the out parameter is set even if the setup
-            // download below throws.
             data = new List<byte>();
-
-            /*
-             * Prepare read back address and length.
-             */
-            this.canOpen.SdoDl(this.nodeId, HwSpec.ObjIdx_initRdFwFlash, 0x0, 0x2, (int)addr, this.stdSdoTimeout);
 
             try
             {
+                /*
+                 * Prepare read back address and length.
+                 */
+                this.canOpen.SdoDl(this.nodeId, HwSpec.ObjIdx_initRdFwFlash, 0x0, 0x2, (int)addr, this.stdSdoTimeout);
+
                 // The loop takes the widest read that still fits. For byteLen 7 the reads are 4, 2
                 // and 1 bytes, three transfers in total. A byteLen of 0 or less skips the loop and
                 // returns an empty list with OK.

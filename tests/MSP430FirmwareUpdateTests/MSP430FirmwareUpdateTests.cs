@@ -427,6 +427,20 @@ namespace CANopenCommander.Tests.MSP430FirmwareUpdateTests
         }
 
         [Fact]
+        public void ReadBackReturnsTheAbortWhenTheDeviceRefusesItsSetUp()
+        {
+            canOpen = Bus(1, "<Entry index=\"0x3000\" abort=\"0x06010002\" />");
+            MSP430FirmwareUpdate plugin = Open();
+            object uaComm = Get<object>(Get<object>(Get<object>(plugin, "guiCtrl"), "ctrl"), "uaComm");
+            object[] args = { (ushort)0x9800, 16, null };
+            Assert.Equal("SDO_ABORT", uaComm.GetType().GetMethod("ReadFirmwareFlash").Invoke(uaComm, args).ToString());
+            Assert.Empty((List<byte>)args[2]);
+            object abort = uaComm.GetType().GetProperty("LastSdoAbort").GetValue(uaComm);
+            Assert.Equal(0x06010002u, abort.GetType().GetField("code").GetValue(abort));
+            Close(plugin);
+        }
+
+        [Fact]
         public void StatusFlagsShowTheBitsOfTheDevice()
         {
             MSP430FirmwareUpdate plugin = Open();
