@@ -137,7 +137,7 @@ namespace DS401DevicePlugin
             }
             catch (Exception ex)
             {
-                if (device.Objects["HARDWARE_VERSION"].Index != 0 && device.Objects["HARDWARE_VERSION"].Index != 0x1009)
+                if (device.Objects.ContainsKey("HARDWARE_VERSION") && device.Objects["HARDWARE_VERSION"].Index != 0 && device.Objects["HARDWARE_VERSION"].Index != 0x1009)
                 {
                     // Fallback when the string read fails: a numeric value from the
                     // device-specific object, shown in hex, e.g. 418 becomes "0x1A2".
