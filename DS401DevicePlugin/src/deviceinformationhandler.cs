@@ -176,7 +176,7 @@ namespace DS401DevicePlugin
             }
             catch (Exception ex)
             {
-                if (device.Objects["FIRMWARE_VERSION"].Index != 0 && device.Objects["FIRMWARE_VERSION"].Index != 0x100A)
+                if (device.Objects.ContainsKey("FIRMWARE_VERSION") && device.Objects["FIRMWARE_VERSION"].Index != 0 && device.Objects["FIRMWARE_VERSION"].Index != 0x100A)
                 {
                     int fwVersion = canOpen.SdoUl(node.NodeId, device.Objects["FIRMWARE_VERSION"].Index, device.Objects["FIRMWARE_VERSION"].Subindex, OPERATION_TIMEOUT);
 
