@@ -683,9 +683,9 @@ namespace DS401DevicePlugin
             }
 
             // Only the last three hex digits are compared, e.g. 0x000F0191 formats as "F0191" and
-            // passes on "191" (0x191 is 401 decimal). A device type below 0x100 formats to fewer
-            // than three digits, and Substring then throws.
-            string deviceTypeS = deviceType.ToString("X");
+            // passes on "191" (0x191 is 401 decimal). At least three digits are formatted, so a
+            // device type below 0x100 (e.g. 0 for no profile) is rejected too.
+            string deviceTypeS = deviceType.ToString("X3");
             if (!deviceTypeS.Substring(deviceTypeS.Length - 3, 3).Equals("191"))
             {
                 tabControl.Enabled = false;

@@ -94,6 +94,19 @@ namespace CANopenCommander.Tests.DS401
         }
 
         [Fact]
+        public void DeviceTypeBelow0x100DisablesThePlugin()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "<SimulatedNodes><Node id='10'><Entry index='0x1000' value='0x00000091' /></Node></SimulatedNodes>");
+            CanOpen bus = new CanOpen(file);
+            CanOpenIoProfile plugin = Open(bus, Io);
+
+            Assert.False(F<TabControl>(plugin, "tabControl").Enabled);
+            Assert.False(F<Timer>(plugin, "timerRead").Enabled);
+            Close(plugin, bus);
+        }
+
+        [Fact]
         public void WithoutCanObjectsItAsksForANewerHostAndDoesNotPoll()
         {
             CanOpen bus = new CanOpen();
