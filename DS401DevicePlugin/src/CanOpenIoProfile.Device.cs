@@ -306,10 +306,10 @@ namespace DS401DevicePlugin
             {
                 CanPacket packet = e.CanPacket.CanPacket;
 
-                // COB-IDs 0x701..0x77F with one data byte are the CANopen heartbeat or boot-up
-                // messages of nodes 1..127. The byte carries the NMT state.
+                // COB-ID 0x700 + node id with one data byte is this node's CANopen heartbeat or
+                // boot-up message. The byte carries the NMT state.
                 if (
-                    (packet.CobId >= 0x701) && (packet.CobId <= 0x77F) &&
+                    (packet.CobId == 0x700 + canNode.NodeId) &&
                     (packet.DataLength == 1)
                     )
                 {

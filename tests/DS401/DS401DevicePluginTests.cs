@@ -220,6 +220,21 @@ namespace CANopenCommander.Tests.DS401
             Close(io, bus);
         }
 
+        [Fact]
+        public void HeartbeatOfAnotherNodeLeavesTheStateAsItIs()
+        {
+            CanOpen bus = new CanOpen();
+            CanOpenIoProfile io = Open(bus, Io);
+            TextBox state = F<TextBox>(io, "tbNmtState");
+            Assert.True(PumpUntilState(state, "PRE-OPERATIONAL"));
+
+            bus.SdoDl(PowerOut, 0x1017, 0, 2, 100, 1000);
+            bus.SendNmt(PowerOut, NmtCommands.StopRemoteNode);
+            Assert.False(PumpUntilState(state, "STOPPED"));
+            Assert.True(F<GroupBox>(io, "grpDigitalInputModule").Enabled);
+            Close(io, bus);
+        }
+
         private static bool PumpUntilState(TextBox state, string text)
         {
             return PluginHarness.PumpUntil(() => state.Text == text, 3000);
