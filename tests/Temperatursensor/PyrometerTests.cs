@@ -204,6 +204,21 @@ namespace CANopenCommander.Tests.Temperatursensor
         }
 
         [Fact]
+        public void SensorCountComesFromItsOwnBitNotTheAmbientSensorType()
+        {
+            Dl(0x2801, 6, 0x0440);
+            Pyrometer p = Open();
+            Assert.Equal("PTAT", Text(p, "edTypeOfAmbientTemperatureSensor"));
+            Assert.Equal("2 sensors", Text(p, "edNumberOfIrSensors"));
+            Assert.True(Get<CheckBox>(p, "cbShowThermopile2Temperature").Checked);
+            Dl(0x2801, 6, 0x0408);
+            Press(p, "btnPyrometerInternalSettingsReload");
+            Assert.Equal("PTC", Text(p, "edTypeOfAmbientTemperatureSensor"));
+            Assert.Equal("1 sensor", Text(p, "edNumberOfIrSensors"));
+            Close(p);
+        }
+
+        [Fact]
         public void ConfigurationStoreWritesFiltersAndEmissivityBetweenUnlockAndLock()
         {
             Pyrometer p = Open();

@@ -47,7 +47,7 @@ namespace Temperatursensor.PyrometerCommands
         /// </summary>
         string[] iirDigitalFilter = { "a = 0.5/b = 0.5", "a = 0.25/b = 0.75", "a = 0.167/b = 0.833", "a = 0.125/b = 0.875", "a = 1/b = 0", "a = 0.8/b = 0.2", "a = 0.67/b = 0.33", "a = 0.57/b = 0.43" };
         string[] ambientSensorType = { "PTAT", "PTC" };
-        string[] sensorNumbers = { "2 sensors", "1 sensor" };
+        string[] sensorNumbers = { "1 sensor", "2 sensors" };
         /// <summary>
         /// The index is the 3-bit FIR field (bits 8 to 10), so this array needs eight entries in
         /// register order.
@@ -184,9 +184,9 @@ namespace Temperatursensor.PyrometerCommands
 
             configString[0] = iirDigitalFilter[configRegister1 & 0x07];
             configString[1] = ambientSensorType[(configRegister1 >> 3) & 0x01];
-            // Taken from the same bit 3 as the ambient sensor type. It is stored as a side effect
-            // for SensorNumber.
-            sensorNumber = (configRegister1 >> 3) & 0x01;
+            // Bit 6 holds the number of IR sensors: 0 is one, 1 is two. It is stored as a side
+            // effect for SensorNumber.
+            sensorNumber = (configRegister1 >> 6) & 0x01;
             configString[2] = sensorNumbers[sensorNumber];
             configString[3] = firDigitalFilter[(configRegister1 >> 8) & 0x07];
 
