@@ -365,5 +365,19 @@ namespace CANopenCommander.Tests.LanreNorPlugin
             Close(plugin);
             Directory.Delete(folder, true);
         }
+
+        [Fact]
+        public void CancelledFolderDialogKeepsTheLogFolder()
+        {
+            PrileRen plugin = Open<PrileRen>(canOpen, Node);
+            string folder = EnableLogging(plugin, false);
+            AnswerDialog(() => Click(plugin, "btnSetLogfilePath"), dialog => Press(dialog, "Cancel"));
+            Assert.True(Get<CheckBox>(plugin, "chbxLoggingEnable").Enabled);
+            StartPolling(plugin);
+            Get<CheckBox>(plugin, "chbxStatusUpdateEnable").Checked = false;
+            Assert.Single(LogLines(folder));
+            Close(plugin);
+            Directory.Delete(folder, true);
+        }
     }
 }

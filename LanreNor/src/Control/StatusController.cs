@@ -167,13 +167,13 @@ namespace LanreNor.Control
         }
 
         /// <summary>
-        /// On cancel an empty directory is passed, so the previous directory is replaced.
+        /// On cancel the previous directory is passed again, so it is kept.
         /// </summary>
         public void SetStatusLogfilePath()
         {
             System.Windows.Forms.FolderBrowserDialog fd = new System.Windows.Forms.FolderBrowserDialog();
             fd.SelectedPath = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
-            string curLogfileDir = string.Empty;
+            string curLogfileDir = this.logfileMgr.FileDir;
 
             if(fd.ShowDialog() == DialogResult.OK)
             {
