@@ -262,6 +262,22 @@ namespace CANopenCommander.Tests.ControlLoadingSetup
         }
 
         [Fact]
+        public void ReadForceProfileDrawsWithTheScaleFactorOfTheNode()
+        {
+            // The node held no scale factor at load, so the field kept its lowest value 20; the
+            // node then takes 20 %, and the scaled (left) channel draws point 5 at 200 x 20 %.
+            Write(0x2101, 1, 1 << 2);
+            Write(0x2113, 5, 200);
+            MainPanel panel = Open();
+            // The first press brings the profile tab to front, which reads all settings.
+            Click(panel, "btnReadForceProfile");
+            Write(0x2114, 0, 20);
+            Click(panel, "btnReadForceProfile");
+            Assert.Equal(40.0, Get<VelbeFen.LineDiagram.LineDiagram>(panel, "lineDiagram").Channels[1].GetYData()[16], 3);
+            Close(panel);
+        }
+
+        [Fact]
         public void PositionConverterShowsUserUnitsAndBadFactorFallsBack()
         {
             MainPanel panel = Open();

@@ -240,13 +240,15 @@ namespace Control_Loading_Setup
 
             if (updateLocal == true)
             {
-                // Profile mode, soft limits, position window and profile points 1 to 9 are refreshed
-                // once here. The part updates below pass false and use these cached values without
-                // reading again.
+                // Profile mode, soft limits, position window, scale factor, target torque and
+                // profile points 1 to 9 are refreshed once here. The part updates below pass false
+                // and use these cached values without reading again.
                 deviceSettings.UpdateValues(EliteDeviceSettingProperty.ProfileMode
                     | EliteDeviceSettingProperty.FFSoftPosLimit
                     | EliteDeviceSettingProperty.NegSoftLimit
                     | EliteDeviceSettingProperty.PositionWindow
+                    | EliteDeviceSettingProperty.ScaleFactor
+                    | EliteDeviceSettingProperty.TargetTorque
                     | EliteDeviceSettingProperty.ForceProfile1
                     | EliteDeviceSettingProperty.ForceProfile2
                     | EliteDeviceSettingProperty.ForceProfile3
