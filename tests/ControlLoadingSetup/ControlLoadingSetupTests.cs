@@ -278,6 +278,22 @@ namespace CANopenCommander.Tests.ControlLoadingSetup
         }
 
         [Fact]
+        public void ReadForceProfileFollowsModeAndTrimChangedOnTheNode()
+        {
+            MainPanel panel = Open();
+            VelbeFen.LineDiagram.LineDiagram diagram = Get<VelbeFen.LineDiagram.LineDiagram>(panel, "lineDiagram");
+            Click(panel, "btnReadForceProfile");
+            Assert.False(diagram.Channels[1].Visible);
+            // The torque-sensor mode bit shows the scaled channel; the trim shifts the centre.
+            Write(0x2101, 1, 1 << 2);
+            Write(0x2116, 0, 100);
+            Click(panel, "btnReadForceProfile");
+            Assert.True(diagram.Channels[1].Visible);
+            Assert.Equal(-100.0, diagram.Channels[0].GetXData()[10]);
+            Close(panel);
+        }
+
+        [Fact]
         public void PositionConverterShowsUserUnitsAndBadFactorFallsBack()
         {
             MainPanel panel = Open();

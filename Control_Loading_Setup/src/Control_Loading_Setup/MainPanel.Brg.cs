@@ -240,15 +240,18 @@ namespace Control_Loading_Setup
 
             if (updateLocal == true)
             {
-                // Profile mode, soft limits, position window, scale factor, target torque and
-                // profile points 1 to 9 are refreshed once here. The part updates below pass false
-                // and use these cached values without reading again.
+                // Profile mode, mode settings, soft limits, position window, scale factor, target
+                // torque, trim position and profile points 1 to 18 are refreshed once here. The
+                // part, centre and trim updates below pass false and use these cached values
+                // without reading again.
                 deviceSettings.UpdateValues(EliteDeviceSettingProperty.ProfileMode
+                    | EliteDeviceSettingProperty.FFModeSettings
                     | EliteDeviceSettingProperty.FFSoftPosLimit
                     | EliteDeviceSettingProperty.NegSoftLimit
                     | EliteDeviceSettingProperty.PositionWindow
                     | EliteDeviceSettingProperty.ScaleFactor
                     | EliteDeviceSettingProperty.TargetTorque
+                    | EliteDeviceSettingProperty.TrimPosition
                     | EliteDeviceSettingProperty.ForceProfile1
                     | EliteDeviceSettingProperty.ForceProfile2
                     | EliteDeviceSettingProperty.ForceProfile3
@@ -258,6 +261,15 @@ namespace Control_Loading_Setup
                     | EliteDeviceSettingProperty.ForceProfile7
                     | EliteDeviceSettingProperty.ForceProfile8
                     | EliteDeviceSettingProperty.ForceProfile9
+                    | EliteDeviceSettingProperty.ForceProfile10
+                    | EliteDeviceSettingProperty.ForceProfile11
+                    | EliteDeviceSettingProperty.ForceProfile12
+                    | EliteDeviceSettingProperty.ForceProfile13
+                    | EliteDeviceSettingProperty.ForceProfile14
+                    | EliteDeviceSettingProperty.ForceProfile15
+                    | EliteDeviceSettingProperty.ForceProfile16
+                    | EliteDeviceSettingProperty.ForceProfile17
+                    | EliteDeviceSettingProperty.ForceProfile18
                     );
             }
             // Update the max range from which the MC can receive values...
