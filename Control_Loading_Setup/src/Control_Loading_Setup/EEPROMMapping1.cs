@@ -81,7 +81,7 @@ namespace Control_Loading_Setup
             { new CANopenObject(0x211A,00,2), 0x75},
             { new CANopenObject(0x211B,00,2), 0x76},
             { new CANopenObject(0x211C,00,2), 0x77},
-            { new CANopenObject(0x211D,00,2), 0x11},
+            { new CANopenObject(0x211D,00,2), 0x81},
             { new CANopenObject(0x211D,01,2), 0x78},
             { new CANopenObject(0x211D,02,2), 0x79},
             { new CANopenObject(0x211D,03,2), 0x7A},
