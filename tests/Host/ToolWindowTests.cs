@@ -533,6 +533,17 @@ namespace CANopenCommander.Tests.Host
         }
 
         [Fact]
+        public void EdsAccessTypesRwwRwrAndUpperCaseRwAreWritable()
+        {
+            string eds = TempFile(".eds");
+            Queue<string> types = new Queue<string>(new[] { "rww", "rwr", "RW" });
+            File.WriteAllLines(eds, File.ReadAllLines(Path.Combine(Here(), "HostTestDevice.eds")).Select(line => line == "AccessType=rw" ? "AccessType=" + types.Dequeue() : line));
+            CanOpenObject[] objects = new EdsFileParser().ReadFile(eds);
+            Assert.All(new[] { CanOpenObject.SearchObject(0x2000, objects), CanOpenObject.SearchSubobject(0x2001, 1, objects), CanOpenObject.SearchSubobject(0x2001, 2, objects) },
+                o => Assert.Equal(CanOpenAccessType.ReadWrite, o.AccessType));
+        }
+
+        [Fact]
         public void ObjectPageRefusesABadValueAndWarnsOfObjectsTheDeviceLacks()
         {
             ObjectDictionaryPage page = ObjectPage(new CanOpen());

@@ -519,16 +519,16 @@ namespace CANopenCommander
         }
 
         /// <summary>
-        /// The match is exact and case-sensitive. "RW", any unknown text and an empty string all
-        /// map to ReadOnly.
+        /// The match ignores case; "rww" and "rwr" (read-write, mappable to an RPDO or a TPDO) are
+        /// ReadWrite. Any unknown text and an empty string map to ReadOnly.
         /// </summary>
         public CanOpenAccessType StrToAccessType(string accessType)
         {
             CanOpenAccessType AccessType;
 
-            switch (accessType)
+            switch (accessType.ToLowerInvariant())
             {
-                case "rw": AccessType = CanOpenAccessType.ReadWrite; break;
+                case "rw": case "rww": case "rwr": AccessType = CanOpenAccessType.ReadWrite; break;
                 case "wo": AccessType = CanOpenAccessType.WriteOnly; break;
                 case "ro": AccessType = CanOpenAccessType.ReadOnly; break;
                 case "const": AccessType = CanOpenAccessType.Const; break;
