@@ -296,6 +296,29 @@ namespace CANopenCommander.Tests.Host
             form.Close();
         }
 
+        [Fact]
+        public void PacketListKeepsItsRowsWhenTheNewRowIsDraggedOrARowDroppedOnItOrBelowTheRows()
+        {
+            ExtendedCanTransmissionForm packetLists = new ExtendedCanTransmissionForm();
+            packetLists.Show();
+            Pump(50);
+            DataGridView grid = Get<DataGridView>(packetLists, "viewPacketlist");
+            foreach (string cobId in new[] { "181", "182" })
+            {
+                grid[1, grid.Rows.Add()].Value = cobId;
+            }
+            // to -1: the empty area below the rows.
+            foreach (int[] move in new[] { new[] { 0, grid.NewRowIndex }, new[] { grid.NewRowIndex, 0 }, new[] { 0, -1 } })
+            {
+                System.Drawing.Rectangle source = grid.GetCellDisplayRectangle(1, move[0], false);
+                Raise(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, source.X + 5, source.Y + 5, 0));
+                System.Drawing.Point drop = grid.PointToScreen(new System.Drawing.Point(source.X + 5, move[1] < 0 ? grid.Height - 5 : grid.GetCellDisplayRectangle(1, move[1], false).Y + 5));
+                Raise(grid, "OnDragDrop", new DragEventArgs(new DataObject(grid.Rows[move[0]]), 0, drop.X, drop.Y, DragDropEffects.Move, DragDropEffects.Move));
+            }
+            Assert.Equal(new object[] { "181", "182", null }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
+            packetLists.Dispose();
+        }
+
         /// <summary>Types into a cell as a user does: selects it (the grid edits on enter), sets its editing control's text, moves on to the next cell.</summary>
         private static void Type(DataGridView grid, int column, int row, string text)
         {

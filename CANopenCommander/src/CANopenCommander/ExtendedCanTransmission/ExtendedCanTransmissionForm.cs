@@ -464,8 +464,12 @@ namespace CANopenCommander.ExtendedCanTransmission
 
             rowIndexOfItemUnderMouseToDrop = viewPacketlist.HitTest(clientPoint.X, clientPoint.Y).RowIndex;
 
-            // If the drag operation was a move then remove and insert the row.
-            if (e.Effect == DragDropEffects.Move)
+            // If the drag operation was a move then remove and insert the row. The new-row line
+            // is neither moved nor a place to drop, and a drop below the rows (index -1) is none.
+            if (e.Effect == DragDropEffects.Move &&
+                rowIndexFromMouseDown != viewPacketlist.NewRowIndex &&
+                rowIndexOfItemUnderMouseToDrop != -1 &&
+                rowIndexOfItemUnderMouseToDrop != viewPacketlist.NewRowIndex)
             {
                 // Insert refuses a row that still belongs to the grid, so the row is removed
                 // first. The drop index was taken before the removal: dragging row 1 onto row 3
