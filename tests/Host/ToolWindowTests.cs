@@ -393,6 +393,23 @@ namespace CANopenCommander.Tests.Host
         }
 
         [Fact]
+        public void PacketListDataCellKeepsPastedTextThatIsNotHexWhenSpaceIsPressed()
+        {
+            ExtendedCanTransmissionForm packetLists = new ExtendedCanTransmissionForm();
+            packetLists.Show();
+            Pump(50);
+            DataGridView grid = Get<DataGridView>(packetLists, "viewPacketlist");
+            grid.CurrentCell = grid[2, 0];
+            grid.BeginEdit(true);
+            // Ctrl+V is not filtered: the pasted words are cut into groups of two, then Space.
+            grid.EditingControl.Text = "01 write";
+            Raise(grid.EditingControl, "OnKeyDown", new KeyEventArgs(Keys.Space));
+            Assert.Equal("01 wr it e", grid.EditingControl.Text);
+            grid.CancelEdit();
+            packetLists.Dispose();
+        }
+
+        [Fact]
         public void LssScanFindsBothOfTwoSlavesAndSetsANodeId()
         {
             WithVendorTable((lss, canOpen, table) =>

@@ -153,8 +153,7 @@ namespace CANopenCommander.ExtendedCanTransmission
                 {
                     // Space normalizes the whole cell: every group is read as a hex byte and
                     // written as two digits, so "A 5 FF" becomes "0A 05 FF". Each group must fit
-                    // in one byte for Convert.ToByte; cellTextChanged_Event keeps groups at two
-                    // digits or fewer.
+                    // in one byte; cellTextChanged_Event keeps groups at two digits or fewer.
                     if (e.KeyCode == Keys.Space)
                     {
                         String[] splittedValues = tbox.Text.Split(' ');
@@ -167,7 +166,13 @@ namespace CANopenCommander.ExtendedCanTransmission
                         {
                             if (!item.Equals(""))
                             {
-                                byte value = Convert.ToByte(item, 16);
+                                // Pasted text (Ctrl is not filtered) may hold a group that is not
+                                // hex: the text is left as it is for the cell's format check.
+                                byte value;
+                                if (!Byte.TryParse(item, System.Globalization.NumberStyles.HexNumber, null, out value))
+                                {
+                                    return;
+                                }
                                 newValue += value.ToString("X2") + " ";
                             }
                         }
