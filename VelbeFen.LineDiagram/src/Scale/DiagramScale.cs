@@ -379,8 +379,8 @@ namespace VelbeFen.LineDiagram.Scale
                         // da die y-Achse nach unten schaut und die höchste Position unten ist, muss man es in den positiven Wertebereich transformieren!
                         return axisLength - dataToPixel(valueRange, data - yAxisBlueprint.ZoomedAndPannedMin, axisLength);
                 case ConvertOption.Unscaled:
-                        // Unlike Scaled, the Unscaled y result is not flipped, so 0 corresponds to
-                        // MinValue at the top of the area.
+                        // Unlike Scaled, the Unscaled y result is not flipped: 0 is MinValue, and the
+                        // plotter's own flip draws it at the bottom of the area.
                         valueRange = yAxis.MaxValue - yAxis.MinValue;
                         return dataToPixel(valueRange, data - yAxis.MinValue, axisLength);
                 default:
