@@ -95,7 +95,10 @@ namespace CANopenCommander.Tests.DriveCyclic
             byte[] data = new byte[8];
             BitConverter.GetBytes(first).CopyTo(data, 0);
             BitConverter.GetBytes(second).CopyTo(data, 2);
-            var handlers = (EventHandler<AsyncCanRxEventArgs>)typeof(CanOpen).GetField("asyncCanRx", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(canOpen);
+            // the cyclic thread unsubscribes while it takes the TPDOs of each cycle: wait for it
+            FieldInfo field = typeof(CanOpen).GetField("asyncCanRx", BindingFlags.Instance | BindingFlags.NonPublic);
+            EventHandler<AsyncCanRxEventArgs> handlers = null;
+            Assert.True(PumpUntil(() => (handlers = (EventHandler<AsyncCanRxEventArgs>)field.GetValue(canOpen)) != null));
             handlers(canOpen, new AsyncCanRxEventArgs(new CanPacketLog(new CanPacket { CobId = cobId, DataLength = 6, Data = data }, MessageTypes.AsyncRx)));
         }
 
