@@ -154,33 +154,22 @@ namespace CANopenCommander.Tests.DS401
         }
 
         [Fact]
-        public void UnknownTypeWithoutHardwareStringShowsNAAndStillItsFirmware()
+        public void UnknownTypeWithoutOneVersionStringShowsNAForItAndStillTheOther()
         {
-            string file = Path.GetTempFileName();
-            File.WriteAllText(file, "<SimulatedNodes><Node id='10'><Entry index='0x1000' value='0x00010191' />" +
-                "<Entry index='0x1009' abort='0x06020000' /><Entry index='0x100A' bytes='46 57 20 32' />" +
-                "<Entry index='0x6000' value='1' size='1' /></Node></SimulatedNodes>");
-            CanOpen bus = new CanOpen(file);
-            CanOpenIoProfile plugin = Open(bus, Io);
+            foreach (bool hardwareRefused in new[] { true, false })
+            {
+                string file = Path.GetTempFileName();
+                File.WriteAllText(file, "<SimulatedNodes><Node id='10'><Entry index='0x1000' value='0x00010191' />" +
+                    (hardwareRefused ? "<Entry index='0x1009' abort='0x06020000' /><Entry index='0x100A' bytes='46 57 20 32' />"
+                        : "<Entry index='0x1009' bytes='48 57 20 32' /><Entry index='0x100A' abort='0x06020000' />") +
+                    "<Entry index='0x6000' value='1' size='1' /></Node></SimulatedNodes>");
+                CanOpen bus = new CanOpen(file);
+                CanOpenIoProfile plugin = Open(bus, Io);
 
-            Assert.Equal("N/A", F<TextBox>(plugin, "tbHardwareVersion").Text);
-            Assert.Equal("FW 2", F<TextBox>(plugin, "tbFirmwareVersion").Text);
-            Close(plugin, bus);
-        }
-
-        [Fact]
-        public void UnknownTypeWithoutFirmwareStringShowsNA()
-        {
-            string file = Path.GetTempFileName();
-            File.WriteAllText(file, "<SimulatedNodes><Node id='10'><Entry index='0x1000' value='0x00010191' />" +
-                "<Entry index='0x1009' bytes='48 57 20 32' /><Entry index='0x100A' abort='0x06020000' />" +
-                "<Entry index='0x6000' value='1' size='1' /></Node></SimulatedNodes>");
-            CanOpen bus = new CanOpen(file);
-            CanOpenIoProfile plugin = Open(bus, Io);
-
-            Assert.Equal("HW 2", F<TextBox>(plugin, "tbHardwareVersion").Text);
-            Assert.Equal("N/A", F<TextBox>(plugin, "tbFirmwareVersion").Text);
-            Close(plugin, bus);
+                Assert.Equal(hardwareRefused ? "N/A" : "HW 2", F<TextBox>(plugin, "tbHardwareVersion").Text);
+                Assert.Equal(hardwareRefused ? "FW 2" : "N/A", F<TextBox>(plugin, "tbFirmwareVersion").Text);
+                Close(plugin, bus);
+            }
         }
 
         [Fact]
